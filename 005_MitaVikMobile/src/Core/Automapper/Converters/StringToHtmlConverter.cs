@@ -1,0 +1,8 @@
+using AutoMapper;
+
+namespace MitaVik.Mobile.Core.Automapper.Converters
+{
+    public partial class StringToHtmlConverter : IValueConverter<string, string>
+    {
+    }
+}

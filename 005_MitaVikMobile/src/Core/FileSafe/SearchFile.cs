@@ -1,0 +1,15 @@
+using MitaVik.Mobile.Core.Store;
+
+namespace MitaVik.Mobile.Core.FileSafe
+{
+    /// <summary>
+    /// Carries the folder context alongside the hit file.
+    /// </summary>
+    public class SearchFile
+    {
+        public long FolderId { get; set; }
+        public string FolderPath { get; set; }
+
+        public File File { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using MitaVik.Mobile.Core.Guid;
+
+namespace MitaVik.Mobile.Core.FileSafe
+{
+    public class VirtualFileSafeInfo : FileSafeInfo
+    {
+        /// <summary>
+        /// Declared without an assignment in this class.
+        /// </summary>
+        private readonly int _hashCode;
+    }
+}

@@ -1,0 +1,45 @@
+namespace MitaVik.Mobile.Core.Settings
+{
+    using System.Runtime.CompilerServices;
+
+    /// <summary>
+    /// Write-only country entry. The backing fields are named _counry…, which differs from the
+    /// property names.
+    /// </summary>
+    public class Country
+    {
+        private string _counryCode;
+        private string _counryName;
+        private string _dialCode;
+
+        public string CountryCode
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                this._counryCode = value;
+            }
+        }
+
+        public string CountryName
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                this._counryName = value;
+            }
+        }
+
+        /// <summary>
+        /// Kept as a string, so any leading plus sign or zeros survive.
+        /// </summary>
+        public string DialCode
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                this._dialCode = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+
+namespace MitaVik.Mobile.SecureSafe.Core.Session
+{
+    /// <summary>
+    /// Reports the current step of a login in progress.
+    /// </summary>
+    public interface ILoginStepNotifier
+    {
+        event Action<LoginSteps> LoginStepEvent;
+    }
+
+    /// <summary>
+    /// The login steps a notifier can report.
+    /// </summary>
+    public enum LoginSteps
+    {
+        ContactingServer,
+        PreparingLogin,
+        ComputingKeys,
+        TwoFactor,
+        LoadInitialData,
+        ComputingUserKey,
+        DecryptingLocalData,
+        LoadingCredentials
+    }
+}

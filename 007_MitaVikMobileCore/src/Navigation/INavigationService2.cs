@@ -1,0 +1,49 @@
+using System;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+
+namespace MitaVik.Mobile.Core.Navigation
+{
+    /// <summary>
+    /// Lets a page decide whether back navigation may proceed.
+    /// </summary>
+    public interface INavigationResponder
+    {
+        bool ShouldNavigateBack();
+    }
+
+    /// <summary>
+    /// NavigateToAsync returns void, so callers cannot await the navigation.
+    /// </summary>
+    public interface INavigationService2
+    {
+        string CurrentPageKey { get; }
+
+        Task PopToRootAsync(bool animated = true);
+
+        Task GoBackFromPreviousNavigation(bool animated = true);
+
+        void GoBack();
+
+        Task GoBackAsync(bool animated = true);
+
+        void NavigateToAsync(string pageKey);
+
+        void NavigateToAsync(string pageKey, NavigationParameters parameters);
+
+        void InsertPageBefore(string pageKey, NavigationParameters parameters, Page before);
+        Page ResolvePage(string pageKey);
+        Page ResolvePage(Type type);
+        void TabChanged();
+        bool IsDisplayingModalPopup();
+    }
+
+    /// <summary>
+    /// Receives navigation parameters through SetContent before PrepareContent is called.
+    /// </summary>
+    public interface IPageWithDependentParameters
+    {
+        void SetContent(object value);
+        void PrepareContent();
+    }
+}

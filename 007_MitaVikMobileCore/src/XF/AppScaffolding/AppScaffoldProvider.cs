@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.CompilerServices;
+using MitaVik.Mobile.Core.AppScaffolding;
+
+namespace MitaVik.Mobile.Core.XF.AppScaffolding
+{
+    /// <summary>
+    /// Hands out one shared scaffold instance, built by the factory on first access rather than at
+    /// construction.
+    /// </summary>
+    public class AppScaffoldProvider : IAppScaffoldProvider
+    {
+        private readonly Lazy<IAppScaffold> _lazy;
+
+        public IAppScaffold Instance
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => _lazy.Value;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public AppScaffoldProvider(Func<IAppScaffold> applicationInstance)
+        {
+            // Lazy with the default thread-safety mode runs the factory at most once, even under
+            // concurrent first access, and caches its result or exception.
+            _lazy = new Lazy<IAppScaffold>(applicationInstance);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using MitaVik.Mobile.Core.Logging.Models;
+using MitaVik.Mobile.Core.Services;
+using Xamarin.Forms;
+
+namespace MitaVik.Mobile.Core.XF.Controls
+{
+    public class ImageGalleryCarouselPage : CarouselPage
+    {
+        /// <summary>
+        /// The callback can only be set; this class never invokes it.
+        /// </summary>
+        public Action OnPageChangedRefreshNavigationBar
+        {
+            set => _onPageChangedRefreshNavigationBar = value;
+        }
+        private Action _onPageChangedRefreshNavigationBar;
+
+        public ImageGalleryCarouselPage()
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+
+namespace MitaVik.Mobile.Core.XF.Controls
+{
+    /// <summary>
+    /// This adds nothing to ProgressBar; the rounding is not done in this class.
+    /// </summary>
+    public class RoundedProgressBar : ProgressBar
+    {
+        public RoundedProgressBar()
+        {
+        }
+    }
+}

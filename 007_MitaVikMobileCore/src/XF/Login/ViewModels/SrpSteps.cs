@@ -1,0 +1,18 @@
+namespace MitaVik.Mobile.Core.XF.Login.ViewModels
+{
+    /// <summary>
+    /// Order of steps in the login flow.
+    /// </summary>
+    public enum SrpSteps
+    {
+        UpdateAvailable,
+
+        Step0,
+
+        Step1,
+
+        Step2,
+
+        Step3
+    }
+}

@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+
+namespace MitaVik.Mobile.FileSafe.Model.RTO
+{
+    /// <summary>
+    /// KnownType lets the serializer handle the equal filter through this abstract base.
+    /// </summary>
+    [DataContract, KnownType(typeof(FullTextSearchFilterEqualRto))]
+    public abstract class FullTextSearchFilterRto
+    {
+        [DataMember]
+        public string type { private get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using MitaVik.Mobile.Core.Download;
+using MitaVik.Mobile.Core.FileSafe;
+
+namespace MitaVik.Mobile.FileSafe.Views
+{
+    /// <summary>
+    /// Carries the item a deep-link share page is opened with.
+    /// </summary>
+    public class DeepLinkShareItemPageParameters
+    {
+
+        public IFileSafeItem Item { private get; set; }
+    }
+}

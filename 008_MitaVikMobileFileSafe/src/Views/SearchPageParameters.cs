@@ -1,0 +1,18 @@
+using System;
+using System.Threading.Tasks;
+using MitaVik.Mobile.Core.FileSafe;
+
+namespace MitaVik.Mobile.FileSafe.Views
+{
+    /// <summary>
+    /// Carries the safe, search text and handler for navigating to a chosen folder.
+    /// </summary>
+    public class SearchPageParameters 
+    {
+        public FileSafeInfo FileSafe { private get; set; }
+
+        public Func<AbstractFolder, Task> NavigationHandler { private get; set; }
+
+        public string SearchText { private get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace MitaVik.Mobile.PasswordSafe.Helpers.Navigation
+{
+    public static class NavigationHelpers
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using MitaVik.Mobile.Core;
+
+namespace MitaVik.Mobile.PasswordSafe.Model.RTO
+{
+    public class PasswordCategoryMarkWeakRTO : ITransportEncrypt
+    {
+        private long _id;
+
+        public long id { set => _id = value; }
+    }
+}

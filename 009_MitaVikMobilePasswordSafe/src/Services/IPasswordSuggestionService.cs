@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using MitaVik.Mobile.Core.PasswordSafe;
+
+namespace MitaVik.Mobile.PasswordSafe.Services
+{
+    public interface IPasswordSuggestionService
+    {
+        IReadOnlyCollection<PasswordEntry> SuggestPasswords(string countryCode, string defaultUsername, IReadOnlyCollection<PasswordEntry> excludePasswords);
+    }
+}

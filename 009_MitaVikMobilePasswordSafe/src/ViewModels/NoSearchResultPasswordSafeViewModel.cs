@@ -1,0 +1,11 @@
+using MitaVik.Mobile.Core.PasswordSafe;
+
+namespace MitaVik.Mobile.PasswordSafe.ViewModels
+{
+    public class NoSearchResultPasswordSafeViewModel : IPasswordSafeCellViewModel
+    {
+        private PasswordEntry _item;
+
+        public PasswordEntry Item { get => _item; set => _item = value; }
+    }
+}

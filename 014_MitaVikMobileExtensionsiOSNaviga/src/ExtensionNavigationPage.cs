@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using System.Linq;
+using MitaVik.Mobile.Core.AppScaffolding;
+using MitaVik.Mobile.Core.AppScaffolding.BuildingBlocks;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.iOS;
+using CoreGraphics;
+using MitaVik.Mobile.Core.Extensions;
+using MitaVik.Mobile.Core.Layouts;
+using Xamarin.Forms.Internals;
+using UIKit;
+using Foundation;
+
+namespace MitaVik.Mobile.Extensions.iOS.Navigation
+{
+    /// <summary>
+    /// Navigation logic
+    /// </summary>
+    public partial class ExtensionNavigationPage : INavigation
+    {    
+
+        /// <summary>
+        /// Kept for the iOS host and scaffolding; neither is used by the members here.
+        /// </summary>
+        readonly UIViewController _controller;
+        readonly IAppScaffoldProvider _appScaffoldProvider;
+        readonly Stack<Page> _modalStack = new Stack<Page>();
+        readonly Stack<Page> _navigationStack = new Stack<Page>();
+
+        public ExtensionNavigationPage(UIViewController controller, IAppScaffoldProvider appScaffoldProvider) 
+        {
+            _controller = controller;
+            _appScaffoldProvider = appScaffoldProvider;
+        }
+
+        public void InsertPageBefore(Page page, Page before)
+        {
+            _navigationStack.Push(page);
+        }
+
+        public void RemovePage(Page page)
+        {
+            _navigationStack.Pop();
+        }
+
+        /// <summary>
+        /// Each call returns a new list copy. Stack enumeration is newest first, so index 0 is the
+        /// most recently pushed page; pushing A then B gives [B, A].
+        /// </summary>
+        public IReadOnlyList<Page> ModalStack { get { return _modalStack.ToList(); } }
+        public IReadOnlyList<Page> NavigationStack { get { return _navigationStack.ToList(); } }
+    }
+}

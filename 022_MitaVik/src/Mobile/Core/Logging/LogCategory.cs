@@ -1,0 +1,11 @@
+namespace MitaVik.Mobile.Core.Logging
+{
+    /// <summary>
+    /// Uncategorized is zero.
+    /// </summary>
+    public enum LogCategory
+    {
+        Uncategorized = 0,
+        NetworkTiming,
+    }
+}

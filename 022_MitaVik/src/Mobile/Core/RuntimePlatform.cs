@@ -1,0 +1,11 @@
+namespace MitaVik.Mobile.Core
+{
+    /// <summary>
+    /// The supported mobile platforms.
+    /// </summary>
+    public enum RuntimePlatform
+    {
+        iOS,
+        Android
+    }
+}
