@@ -4,16 +4,13 @@ namespace MitaVik.Mobile.Core
 	using System.Linq.Expressions;
 	using System.Windows.Input;
 
-	using MitaVik.Mobile.Core.Talker;
 	using MitaVik.Mobile.Core.Dialog;
 	using MitaVik.Mobile.Core.Logging;
 	using MitaVik.Mobile.Core.Localization;
 
 	using TinyIoC;
 	using MitaVik.Mobile.Core.Session;
-	using MitaVik.Core.Callback;
 	using MitaVik.Mobile.Core.Storage;
-	using MitaVik.Core.Shipyard;
 
 	public class RootViewModel : BaseViewModel
 	{

@@ -16,7 +16,7 @@ namespace MitaVik.Mobile.FileSafe
             {
                 var r = value as Size;
 
-                return XFColor.FromRgba(r.Red, r.Green, r.Blue, r.Alpha);
+                return XFColor.FromRgba(r.R, r.G, r.B, r.A);
             }
 
             return XFColor.FromRgba(0,0,0,0);

@@ -30,7 +30,7 @@ namespace MitaVik.Mobile.FileSafe
         {
             BindingContext = _viewModel = viewModel;
 
-            SetBinding(Page.TitleProperty, "Title");
+            this.SetBinding(Page.TitleProperty, "Title");
 
             ToolbarItems.Add(new ToolbarItem()
             {

@@ -139,16 +139,16 @@ namespace MitaVik.Mobile.PasswordSafe
 					await _dialogService.AsyncToast(
 					ToastTypes.Error, 
 					_localize.Translate("TOAST_PASSWORD_COPY_EMPTY"), 
-					newMessageTimeout: 2);
+					timeoutMilliseconds: 2000);
 
 					return;
 				}
 
-				_clipboardService.CopyToClipboard(decryptedPassword);
+				_clipboardService.CopyToClipboard(decryptedPassword, true);
 				await _dialogService.AsyncToast(
 					ToastTypes.Info,
 					_localize.Translate("TOAST_PASSWORD_COPY_SUCCESS"), 
-					newMessageTimeout: 2);
+					timeoutMilliseconds: 2000);
 			}
 			catch (CryptoException ex)
 			{
@@ -183,7 +183,7 @@ namespace MitaVik.Mobile.PasswordSafe
 					await _dialogService.AsyncToast(
 						ToastTypes.Info,
 						_localize.Translate("SUCCESS_DELETE_PW"),
-						newMessageTimeout: 2);
+						timeoutMilliseconds: 2000);
 
 					// Runs only after a successful delete and toast; it must be set before the
 					// command is used.

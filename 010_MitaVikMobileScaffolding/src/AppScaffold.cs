@@ -4,7 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using MitaVik.Core.FileService;
 using MitaVik.Core.JSON;
-using MitaVik.Core.Threading;
+using MitaVik.Mobile.Core.Threading;
 using MitaVik.Helpers.String;
 using MitaVik.Mobile.AppContainer.Views;
 using MitaVik.Mobile.Core;
@@ -13,7 +13,6 @@ using MitaVik.Mobile.Core.Clipboard;
 using MitaVik.Mobile.Core.Configuration;
 using MitaVik.Mobile.Core.DeviceAuth;
 using MitaVik.Mobile.Core.Dialog;
-using MitaVik.Mobile.Core.EventTracking;
 using MitaVik.Mobile.FileSafe.Model.RTO;
 using MitaVik.Mobile.FileSafe.Scanner;
 using MitaVik.Mobile.FileSafe.Services;
@@ -21,20 +20,17 @@ using MitaVik.Mobile.Core.Localization;
 using MitaVik.Mobile.Core.Logging;
 using MitaVik.Mobile.Core.Navigation;
 using MitaVik.Mobile.Core.Offline;
-using MitaVik.Mobile.Core.OpenMail;
 using MitaVik.Mobile.Core.OpenIn;
 using MitaVik.Mobile.Core.Reminders;
 using MitaVik.Mobile.Core.Session;
 using MitaVik.Mobile.Core.Session.Model;
 using MitaVik.Mobile.Core.Settings;
 using MitaVik.Mobile.Core.Storage;
-using MitaVik.Mobile.Core.Update;
 using MitaVik.Mobile.Core.Wizard;
 using MitaVik.Mobile.Core.XF.AppScaffolding;
 using MitaVik.Mobile.Core.XF.Views;
 using MitaVik.Mobile.Core.Extensions;
 using MitaVik.Mobile.FileSafe.Media;
-using MitaVik.Mobile.FileSafe.Migration;
 using MitaVik.Mobile.Logger;
 using MitaVik.Mobile.PasswordSafe.Model.RTO;
 using MitaVik.Mobile.PasswordSafe.Services;
@@ -1882,9 +1878,9 @@ namespace MitaVik.Mobile.Scaffolding
             {
                 _log.Debug(() => $"OnLoadOfflineError: {username}", LogCategory.Session);
             };
-            // The server id is read once and captured by the log handlers below. A later change to
+            // The server address is read once and captured by the log handlers below. A later change to
             // the server is not reflected in these log lines.
-            var domain = CustomerSpecificConfigurations.Server.Id;
+            var domain = TinyIoCContainer.Current.Resolve<IEnvironmentOptions>().BaseUrl;
 
             _loginService.OnBeforeLogin += (username, password, offlineEnabled, remainLoggedIn) =>
             {
@@ -1908,7 +1904,7 @@ namespace MitaVik.Mobile.Scaffolding
                     // and the wizard both receive a real value.
                     if (string.IsNullOrEmpty(username))
                     {
-                        username = session.Username;
+                        username = session.CurrentUser.Username;
                     }
 
                     if (showWizard)
@@ -1999,7 +1995,7 @@ namespace MitaVik.Mobile.Scaffolding
 
             // async void handler: an exception after the first await is not seen by the code that
             // raised the event.
-            _logoutService.OnLogout += async (fromBackground) =>
+            _logoutService.OnLogout += async (wasOffline, fromBackground) =>
             {
                 var container = MainPage as ApplicationContainerPage;
 
@@ -2012,7 +2008,7 @@ namespace MitaVik.Mobile.Scaffolding
                 // code deleted on logout.
                 if (_session.Instance.UnlockConfigurationActionType == SessionUnlockConfigurationActionType.SetConfiguration)
                 {
-                    _userSettingsService.DeleteRecoveryCode(_session.Instance.Username);
+                    _userSettingsService.DeleteRecoveryCode(_session.Instance.CurrentUser.Username);
                 }
 
                 _log.Debug(() => $"OnLogoutDone", LogCategory.Session);
@@ -2025,7 +2021,7 @@ namespace MitaVik.Mobile.Scaffolding
             // async void handler: a timeout while no user is logged in does nothing. Otherwise it
             // logs out and shows the timeout dialog, in both the foreground and the background
             // case.
-            _timer.OnTimeOut += async (backgrounded) =>
+            _timer.OnTimerExpired += async (backgrounded) =>
             {
 
                 if (!_session.Instance.IsLoggedIn)
@@ -2212,7 +2208,7 @@ namespace MitaVik.Mobile.Scaffolding
             if (MainPage is ApplicationContainerPage container && _timer.IsSessionActive) { 
                 Task.Run(async () =>
                 {
-                    if (await _openInService.HasOpenInFilesAsync(light: false))
+                    if (await _openInService.HasOpenInFilesAsync(false))
                     {
                         await container.CheckForPendingOpenInUpload();
                     }

@@ -25,6 +25,7 @@ using MitaVik.Mobile.Core.Session.Model;
 using MitaVik.Mobile.Core.Storage;
 using MitaVik.Mobile.Core.Url;
 using MitaVik.Mobile.Core.Wizard;
+using MitaVik.Mobile.Core.XF.FileSafe;
 using MitaVik.Mobile.Core.XF.Phone;
 using MitaVik.Mobile.FileSafe.Media;
 using MitaVik.Mobile.FileSafe.Services;

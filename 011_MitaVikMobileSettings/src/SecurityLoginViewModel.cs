@@ -290,7 +290,7 @@ namespace MitaVik.Mobile.Settings
                             }
                             await _navigationService.GoBackAsync(true);
                         },
-                        isBusy: this);
+                        this);
             }
         }
     }

@@ -123,7 +123,7 @@ namespace MitaVik.Mobile.Settings
 				// A new command is built on each get; passing isBusy ties the busy state to this
 				// view model while the copy runs.
 				return new ExceptionSafeCommand(() => { CopyCodeToClipboard(); },
-             													   isBusy: this);
+             													   this);
 			}
 		}
 
@@ -132,11 +132,11 @@ namespace MitaVik.Mobile.Settings
 			try
 			{
 				// The whole code is copied, not the chunks shown on screen.
-				_clipboardService.CopyToClipboard(RecoveryCode, sensitive: false);
+				_clipboardService.CopyToClipboard(RecoveryCode, false);
 
 				_dialogService.AsyncToast(ToastTypes.Success,
 									 _localize.Translate("TOAST_RECOVERY_CODE_COPIED_TO_CLIPBOARD"),
-				                                   duration: 2);
+				                                   timeoutMilliseconds: 2000);
 			}
 			catch(Exception ex)
 			{

@@ -4,7 +4,7 @@ namespace MitaVik.Mobile.Core
 {
 	public static class EnumConverter
 	{
-		public static TEnum GetEnumByValue<TEnum>(string value)
+		public static TEnum GetEnumByValue<TEnum>(this string value)
 		{
 			// Matches by exact, case-sensitive member name; no match throws ArgumentException.
 			foreach (TEnum item in Enum.GetValues(typeof(TEnum)))

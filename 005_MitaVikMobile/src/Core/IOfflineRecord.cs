@@ -1,10 +1,4 @@
 using System.Runtime.CompilerServices;
-using MitaVik.Mobile.Core.Storages;
-using MitaVik.Mobile.Core.FileAccess.Tmp;
-using MitaVik.Mobile.Core.Sqlite;
-using MitaVik.Mobile.Core.FileAccess;
-using MitaVik.Mobile.Core.FileAccess.Local;
-using MitaVik.Mobile.Core.Files;
 
 namespace MitaVik.Mobile.Core
 {

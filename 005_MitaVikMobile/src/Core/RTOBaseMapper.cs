@@ -15,13 +15,16 @@ namespace MitaVik.Mobile.Core
         /// <param name="cfg">Mapper Config</param>
         public static void CreateMaps(IMapperConfigurationExpression cfg)
         {
+            // AutoMapper 10 fails on .NET 7 and later while it scans LINQ extension methods of the
+            // source types (generic constraint error); no map here reads a source method.
+            cfg.ShouldMapMethod = method => false;
             // Strips the "mailin_" marker before converting, so "mailin_42" maps to 42; any other
             // non-numeric text throws FormatException.
             cfg.CreateMap<string, long>().ConvertUsing(arg => Convert.ToInt64(arg.Replace("mailin_", "")));
             // The non-nullable map throws on null or "(null)", because the nullable parser returns
             // no value there.
-            cfg.CreateMap<string, DateTime>().ConvertUsing(ParseRTODate);
-            cfg.CreateMap<string, DateTime?>().ConvertUsing(ParseRTODateNullable);
+            cfg.CreateMap<string, DateTime>().ConvertUsing((s, d) => ParseRTODate(s));
+            cfg.CreateMap<string, DateTime?>().ConvertUsing((s, d) => ParseRTODateNullable(s));
             // Null and any text other than "true" (compared case-insensitively) map to false.
             cfg.CreateMap<string, bool>().ConvertUsing(val => (val ?? "").ToLower() == "true");
             // Null stays null here, unlike the non-nullable flag map.

@@ -32,14 +32,14 @@ namespace MitaVik.Mobile.Core.ACL
         }
 
         /// <summary>
-        /// A null item always goes through the login page. A non-null item returns YES at once when
+        /// A null item always goes through the login page. A non-null item returns Allow at once when
         /// no step-up is needed.
         /// </summary>
         public async Task<Permits> Authorize(IStrongItem item = null, Action onAuthenticated = null)
         {
             if (item != null && !NeedsStrongAuthentication(item))
             {
-                return Permits.YES;
+                return Permits.Allow;
             }
 
             // The login page completes this through ContinueWith. If it never calls back, the
@@ -58,14 +58,14 @@ namespace MitaVik.Mobile.Core.ACL
                     {
                         // some information for the login page must be provided
                         Username = _session.Instance.CurrentUser.Username,
-                        AuthenticationType = AuthenticationType.AuthorizeRequest,
+                        AuthenticationType = AuthenticationType.StepUp,
                         // accepted actions
                         OnAuthenticated = onAuthenticated,
                         ContinueWith = request.SetResult,
                     },
                 });
 
-            // NavigateToAsync returns void, so the only wait here is on the login page's result.
+            // The navigation task is not awaited, so the only wait here is on the login page's result.
             return await request.Task;
         }
     }

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 
 namespace MitaVik.Mobile.Core.AppShortcuts
@@ -18,6 +19,14 @@ namespace MitaVik.Mobile.Core.AppShortcuts
     public interface IAppShortcutsService
     {
         (bool, Task) Handle3DTouchEvents(string identifier);
+
+        /// <summary>
+        /// Raised by Handle3DTouchEvents for the home and the 3D-menu shortcut; the flag tells
+        /// whether the app was in the background.
+        /// </summary>
+        event Action<bool> OnHomeHandled;
+
+        event Action<bool> On3DMenuHandled;
 
         void CreateApplicationShortcuts();
     }

@@ -5,7 +5,6 @@ using MitaVik.Mobile.Core.Dialog;
 using MitaVik.Mobile.Core.Localization;
 using MitaVik.Mobile.Core.Logging;
 using MitaVik.Mobile.Core.OpenIn;
-using MitaVik.Mobile.Core.Security.Services;
 using MitaVik.Mobile.Core.Session.Model;
 using MitaVik.Mobile.Core.Settings;
 using MitaVik.Mobile.Core.Storage;
@@ -62,13 +61,19 @@ namespace MitaVik.Mobile.Core.AppShortcuts
 
         public abstract void CreateApplicationShortcuts();
 
+        public abstract (bool, Task) Handle3DTouchEvents(string identifier);
+
+        public abstract event Action<bool> OnHomeHandled;
+
+        public abstract event Action<bool> On3DMenuHandled;
+
         /// <summary>
         /// Waits for a scanned document, asks for opt-in when required, then stores it or deletes
         /// it.
         /// </summary>
         private void HandleDocumentScan(
             Task<File> onScanDocument,
-            Func<FileSafe.Model.AbstractFolder, FileSafe.Model.IFileSafeItem, bool, Task> onDeleteFile,
+            Func<MitaVik.Mobile.FileSafe.Model.AbstractFolder, MitaVik.Mobile.FileSafe.Model.IFileSafeItem, bool, Task> onDeleteFile,
             Func<string, System.IO.Stream, System.Threading.CancellationToken, string, Task> onStoreOpenInFile)
         {
             // Set before the scan is awaited so no Touch ID prompt is shown while the scan runs;

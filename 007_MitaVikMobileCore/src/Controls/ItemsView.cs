@@ -38,7 +38,7 @@ namespace MitaVik.Mobile.Core.Controls
 				defaultValue: default(object),
 				defaultBindingMode: BindingMode.TwoWay);
 
-		public static readonly BindableProperty SelectedItemCommandProperty =
+		public static readonly BindableProperty SelectedCommandProperty =
 			BindableProperty.Create(propertyName: nameof(SelectedCommand),
 				returnType: typeof(ICommand),
 				declaringType: typeof(ItemsView),
@@ -104,8 +104,8 @@ namespace MitaVik.Mobile.Core.Controls
 
 		public ICommand SelectedCommand
 		{
-			get { return (ICommand)GetValue(SelectedItemCommandProperty); }
-			set { SetValue(SelectedItemCommandProperty, value); }
+			get { return (ICommand)GetValue(SelectedCommandProperty); }
+			set { SetValue(SelectedCommandProperty, value); }
 		}
 
 		public object SelectedItem

@@ -13,7 +13,7 @@ namespace MitaVik.Mobile.Core.Navigation
     }
 
     /// <summary>
-    /// NavigateToAsync returns void, so callers cannot await the navigation.
+    /// NavigateToAsync's task completes once the navigation is started, not when the page shows.
     /// </summary>
     public interface INavigationService2
     {
@@ -27,9 +27,9 @@ namespace MitaVik.Mobile.Core.Navigation
 
         Task GoBackAsync(bool animated = true);
 
-        void NavigateToAsync(string pageKey);
+        Task NavigateToAsync(string pageKey);
 
-        void NavigateToAsync(string pageKey, NavigationParameters parameters);
+        Task NavigateToAsync(string pageKey, NavigationParameters parameters);
 
         void InsertPageBefore(string pageKey, NavigationParameters parameters, Page before);
         Page ResolvePage(string pageKey);

@@ -24,7 +24,26 @@ namespace MitaVik.Mobile.Core.Navigation
             Navigate,
             Replace,
             Modal,
-            ReplaceDetail
+            ReplaceDetail,
+            // The names callers use, each on the behaviour it names. Root, ClearBackStackAndPush
+            // and ResetStackAndNavigate push: their callers go back with GoBackAsync, which cannot
+            // undo a Replace, or have already popped the stack themselves.
+            Push = Navigate,
+            Standard = Navigate,
+            Normal = Navigate,
+            Default = Navigate,
+            Hierachical = Navigate,
+            Root = Navigate,
+            ClearBackStackAndPush = Navigate,
+            ResetStackAndNavigate = Navigate,
+            ModalPush = Modal,
+            ForceModal = Modal,
+            AsModalPage = Modal,
+            FullScreen = Modal,
+            ModalRoot = Modal,
+            AutoClose = Modal,
+            NewNavigationStack = Modal,
+            OnMasterDetailView = ReplaceDetail
         }
         public NavigationService2(IDevice device)
         {
@@ -140,18 +159,22 @@ namespace MitaVik.Mobile.Core.Navigation
                 }
             }
         }
-        public void NavigateToAsync(string pageKey)
+        public Task NavigateToAsync(string pageKey)
         {
-            NavigateToAsync(pageKey, new NavigationParameters() { });
+            return NavigateToAsync(pageKey, new NavigationParameters() { });
         }
-        public void NavigateToAsync(string pageKey, object parameter)
+        public Task NavigateToAsync(string pageKey, object parameter)
         {
-            NavigateToAsync(pageKey, new NavigationParameters
+            return NavigateToAsync(pageKey, new NavigationParameters
             {
                 Parameter = parameter
             });
         }
-        public void NavigateToAsync(string pageKey, NavigationParameters parameters)
+        /// <summary>
+        /// The returned task is complete once the navigation is started; pushes run later on the
+        /// main thread.
+        /// </summary>
+        public Task NavigateToAsync(string pageKey, NavigationParameters parameters)
         {
             // Throws KeyNotFoundException before the null check if the key was never configured.
             var type = PageTypeForKey(pageKey);
@@ -179,6 +202,7 @@ namespace MitaVik.Mobile.Core.Navigation
                 {
                     _lastNavigationMode.Push(parameters.Mode);
                 }
+                return Task.CompletedTask;
             }
             else
             {

@@ -21,7 +21,7 @@ namespace MitaVik.Mobile.Core.Policy
         {
             if (password.IsNullOrEmpty())
             {
-                throw new InputValidationException();
+                throw new InputValidationException("password", InputValidationException.Errors.Empty);
             }
 
             // Length counts UTF-16 code units, so a character outside the BMP counts as two.

@@ -4,7 +4,6 @@ using MitaVik.Mobile.Core.Localization;
 using MitaVik.Mobile.Core.Navigation;
 using MitaVik.Mobile.Core.Session.Model;
 using MitaVik.Mobile.Core.XF.Views;
-using MitaVik.Mobile.Settings.Data;
 using MitaVik.Mobile.Settings.Services;
 
 namespace MitaVik.Mobile.Core.RecoveryCodeReminder

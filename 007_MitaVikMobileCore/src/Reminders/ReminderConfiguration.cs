@@ -65,7 +65,8 @@ namespace MitaVik.Mobile.Core.Reminders
         {
             Postpone = 0,
             Yes = 1,
-            No = 2
+            No = 2,
+            Accept = Yes
         }
     }
 }

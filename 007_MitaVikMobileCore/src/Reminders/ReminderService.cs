@@ -5,7 +5,6 @@ using MitaVik.Mobile.Core.Logging;
 using MitaVik.Mobile.Core.Navigation;
 using MitaVik.Mobile.Core.Session.Model;
 using MitaVik.Mobile.Logger;
-using MitaVik.Mobile.Settings.Data;
 using MitaVik.Mobile.Settings.Services;
 using System;
 using System.Collections.Generic;

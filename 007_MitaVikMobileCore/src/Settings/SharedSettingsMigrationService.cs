@@ -95,7 +95,7 @@ namespace MitaVik.Mobile.Core.Settings
             // Try to retrieve the key from SharedSettings
             if (SettingsHelper.HasKey(offlineKey) == false) return;
 
-            string offlineLogin = SettingsHelper.GetString(offlineKey);
+            string offlineLogin = SettingsHelper.GetString(offlineKey, null);
             if (offlineLogin.IsNullOrEmpty()) return;
 
             OfflineLogin data = _serializationService.DeserializeObject<OfflineLogin>(offlineLogin);
@@ -107,7 +107,7 @@ namespace MitaVik.Mobile.Core.Settings
             await _secureStorageService.Store("OfflineLoginKey_" + username, data);
 
             // Try to delete the key from SharedSettings
-            SettingsHelper.Remove(offlineKey);
+            SettingsHelper.Remove(offlineKey, null);
         }
 
         private async Task MigrateOfflinePasswordsFromSettingsToKeychain()
@@ -124,7 +124,7 @@ namespace MitaVik.Mobile.Core.Settings
             // Unlike the login data, the deserialized result is stored without a null check.
             await _secureStorageService.Store("OfflinePasswordsKey", offlinePasswordsRecords);
 
-            SettingsHelper.Remove("offline_passwords");
+            SettingsHelper.Remove("offline_passwords", null);
         }
    }
 }

@@ -4,7 +4,6 @@ using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
 using MitaVik.Mobile.Core;
-using MitaVik.Mobile.Core.ImageResizer;
 using MitaVik.Mobile.Core.Localization;
 using MitaVik.Mobile.FileSafe.Helpers;
 using MitaVik.Mobile.FileSafe.Model;

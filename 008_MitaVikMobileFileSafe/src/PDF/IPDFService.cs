@@ -1,14 +1,15 @@
-using MitaVik.Mobile.Core.FileSafe;
-using MitaVik.Mobile.Core.FileSystem;
+using MitaVik.Core.FileService;
+using MitaVik.Mobile.FileSafe.Media;
+using MitaVik.Mobile.FileSafe.Model;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
 namespace MitaVik.Mobile.FileSafe.PDF
 {
     /// <summary>
-    /// Interface for PDFService
+    /// Interface for PDFService, under the name its callers use
     /// </summary>
-    public interface IPDFService
+    public interface IPDFServiceInterface
     {
         /// <summary>
         /// Display the pdf on the screen

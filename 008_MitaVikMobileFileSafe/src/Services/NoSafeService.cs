@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using MitaVik.Mobile.Core.XF.FileSafe;
 using MitaVik.Mobile.FileSafe.Model;
 
 namespace MitaVik.Mobile.FileSafe.Services

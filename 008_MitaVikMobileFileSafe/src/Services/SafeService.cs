@@ -3,6 +3,7 @@ using MitaVik.Helpers.String;
 using MitaVik.Mobile.Core.Configuration;
 using MitaVik.Mobile.Core.Exceptions;
 using MitaVik.Mobile.Core.Localization;
+using MitaVik.Mobile.Core.XF.FileSafe;
 using MitaVik.Mobile.Core.Networking.Rest;
 using MitaVik.Mobile.Settings;
 using MitaVik.Mobile.Core.URL;

@@ -18,6 +18,7 @@ using System.IO;
 using System.Net;
 using System.Threading;
 using System.Threading.Tasks;
+using File = MitaVik.Mobile.FileSafe.Model.File;
 
 namespace MitaVik.Mobile.FileSafe.ViewModels
 {
@@ -124,7 +125,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                 // touching the item.
                 if (_fileSafeService.StepUpAuthenticationIsRequiredForThisFolder(destination))
                 {
-                    bool confirmed = await _dialogService.Confirm(title: _localize.Translate("DIALOG_WEAK_STEPUP_WARNING_TITLE"), message: _localize.Translate("DIALOG_WEAK_STEPUP_WARNING_MESSAGE"), okLabel: _localize.Translate("LABEL_OK"), cancelLabel: _localize.Translate("BUTTON_CANCEL"));
+                    bool confirmed = await _dialogService.Confirm(title: _localize.Translate("DIALOG_WEAK_STEPUP_WARNING_TITLE"), message: _localize.Translate("DIALOG_WEAK_STEPUP_WARNING_MESSAGE"), okText: _localize.Translate("LABEL_OK"), cancelText: _localize.Translate("BUTTON_CANCEL"));
                     if (!confirmed)
                     {
                         return false;
@@ -219,7 +220,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                 // Permits.None result.
                 if (_fileSafeService.StepUpAuthenticationIsRequiredForThisFolder(destination))
                 {
-                    bool confirmed = await _dialogService.Confirm(title: _localize.Translate("DIALOG_WEAK_STEPUP_WARNING_TITLE"), message: _localize.Translate("DIALOG_WEAK_STEPUP_WARNING_MESSAGE"), okLabel: _localize.Translate("LABEL_OK"), cancelLabel: _localize.Translate("BUTTON_CANCEL"));
+                    bool confirmed = await _dialogService.Confirm(title: _localize.Translate("DIALOG_WEAK_STEPUP_WARNING_TITLE"), message: _localize.Translate("DIALOG_WEAK_STEPUP_WARNING_MESSAGE"), okText: _localize.Translate("LABEL_OK"), cancelText: _localize.Translate("BUTTON_CANCEL"));
                     if (!confirmed)
                     {
                         return false;
@@ -397,7 +398,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                 }
                 return;
             };
-            await new UploadHelpers(folder, success, error, _customerSpecificOptions, _device, _dialogService, _fileSafeService, _localize, _log, "DIALOG_UPDATING_PDF")
+            await new UploadHelpers(folder, success, error, _customerSpecificOptions, _device, _dialogService, _fileSafeService, _localize, _log, "DIALOG_UPDATING_PDF", "DIALOG_UPDATING_PDF")
                 .Upload(new List<Tuple<string, IFile>> { new Tuple<string, IFile>(fileName, sourceFile.Source) }, cancellationToken, fileName.IsNullOrEmpty(), fileName);
             dialog?.Dispose();
 

@@ -3,7 +3,6 @@ using MitaVik.Mobile.Core.Configuration;
 using MitaVik.Mobile.Core.Controls;
 using MitaVik.Mobile.Core.Dialog;
 using MitaVik.Mobile.Core.Document;
-using MitaVik.Mobile.Core.Gestures;
 using MitaVik.Mobile.Core.Localization;
 using MitaVik.Mobile.Core.Logging;
 using MitaVik.Mobile.Core.Navigation;

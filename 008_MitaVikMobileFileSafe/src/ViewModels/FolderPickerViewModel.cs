@@ -26,7 +26,6 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using static MitaVik.Mobile.Core.Session.ISessionTimer;
 using static MitaVik.Mobile.FileSafe.Model.AbstractFolder;
-using static MitaVik.Mobile.FileSafe.Model.FileSafeEnums;
 
 namespace MitaVik.Mobile.FileSafe.ViewModels
 {

@@ -33,6 +33,8 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
     using System.Threading;
     using System.Threading.Tasks;
 
+    public delegate IAddButtonContextMenuProvider ContextMenuProvider();
+
     public class FolderViewModel : RootViewModel
     {
         protected readonly IAuthorizationService _authorizationService;
@@ -147,7 +149,6 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
             }
         }
 
-        public delegate IAddButtonContextMenuProvider ContextMenuProvider();
         public ContextMenuProvider OnGetContextMenuProvider { get; set; }
 
         public delegate object ContextMenuRequestedEventHandler(FileSafeItemCellViewModel item);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using MitaVik.Core.FileService;
@@ -81,12 +82,12 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
             // Starting from a fresh folder on each load keeps files from a previous load from
             // piling up.
             SetupCurrentFolder();
-            if (await _openInService.HasOpenInFilesAsync())
+            if (await _openInService.HasOpenInFilesAsync(false))
             {
                 // Negative ids counting down from -1 keep these local files distinct from each
                 // other, e.g. three files get -1, -2 and -3.
                 var id = -1;
-                var files = await _openInService.GetOpenInFiles();
+                var files = await _openInService.GetOpenInFiles(CancellationToken.None);
 
                 foreach (var (name, file) in files)
                 {
@@ -135,11 +136,11 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                     BusyMessage = _localize.Translate("LABEL_DELETING");
                     IsBusy = true;
 
-                    var files = await _openInService.GetOpenInFiles();
+                    var files = await _openInService.GetOpenInFiles(CancellationToken.None);
 
                     // Deletion goes through the service; the list here is updated by the
                     // FileDeleted events it raises, if any.
-                    await _openInService.RemoveFiles(files);
+                    await _openInService.RemoveFiles(files, CancellationToken.None);
 
                     // Busy is cleared before the toast so the overlay does not stay up while it
                     // shows.

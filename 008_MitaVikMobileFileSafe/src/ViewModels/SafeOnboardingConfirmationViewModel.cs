@@ -6,6 +6,7 @@ using MitaVik.Mobile.Core;
 using MitaVik.Mobile.Core.DeviceAuth;
 using MitaVik.Mobile.Core.Dialog;
 using MitaVik.Mobile.Core.Localization;
+using MitaVik.Mobile.Core.XF.FileSafe;
 using MitaVik.Mobile.Core.Navigation;
 using MitaVik.Mobile.Core.Session.Model;
 using MitaVik.Mobile.Core.Storage;

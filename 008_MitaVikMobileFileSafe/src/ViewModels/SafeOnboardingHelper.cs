@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using MitaVik.Mobile.Core;
 using MitaVik.Mobile.Core.Dialog;
 using MitaVik.Mobile.Core.Localization;
+using MitaVik.Mobile.Core.XF.FileSafe;
 using MitaVik.Mobile.Core.Logging;
 using MitaVik.Mobile.Core.Navigation;
 using MitaVik.Mobile.Core.XF.Views;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using MitaVik.Core.Settings.Model;
+using MitaVik.Mobile.Core.Settings;
 using MitaVik.Helpers.String;
 using MitaVik.Mobile.Core;
 using MitaVik.Mobile.Core.ACL;

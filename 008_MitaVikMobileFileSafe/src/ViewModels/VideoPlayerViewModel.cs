@@ -4,7 +4,6 @@ using MitaVik.Mobile.Core.Configuration;
 using MitaVik.Mobile.Core.Dialog;
 using MitaVik.Mobile.Core.Document;
 using MitaVik.Mobile.Core.Localization;
-using MitaVik.Mobile.Core.Markdown;
 using MitaVik.Mobile.Core.Navigation;
 using MitaVik.Mobile.FileSafe.Helpers;
 using MitaVik.Mobile.FileSafe.Scanner;

@@ -1,5 +1,4 @@
-using MitaVik.Mobile.Core.Download;
-using MitaVik.Mobile.Core.FileSafe;
+using MitaVik.Mobile.FileSafe.Model;
 
 namespace MitaVik.Mobile.FileSafe.Views
 {

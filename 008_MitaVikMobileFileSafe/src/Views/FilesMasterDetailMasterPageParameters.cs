@@ -1,4 +1,4 @@
-using MitaVik.Mobile.Core.FileSafe;
+using MitaVik.Mobile.Core.Session.Model;
 
 namespace MitaVik.Mobile.FileSafe.Views
 {

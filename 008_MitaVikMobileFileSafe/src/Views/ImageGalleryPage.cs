@@ -6,7 +6,6 @@ using MitaVik.Mobile.Core.Extensions;
 using MitaVik.Mobile.Core.Localization;
 using MitaVik.Mobile.Core.Navigation;
 
-using MitaVik.Mobile.FileSafe.Interface;
 using MitaVik.Mobile.FileSafe.Model;
 using MitaVik.Mobile.FileSafe.ViewModels;
 
@@ -15,7 +14,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using XF = Xamarin.Forms;
-using MitaVik.Mobile.FileSafe.Utilities;
 using System.Windows.Input;
 using PrilaDex.Gestures;
 
@@ -58,9 +56,9 @@ namespace MitaVik.Mobile.FileSafe.Views
 			BackgroundColor = XF.Color.Black;
 
 			CreatePagesCarouselTemplate();
-			SetBinding(ItemsSourceWrapperProperty, nameof(ImageGalleryViewModel.Images));
-			SetBinding(SelectedItemProperty, nameof(ImageGalleryViewModel.CurrentImage), BindingMode.TwoWay);
-			SetBinding(TitleProperty, nameof(FileDisplayViewModel.Title));
+			this.SetBinding(ItemsSourceWrapperProperty, nameof(ImageGalleryViewModel.Images));
+			this.SetBinding(SelectedItemProperty, nameof(ImageGalleryViewModel.CurrentImage), BindingMode.TwoWay);
+			this.SetBinding(TitleProperty, nameof(ImageGalleryViewModel.Title));
 
 			ToolbarItems.Add(new ToolbarItem(localize.Translate("BUTTON_CLOSE"), null, () =>
 			{
@@ -333,17 +331,17 @@ namespace MitaVik.Mobile.FileSafe.Views
 				Aspect = Aspect.AspectFit
 			};
 
-			image.SetBinding(XF.Image.SourceProperty, nameof(FileDisplayViewModel.Image));
-			image.SetBinding(ImagePerformance.FileProperty, nameof(FileDisplayViewModel.RawFile));
+			image.SetBinding(XF.Image.SourceProperty, nameof(ImageViewModel.Image));
+			image.SetBinding(ImagePerformance.FileProperty, nameof(ImageViewModel.RawFile));
 
 			// Drawn first so the image, which fills the whole parent, lies over it; its visibility
 			// follows IsProgressBarVisible.
 			var progressBarContainer = new StackLayout
 			{ 
-				BackgroundColor = AppStylesExtensions.GetStyleColor(App.Current, "SecondaryBackgroundColor"),
+				BackgroundColor = AppStylesExtensions.GetStyleColor(Application.Current, "SecondaryBackgroundColor"),
                 Padding = new Thickness(10, 10, 10, 10)
             };
-			progressBarContainer.SetBinding(IsVisibleProperty, nameof(FileDisplayViewModel.IsProgressBarVisible));
+			progressBarContainer.SetBinding(IsVisibleProperty, nameof(ImageViewModel.IsProgressBarVisible));
 
 			var progressLabel = new Label
 			{
@@ -351,12 +349,12 @@ namespace MitaVik.Mobile.FileSafe.Views
 			};
 			progressLabel.SetBinding(
                 Label.TextProperty, 
-                nameof(ImageGalleryViewModel.Progress), 
+                nameof(ImageViewModel.Progress), 
                 converter: new DoubleToPercentageConverter(), 
                 stringFormat: localize.Translate("DIALOG_DOWNLOADING_MESSAGE") + " {0}%");
 
 			var bar = new ProgressBar();
-			bar.SetBinding(ProgressBar.ProgressProperty, nameof(ImageGalleryViewModel.Progress));
+			bar.SetBinding(ProgressBar.ProgressProperty, nameof(ImageViewModel.Progress));
 			bar.HorizontalOptions = LayoutOptions.FillAndExpand;
 
 			progressBarContainer.Children.Add(progressLabel);

@@ -1,5 +1,6 @@
 using MitaVik.Mobile.Core.Controls;
 using MitaVik.Mobile.Core.Navigation;
+using MitaVik.Mobile.FileSafe.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
-using MitaVik.Mobile.Core.FileSafe;
+using MitaVik.Mobile.Core.Session.Model;
+using MitaVik.Mobile.FileSafe.Model;
 
 namespace MitaVik.Mobile.FileSafe.Views
 {

@@ -29,7 +29,7 @@ namespace MitaVik.Mobile.FileSafe.Views
 
             BindingContext = _viewModel;
 
-            SetBinding(TitleProperty, "Name");
+            this.SetBinding(TitleProperty, "Name");
 
             Setup();
         }
@@ -46,7 +46,7 @@ namespace MitaVik.Mobile.FileSafe.Views
             new ToolbarItem
             {
                 Priority = 0,
-                Text = _localize.Translate(nameof(Texts.BUTTON_CLOSE)),
+                Text = _localize.Translate("BUTTON_CLOSE"),
                 Order = ToolbarItemOrder.Primary,
                 Command = _viewModel.CloseCommand
             });

@@ -20,11 +20,11 @@ namespace MitaVik.Mobile.PasswordSafe.Services
         /// <summary>
         /// Category is passed as id plus name and strength alongside the entry being updated.
         /// </summary>
-        Task UpdatePassword(string title, string url, string username, string pwd, string comment, PasswordEntry password, long categoryId,
-            string categoryName, bool strongCategory);
+        Task UpdatePassword(string title, string url, string username, string pwd, string comment, PasswordEntry password, long categoryId = 0,
+            string categoryName = null, bool strongCategory = false);
 
-        Task<PasswordEntry> CreatePassword(string title, string url, string username, string password, string comment, long categoryId,
-            string categoryName, bool strongCategory);
+        Task<PasswordEntry> CreatePassword(string title, string url, string username, string password, string comment, long categoryId = 0,
+            string categoryName = null, bool strongCategory = false);
 
         /// <summary>
         /// Creates a category on the device only; CleanupLocalCategories handles such categories

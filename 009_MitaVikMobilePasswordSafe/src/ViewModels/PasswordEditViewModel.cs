@@ -634,7 +634,7 @@ namespace MitaVik.Mobile.PasswordSafe.ViewModels
             var showProtectionLevel = !IsWeakSession;
 
             var privateCategories = categories
-                .Where(c => c.Type == CategoryType.Private)
+                .Where(c => c.Type == CategoryType.Private || c.Type == CategoryType.Local)
                 .OrderByWithDirection(c => c.IsStrong, showProtectionLevel)
                 .ThenBy(c => c.Name)
                 .ToList();

@@ -155,6 +155,11 @@ namespace MitaVik.Mobile.PasswordSafe.ViewModels
         /// </summary>
         public bool IsWeakSession => !_session.Instance.IsStrong;
 
+        /// <summary>
+        /// True while the safe holds no password at all; the page then hides search and categories.
+        /// </summary>
+        public bool IsPasswordListEmpty => _passwordService.PasswordCount == 0;
+
         public PasswordSafeViewModel(
             IAuthorizationService authorizationService,
             ICustomerSpecificConfigurations customerSpecificConfigurations,
@@ -409,6 +414,7 @@ namespace MitaVik.Mobile.PasswordSafe.ViewModels
 
             _isPasswordListRefreshRequired = false;
             RaisePropertyChanged(() => GroupedPassword);
+            RaisePropertyChanged(() => IsPasswordListEmpty);
         }
 
         /// <summary>

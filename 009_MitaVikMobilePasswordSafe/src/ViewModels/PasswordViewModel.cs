@@ -17,13 +17,11 @@ using MitaVik.Mobile.PasswordSafe.Model;
 using MitaVik.Mobile.PasswordSafe.Services;
 using MitaVik.Mobile.Settings.Services;
 using System.Linq;
-using MitaVik.Helpers.Color;
 using MitaVik.Mobile.Core.Navigation;
 using MitaVik.Mobile.PasswordSafe.Views;
 using MitaVik.Helpers.String;
 using MitaVik.Mobile.Core.XF.Controls;
 using MitaVik.Mobile.Core.XF.Views;
-using MitaVik.Mobile.PasswordSafe.Controls;
 
 namespace MitaVik.Mobile.PasswordSafe.ViewModels
 {
@@ -315,7 +313,7 @@ namespace MitaVik.Mobile.PasswordSafe.ViewModels
                 {
                     // If decryption fails, Password keeps the encrypted string, and an error
                     // dialog is shown after logging.
-                    Password = _transportEncryptionService.DecryptAsString(_pwEntry.Password, _pwEntry.TransportIv);
+                    Password = _transportEncryptionService.DecryptAsString(_pwEntry.Password, _pwEntry.TransportIv, true);
                 }
                 catch (CryptoException e)
                 {

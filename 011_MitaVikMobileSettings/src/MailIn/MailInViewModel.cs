@@ -9,7 +9,6 @@ using MitaVik.Mobile.Core.Localization;
 using MitaVik.Mobile.Core.Logging;
 using MitaVik.Mobile.Core.Session;
 using MitaVik.Mobile.Core.Session.Model;
-using MitaVik.Mobile.Core.Session.Model.FileModel;
 using MitaVik.Mobile.Core.Networking.Rest;
 using MitaVik.Mobile.Core.Storage;
 using MitaVik.Mobile.Logger;
@@ -88,7 +87,7 @@ namespace MitaVik.Mobile.Settings.MailIn
                 return new ExceptionSafeCommand(async () => {
                     try
                     {
-                        _clipboardService.CopyToClipboard(MailInMailAddress);
+                        _clipboardService.CopyToClipboard(MailInMailAddress, false);
                         _dialogService.AsyncToast(ToastTypes.Toast, _localize.Translate("TOAST_MAILIN_ADDRESS_COPIED_TO_CLIPBOARD"));
                     }
                     catch (Exception e)

@@ -160,7 +160,7 @@ namespace MitaVik.Mobile.Settings.PasswordAutofill
         {
             if (await _dialogService.Confirm(
                 title: _localize.Translate("AUTOFILL_ENABLE_SETTINGS_TITLE"),
-                text: _localize.Translate("AUTOFILL_ENABLE_SETTINGS_MESSAGE", true),
+                message: _localize.Translate("AUTOFILL_ENABLE_SETTINGS_MESSAGE", true),
                 okText: _localize.Translate("BUTTON_CONTINUE"),
                 cancelText: _localize.Translate("BUTTON_CANCEL")
                 ))
@@ -178,7 +178,7 @@ namespace MitaVik.Mobile.Settings.PasswordAutofill
         {
             if (await _dialogService.Confirm(
                 title: _localize.Translate("AUTOFILL_DISABLE_SETTINGS_TITLE"),
-                text: _localize.Translate("AUTOFILL_DISABLE_SETTINGS_MESSAGE", true),
+                message: _localize.Translate("AUTOFILL_DISABLE_SETTINGS_MESSAGE", true),
                 okText: _localize.Translate("BUTTON_CONTINUE"),
                 cancelText: _localize.Translate("BUTTON_CANCEL")
                 ))

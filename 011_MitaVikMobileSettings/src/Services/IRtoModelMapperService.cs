@@ -1,5 +1,4 @@
 using MitaVik.Mobile.Settings.Model.RTO;
-using MitaVik.Mobile.Settings.UserSettings;
 
 namespace MitaVik.Mobile.Settings.Services
 {
@@ -8,6 +7,6 @@ namespace MitaVik.Mobile.Settings.Services
         /// <summary>
         /// Converts the language setting into its transport object.
         /// </summary>
-        LanguageRTO MaplangugeToRto(LanguageSettings language);
+        LanguageRTO MaplangugeToRto(UserSettings.LanguageSettings language);
     }
 }

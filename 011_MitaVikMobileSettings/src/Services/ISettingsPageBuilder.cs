@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using MitaVik.Mobile.Core.Session.Model;
-using MitaVik.Mobile.Settings.UserSettings;
 
 namespace MitaVik.Mobile.Settings.Services
 {
@@ -13,6 +12,6 @@ namespace MitaVik.Mobile.Settings.Services
         /// <summary>
         /// The page name selects which entry set is returned.
         /// </summary>
-        IEnumerable<SettingsListItemNavigationViewModel> GetSettingList(UserSettings.UserSettings settings, string page);
+        IEnumerable<SettingsListItemNavigationViewModel> GetSettingList(UserSettings settings, string page);
     }
 }

@@ -2,7 +2,6 @@ using System.Linq.Expressions;
 using AutoMapper;
 using MitaVik.Mobile.Core;
 using MitaVik.Mobile.Settings.Model.RTO;
-using MitaVik.Mobile.Settings.UserSettings;
 
 namespace MitaVik.Mobile.Settings.Services
 {
@@ -25,7 +24,7 @@ namespace MitaVik.Mobile.Settings.Services
                 // -------------------------------------------
                 // Model -> RTO
                 // -------------------------------------------          
-                cfg.CreateMap<LanguageSettings, LanguageRTO>()
+                cfg.CreateMap<UserSettings.LanguageSettings, LanguageRTO>()
                     .ForMember(dst => dst.language, opt => opt
                         .MapFrom<string>(src => src.ToString()));
             });
@@ -33,10 +32,10 @@ namespace MitaVik.Mobile.Settings.Services
             _mapper = mapperConfiguration.CreateMapper();
         }
 
-        public LanguageRTO MaplangugeToRto(LanguageSettings language)
+        public LanguageRTO MaplangugeToRto(UserSettings.LanguageSettings language)
         {
             // The transport field carries the language value's ToString() text.
-            return _mapper.Map<LanguageSettings, LanguageRTO>(language);
+            return _mapper.Map<UserSettings.LanguageSettings, LanguageRTO>(language);
         }
     }
 }

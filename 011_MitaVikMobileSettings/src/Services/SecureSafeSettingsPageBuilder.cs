@@ -94,7 +94,7 @@ namespace MitaVik.Mobile.Settings.Services
         /// Returns the entries for one page; an unrecognised page name yields an empty list. The
         /// settings argument is not read here.
         /// </summary>
-        public IEnumerable<SettingsListItemNavigationViewModel> GetSettingList(UserSettings.UserSettings settings,
+        public IEnumerable<SettingsListItemNavigationViewModel> GetSettingList(UserSettings settings,
             string page)
         {
             var items = new List<SettingsListItemNavigationViewModel>();

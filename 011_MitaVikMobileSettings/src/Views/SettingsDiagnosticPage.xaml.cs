@@ -9,7 +9,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MitaVik.Mobile.Settings.Views
 {
-    [XamlFilePath("Views/SettingsDiagnosticPage.xaml")]
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SettingsDiagnosticPage : SettingsPageBase
     {

@@ -10,7 +10,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MitaVik.Mobile.Settings.Views
 {
-    [XamlFilePath("Views/SettingsMasterDetailPage.xaml")]
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SettingsMasterDetailPage : MasterDetailPage, ITabPage
     {

@@ -1,7 +1,6 @@
 using MitaVik.Mobile.Core;
 using MitaVik.Mobile.Core.Navigation;
 using MitaVik.Mobile.Core.XF;
-using MitaVik.Mobile.Settings.ViewModels.Account;
 using GalaSoft.MvvmLight.Command;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

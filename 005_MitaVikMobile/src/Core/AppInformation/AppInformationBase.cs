@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using MitaVik.Mobile.Core.Settings;
+using MitaVik.Mobile.Settings.Services;
 
 namespace MitaVik.Mobile.Core.AppInformation
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using MitaVik.Mobile.Core.BuildConfigurations;
 using MitaVik.Mobile.Core.Session.Model;
-using MitaVik.Mobile.Settings.UserSettings;
+using static MitaVik.Mobile.Settings.UserSettings;
 using Xamarin.Forms;
 namespace MitaVik.Mobile.Core.Configuration
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using MitaVik.Mobile.Core.BuildConfigurations;
 using MitaVik.Mobile.Core.Session.Model;
-using MitaVik.Mobile.Settings.UserSettings;
+using static MitaVik.Mobile.Settings.UserSettings;
 namespace MitaVik.Mobile.Core.Configuration
 {
     /// <summary>

@@ -18,6 +18,8 @@ namespace MitaVik.Mobile.Core.Dialog
         /// </summary>
         public TimeSpan DefaultToastDuration => TimeSpan.FromSeconds(3);
 
+        public bool ShowOnRootViewEnabled { get; set; }
+
         public BaseDialogService(ILocalize localize)
         {
             _localize = localize;

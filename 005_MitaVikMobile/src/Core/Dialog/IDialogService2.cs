@@ -9,9 +9,13 @@ namespace MitaVik.Mobile.Core.Dialog
     /// </summary>
     public interface IDialogService2
     {
+        /// <summary>
+        /// AppScaffold sets it once the app is set up, so dialogs are shown on the root view.
+        /// </summary>
+        bool ShowOnRootViewEnabled { get; set; }
         Task ShowMessage(string message, string title);
 
-        Task ShowError(string message, string title);
+        Task ShowError(string message, string title = null);
 
         /// <summary>
         /// A null timeout leaves the display time to the implementation; snackBarText labels the

@@ -7,6 +7,8 @@ namespace MitaVik.Mobile.Core.Dialog
 	public enum ThreeButtonDialogType
 	{
 		ActionSheet,
-		Dialog
+		Dialog,
+		TouchIdScanner,
+		Error
 	}
 }

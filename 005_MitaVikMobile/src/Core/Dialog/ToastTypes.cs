@@ -5,9 +5,9 @@ namespace MitaVik.Mobile.Core.Dialog
     /// </summary>
     public enum ToastTypes
     {
-        Info,
-        Success,
-        Warn,
-        Error
+        Info = 0, INFO = 0, Information = 0, Toast = 0, Normal = 0,
+        Success = 1,
+        Warn = 2, Warning = 2,
+        Error = 3, Negative = 3
     }
 }

@@ -1,7 +1,4 @@
-using FileSafe.Contracts.OData;
 using MitaVik.Mobile.Core.ACL;
-using MitaVik.Mobile.Core.Store;
-using MitaVik.Mobile.Core.Update;
 
 namespace MitaVik.Mobile.Core.FileSafe
 {

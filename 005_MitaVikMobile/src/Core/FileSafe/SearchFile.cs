@@ -1,4 +1,4 @@
-using MitaVik.Mobile.Core.Store;
+using MitaVik.Mobile.FileSafe.Model;
 
 namespace MitaVik.Mobile.Core.FileSafe
 {

@@ -1,4 +1,4 @@
-using MitaVik.Mobile.Core.Guid;
+using MitaVik.Mobile.Core.Session.Model;
 
 namespace MitaVik.Mobile.Core.FileSafe
 {

@@ -3,7 +3,7 @@ using System.Globalization;
 using System.Linq;
 using MitaVik.Mobile.Core.Configuration;
 using MitaVik.Mobile.Core.Translations;
-using MitaVik.Mobile.Settings.UserSettings;
+using static MitaVik.Mobile.Settings.UserSettings;
 using MitaVik.Helpers.String;
 using System.Collections.Generic;
 

@@ -7,6 +7,7 @@ using System.Text;
 using MitaVik.Mobile.Core.Common;
 using MitaVik.Mobile.Core.Extensions;
 using MitaVik.Mobile.Core.Logging;
+using MitaVik.Mobile.Logger;
 
 namespace MitaVik.Mobile.Core.Networking
 {

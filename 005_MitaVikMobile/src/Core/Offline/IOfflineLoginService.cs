@@ -12,6 +12,11 @@ namespace MitaVik.Mobile.Core.Offline
         /// Raised with no arguments, so handlers get no details of the login.
         /// </summary>
         event Action OnLogin;
+        /// <summary>
+        /// Username and password of an offline attempt; on failure, username and the error.
+        /// </summary>
+        event Action<string, string> OnTryLoadOffline;
+        event Action<string, Exception> OnLoadOfflineError;
         Task Login(string username, string password);
     }
 }

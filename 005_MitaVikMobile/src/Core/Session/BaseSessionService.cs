@@ -29,6 +29,10 @@ namespace MitaVik.Mobile.Core.Session
 
         private bool _didWarmup;
 
+        public event Action OnSessionStarted;
+
+        protected void SessionStarted() => OnSessionStarted?.Invoke();
+
         protected BaseSessionService(IEnvironmentOptions environmentOptions
             , ILog log
             , INetworkingPlatformSpecific networking
@@ -79,6 +83,7 @@ namespace MitaVik.Mobile.Core.Session
             // An offline session gets a fixed one-hour expiry, as there is no server to report
             // one.
             _sessionTimer.ServerSessionExpiration = TimeSpan.FromHours(1);
+            SessionStarted();
         }
 
         public virtual void Clear()
@@ -124,7 +129,7 @@ namespace MitaVik.Mobile.Core.Session
         public bool PasswordMatch(string password)
         {
             var salt = _sessionData.Instance.CurrentUser.Salt;
-            string newHash = Base64.ToBase64String(Hashing.GenerateDerivedKey(password, salt, iterations: 10000, bytesLength: 32));
+            string newHash = Base64.ToBase64String(Hashing.GenerateDerivedKey(password, salt, iterations: 10000, hashByteSize: 32));
             return newHash == _sessionData.Instance.CurrentUser.Password;
         }
 
@@ -142,7 +147,7 @@ namespace MitaVik.Mobile.Core.Session
 
             // Only a derived key is kept, never the plain password; a null password, as on
             // restore, leaves Password null.
-            _sessionData.Instance.CurrentUser = new User() { Username = username, Password = password != null ? Base64.ToBase64String(Hashing.GenerateDerivedKey(password, salt, iterations: 10000, bytesLength: 32)) : null, Salt = salt };
+            _sessionData.Instance.CurrentUser = new User() { Username = username, Password = password != null ? Base64.ToBase64String(Hashing.GenerateDerivedKey(password, salt, iterations: 10000, hashByteSize: 32)) : null, Salt = salt };
             _sessionData.Instance.IsStrong = isStrongSession;
 
             _sessionData.Instance.LoginMethod = authenticationTypes;

@@ -1,4 +1,3 @@
-using MitaVik.Mobile.Core.Util;
 
 namespace MitaVik.Mobile.Core.Session
 {

@@ -1,4 +1,3 @@
-using MitaVik.Mobile.Core.Util;
 using System.Collections.Generic;
 
 namespace MitaVik.Mobile.Core.Session

@@ -12,6 +12,10 @@ namespace MitaVik.Mobile.Core.Session
         /// Receives two bool flags, with no names given in this signature.
         /// </summary>
         event Action<bool, bool> OnLogout;
+        /// <summary>
+        /// Raised first in Logout, with the flag passed to it.
+        /// </summary>
+        event Action<bool> OnBeforeLogout;
         Task Logout(bool sessionExpired = false);
     }
 }

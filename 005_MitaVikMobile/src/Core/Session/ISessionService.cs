@@ -9,6 +9,10 @@ namespace MitaVik.Mobile.Core.Session
     /// </summary>
     public interface ISessionService
     {
+        /// <summary>
+        /// Raised once a session, online or offline, is set up.
+        /// </summary>
+        event System.Action OnSessionStarted;
         bool PasswordMatch(string password);
         /// <summary>
         /// The online setup is asynchronous, while SetupSessionOffline runs synchronously with the

@@ -24,7 +24,7 @@ namespace MitaVik.Mobile.Core.Session
             {
                 // Shared base maps are registered before the maps defined here.
                 RTOBaseMapper.CreateMaps(cfg);
-                cfg.CreateMap<string, AuthenticationFactors>().ConvertUsing(arg =>
+                cfg.CreateMap<string, AuthenticationFactors>().ConvertUsing((arg, d) =>
                 {
                     if (arg == null)
                     {
@@ -36,7 +36,7 @@ namespace MitaVik.Mobile.Core.Session
                     return arg.ToUpper() == "TWO_STEP_SMS" ? AuthenticationFactors.TWO_STEP_SMS : AuthenticationFactors.ONE_STEP;
                 });
 
-                cfg.CreateMap<string, FileSafeInfo.SafeTypes>().ConvertUsing(type =>
+                cfg.CreateMap<string, FileSafeInfo.SafeTypes>().ConvertUsing((type, d) =>
                 {
                     // The match is exact and case-sensitive. Any unrecognized, lowercase or null
                     // type becomes USER.
@@ -56,7 +56,7 @@ namespace MitaVik.Mobile.Core.Session
                     }
                 });
 
-                cfg.CreateMap<string, ACPermissions>().ConvertUsing(type =>
+                cfg.CreateMap<string, ACPermissions>().ConvertUsing((type, d) =>
                 {
                     // Null becomes an empty string, and the value is lowercased before parsing, so
                     // Parse only ever receives a non-null lowercase string.

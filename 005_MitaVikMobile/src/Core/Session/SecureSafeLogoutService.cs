@@ -24,6 +24,7 @@ namespace MitaVik.Mobile.Core.Session
         private readonly ILog _log;
 
         public event Action<bool, bool> OnLogout;
+        public event Action<bool> OnBeforeLogout;
 
         public SecureSafeLogoutService(IEnvironmentOptions environmentOptions, ILog log, IRestService restService, ISessionData session, ISessionService sessionService)
         {
@@ -36,6 +37,8 @@ namespace MitaVik.Mobile.Core.Session
 
         public async Task Logout(bool sessionExpired = false)
         {
+            OnBeforeLogout?.Invoke(sessionExpired);
+
             // Read before the background tasks start so the server call and OnLogout both use the
             // offline state as it was at entry.
             var wasOffline = _session.Instance.Offline;

@@ -61,6 +61,7 @@ namespace MitaVik.Mobile.Core.Session
             await base.SetupSession(username, password, sharedSecret, true, authenticationType);
 
             await LoadSession();
+            SessionStarted();
         }
 
         /// <summary>
@@ -89,7 +90,7 @@ namespace MitaVik.Mobile.Core.Session
             // value.
             if (_session.Instance.GetSafe(FileSafeInfo.SafeTypes.FileSafe, null) != null)
             {
-                _session.Instance.MailIn = new Settings.Model.MailIn();
+                _session.Instance.MailIn = new MitaVik.Mobile.Settings.Model.MailIn();
                 _sessionMapper.Map(initialInformationRTO.accountInfo, _session.Instance.MailIn);
             }
 

@@ -3,8 +3,7 @@ namespace MitaVik.Mobile.Core.Settings
     using System.Runtime.CompilerServices;
 
     /// <summary>
-    /// Write-only country entry. The backing fields are named _counry…, which differs from the
-    /// property names.
+    /// Country entry. The backing fields are named _counry…, which differs from the property names.
     /// </summary>
     public class Country
     {
@@ -14,6 +13,7 @@ namespace MitaVik.Mobile.Core.Settings
 
         public string CountryCode
         {
+            get => this._counryCode;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -23,6 +23,7 @@ namespace MitaVik.Mobile.Core.Settings
 
         public string CountryName
         {
+            get => this._counryName;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -35,6 +36,7 @@ namespace MitaVik.Mobile.Core.Settings
         /// </summary>
         public string DialCode
         {
+            get => this._dialCode;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {

@@ -23,6 +23,8 @@ namespace MitaVik.Mobile.Core.Threading
             Action<Exception> exception = null,
             bool configureAwait = false)
         {
+            try { task().ContinueWith(t => exception?.Invoke(t.Exception?.GetBaseException()), TaskContinuationOptions.OnlyOnFaulted); }
+            catch (Exception e) { exception?.Invoke(e); }
         }
 
         /// <summary>
@@ -37,6 +39,7 @@ namespace MitaVik.Mobile.Core.Threading
             Action<Exception> exception = null,
             bool configureAwait = false)
         {
+            Task.Run(task).ContinueWith(t => exception?.Invoke(t.Exception?.GetBaseException()), TaskContinuationOptions.OnlyOnFaulted);
         }
 
         /// <summary>
@@ -45,6 +48,7 @@ namespace MitaVik.Mobile.Core.Threading
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void RunSync(Func<Task> task)
         {
+            Task.Run(task).GetAwaiter().GetResult();
         }
 
         /// <summary>

@@ -284,7 +284,7 @@ namespace MitaVik.Mobile.FileSafe.Helpers
             {
                 // The dialog's cancel button cancels the shared token source, which stops the
                 // remaining files too.
-                dialog = _dialogService.Progress(GetProgressLabel(payloadCount), () => cancellationToken.Cancel(), _localize.Translate("LABEL_CANCEL"), showCancelButton: true);
+                dialog = _dialogService.Progress(GetProgressLabel(payloadCount), () => cancellationToken.Cancel(), _localize.Translate("LABEL_CANCEL"), true);
 
                 _device.DisableScreenAutoLock(true);
 

@@ -1,6 +1,6 @@
 using AutoMapper;
 using MitaVik.Core.FileService;
-using MitaVik.Core.Threading;
+using MitaVik.Mobile.Core.Threading;
 using MitaVik.Mobile.Core;
 using MitaVik.Mobile.Core.Configuration;
 using MitaVik.Mobile.Core.Exceptions.Validation;
@@ -33,11 +33,14 @@ namespace MitaVik.Mobile.FileSafe.Services
     {
         public const long MaxUploadSizeMb = -1;
 
+        /// <summary>
+        /// Discard and Cancel are callers' names for KeepOriginal, ReplaceExisting for Replace.
+        /// </summary>
         public enum FileAlreadyExistActions
         {
-            KeepOriginal,
-            Replace,
-            New
+            KeepOriginal = 0, Discard = 0, Cancel = 0,
+            Replace = 1, ReplaceExisting = 1,
+            New = 2
         }
 
         public int FileNameMaxLength => 128;
@@ -584,7 +587,7 @@ namespace MitaVik.Mobile.FileSafe.Services
                 { "override", toBeOverridden?.Id ?? -1 }
             };
 
-            var fileRto = await _restService.Post<FileSafeContentRTO>(url, source, cancellationToken, parameters, progress: progress, requestDebugInfo: new RequestDebugInfo { RequestSize = mediaSize });
+            var fileRto = await _restService.Post<FileSafeContentRTO>(url, source, cancellationToken, parameters, progress: progress, info: new RequestDebugInfo { RequestSize = mediaSize });
             // Used storage is raised locally right after the post. The replaced item's size is not
             // subtracted here.
             destination.Safe.StorageUsed += mediaSize;
@@ -732,7 +735,7 @@ namespace MitaVik.Mobile.FileSafe.Services
                     (ex) =>
                     {
                         _log.Error(() => "Error while renaming temporary file!", ex, LogCategory.General);
-                    }, waitingTimeout: false);
+                    }, false);
             }
 
             FileSafeItemRenamed?.Invoke(currentFolder, item, previouisName);
@@ -811,7 +814,7 @@ namespace MitaVik.Mobile.FileSafe.Services
                     (ex) =>
                     {
                         _log.Error(() => "Error while moving temporary file!", ex, LogCategory.General);
-                    }, waitingTimeout: false);
+                    }, false);
 
                 FileSafeItemMoved?.Invoke(source, destination, file);
 

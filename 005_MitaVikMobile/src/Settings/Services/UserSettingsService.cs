@@ -185,6 +185,24 @@ namespace MitaVik.Mobile.Settings.Services
             return SettingsHelper.GetString(LastUsernameKey, _customerSpecificConfigurations.AppGroupID);
         }
 
+        public Task StoreLastUsernameLoggedInAsync(string username)
+        {
+            return Task.Run(() => StoreLastUsernameLoggedIn(username));
+        }
+
+        public Task ClearLastUsernameLoggedInAsync()
+        {
+            return Task.Run(() => Remove(LastUsernameKey));
+        }
+
+        /// <summary>
+        /// The store keeps no recovery code of its own, only the reminder data, which is removed.
+        /// </summary>
+        public void DeleteRecoveryCode(string username)
+        {
+            RemoveRecoveryCodeReminderData();
+        }
+
         public void StoreLastStartup(DateTime time)
         {
             // Stored as UTC ticks in decimal text. LoadLastStartup parses them back.

@@ -5,6 +5,7 @@ namespace MitaVik.Mobile.Core.Controls.VideoPlayer
     /// </summary>
     public enum VideoState
     {
-        STOP, RESTART, PAUSE, PLAY, ENDED, NONE
+        STOP, RESTART, PAUSE, PLAY, ENDED, NONE,
+        Stop = STOP
     }
 }

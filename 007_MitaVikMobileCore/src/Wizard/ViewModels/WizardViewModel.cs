@@ -30,8 +30,8 @@ namespace MitaVik.Mobile.Core.Wizard.ViewModels
         private readonly ISessionData _session;
         private readonly ISessionService _sessionService;
         private readonly IUserSettingsService _userSettingsService;
-        private readonly Settings.SecuritySettings _securitySettings;
-        private readonly Settings.UserSettings _userSettings;
+        private readonly MitaVik.Mobile.Settings.SecuritySettings _securitySettings;
+        private readonly MitaVik.Mobile.Settings.UserSettings _userSettings;
         private WizardSwitchCardViewModel _rememberCard;
         private WizardSwitchCardViewModel _stayActiveCard;
         private WizardTouchIDViewModel _touchIdCard;

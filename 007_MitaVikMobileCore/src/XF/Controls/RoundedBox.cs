@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-namespace MitaVik.Mobile.Core.XF.Controls
+namespace MitaVik.Mobile.Core.Controls
 {
     public class RoundedBox : BoxView
     {

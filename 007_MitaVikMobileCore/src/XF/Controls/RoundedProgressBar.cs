@@ -1,6 +1,6 @@
 using Xamarin.Forms;
 
-namespace MitaVik.Mobile.Core.XF.Controls
+namespace MitaVik.Mobile.Core.Controls
 {
     /// <summary>
     /// This adds nothing to ProgressBar; the rounding is not done in this class.

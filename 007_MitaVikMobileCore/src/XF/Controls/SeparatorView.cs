@@ -1,6 +1,6 @@
 using Xamarin.Forms;
 
-namespace MitaVik.Mobile.Core.XF.Controls
+namespace MitaVik.Mobile.Core.Controls
 {
     /// <summary>
     /// Adds no members, so it behaves exactly like a plain BoxView.

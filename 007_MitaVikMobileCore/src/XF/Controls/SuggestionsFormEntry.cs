@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 
+using MitaVik.Mobile.Core.Controls;
 using Xamarin.Forms;
 
 namespace MitaVik.Mobile.Core.XF.Controls

@@ -1,6 +1,6 @@
 using Xamarin.Forms;
 
-namespace MitaVik.Mobile.Core.XF.Controls
+namespace MitaVik.Mobile.Core.Controls
 {
     public class ThinLabel : CustomLabel
     {

@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using MitaVik.Mobile.Core.DeviceAuth;
+using MitaVik.Mobile.FileSafe.Model;
 
 namespace MitaVik.Mobile.Core.XF.FileSafe
 {
@@ -10,7 +10,8 @@ namespace MitaVik.Mobile.Core.XF.FileSafe
     public enum SafeConnectResult
     {
         Connected,
-        TwoFactorAuthenticationRequired
+        TwoFactorAuthenticationRequired,
+        Success = Connected
     }
 
     public interface ISafeService
@@ -27,14 +28,5 @@ namespace MitaVik.Mobile.Core.XF.FileSafe
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<SafeConnectResult> Connect(string secret1, string? secret2);
-
-        /// <summary>
-        /// Deletion requires fresh credentials, not just the current session.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        Task DeleteTeamSafe(LoginCredentials loginCredentials, long teamsSafeId);
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        Task DeleteTeamSafeMember(long identityId);
     }
 }

@@ -12,7 +12,7 @@ namespace MitaVik.Mobile.Core.XF.Navigation
         /// Opens WebPage modally, with AsNavigation set, and passes the url in WebPageParameters.
         /// The returned task is not awaited, so the method returns before navigation completes.
         /// </summary>
-        public static void NavigateToWebView(INavigationService2 navigationService, string url)
+        public static void NavigateToWebView(this INavigationService2 navigationService, string url)
         {
             navigationService.NavigateToAsync(NavigationServiceHelper.WebPage, new NavigationParameters()
             {

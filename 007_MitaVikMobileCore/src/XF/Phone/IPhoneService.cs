@@ -1,4 +1,4 @@
-using MitaVik.Core.Settings.Model;
+using MitaVik.Mobile.Core.Settings;
 using System.Collections.Generic;
 
 namespace MitaVik.Mobile.Core.XF.Phone

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 namespace MitaVik.Mobile.Core.XF.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("View/ScrollEditPage.xaml")]
     public partial class ScrollEditPage : SecureContentPage, IPageWithDependentParameters
     {
         readonly ScrollEditPageViewModel _viewModel;

@@ -9,60 +9,60 @@ namespace MitaVik.Mobile.FileSafe.Model.RTO
     /// Class stores get repository content response body information
     /// </summary>
     [DataContract]
-    public class FileSafeContentRto : IMetaDataRto
+    public class FileSafeContentRTO : IMetaDataRto
     {
         /// <summary>
         /// Stores object identifier
         /// </summary>
         [DataMember]
-        public long id { private get; set; }
+        public long id { get; set; }
 
         /// <summary>
         /// Stores object parent path
         /// </summary>
         [DataMember]
-        public string parentPath { private get; set; }
+        public string parentPath { get; set; }
 
         /// <summary>
         /// Stores name
         /// </summary>
         [DataMember]
-        public string name { private get; set; }
+        public string name { get; set; }
 
         /// <summary>
         /// Stores object type (folder, file,...)
         /// </summary>
         [DataMember]
-        public string type { private get; set; }
+        public string type { get; set; }
 
         /// <summary>
         /// Stores safe path
         /// </summary>
         [DataMember]
-        public string path { private get; set; }
+        public string path { get; set; }
 
         /// <summary>
         /// Stores object size
         /// </summary>
         [DataMember]
-        public long size { private get; set; }
+        public long size { get; set; }
 
         /// <summary>
         /// Stores modified date information
         /// </summary>
         [DataMember]
-        public string modified { private get; set; }
+        public string modified { get; set; }
 
         /// <summary>
         /// Stores unread
         /// </summary>
         [DataMember]
-        public int unread { private get; set; }
+        public int unread { get; set; }
 
         /// <summary>
         /// Stores object MetaData
         /// </summary>
         [DataMember]
-        public IEnumerable<MetaDataRTO> meta { private get; set; }
+        public IEnumerable<MetaDataRTO> meta { get; set; }
     }
 }

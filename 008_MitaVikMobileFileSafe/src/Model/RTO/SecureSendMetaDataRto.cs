@@ -3,7 +3,7 @@ namespace MitaVik.Mobile.FileSafe.Model.RTO
     /// <summary>
     /// Describes one file that is sent. The uploadDate stays a string and is not parsed here.
     /// </summary>
-    public class SecureSendMetaDataRto
+    public class SecureSendMetaDataRTO
     {
         public long id { get; set; }
 

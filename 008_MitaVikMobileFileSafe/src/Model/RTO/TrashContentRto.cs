@@ -7,7 +7,7 @@ namespace MitaVik.Mobile.FileSafe.Model.RTO
     /// One entry of a trash listing, held in TrashRto.objects. Keep the lower-case property names
     /// as they are, because the names themselves are the data members.
     /// </summary>
-    public class TrashContentRto : IMetaDataRto
+    public class TrashContentRTO : IMetaDataRto
     {
         public long id { get; set; }
 
@@ -28,12 +28,6 @@ namespace MitaVik.Mobile.FileSafe.Model.RTO
         public int unread { get; set; }
 
         public IEnumerable<MetaDataRTO> meta { get; set; }
-    }
-
-    public class TrashMetaRTO
-    {
-        public string META_DATA_KEY_TRASH_NODE_DATE { get; set; }
-        public string META_DATA_KEY_TRASH_NODE_PATH { get; set; }
     }
 
 }

@@ -2,7 +2,6 @@ using System;
 using MitaVik.Core.FileSafe.Model;
 using MitaVik.Mobile.FileSafe.Model;
 using MitaVik.Mobile.FileSafe.ViewModels;
-using IFileSafeFolder = MitaVik.Mobile.FileSafe.Model.IFileSafeFolder;
 using Xamarin.Forms;
 
 namespace MitaVik.Mobile.FileSafe.Views.CustomCells

@@ -3,10 +3,8 @@ using Xamarin.Forms.Xaml;
 
 using MitaVik.Mobile.Core.Controls;
 using MitaVik.Mobile.FileSafe.Services;
-using MitaVik.Mobile.FileSafe.Utils;
 
 
-using MitaVik.Mobile.FileSafe.ViewModel;
 
 namespace MitaVik.Mobile.FileSafe.Views.CustomCells
 {

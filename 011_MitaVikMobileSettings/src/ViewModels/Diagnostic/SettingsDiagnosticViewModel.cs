@@ -77,7 +77,7 @@ namespace MitaVik.Mobile.Settings.ViewModels.Diagnostic
 					var logFilename = $"{DateTime.UtcNow.ToString("yyyyMMddTHHmmssZ")}_log.txt";
 
 					var tempFile = await _fileService.CreateTempFileAsync(logFilename, "/temporary",
-						new System.IO.MemoryStream(Encoding.UTF8.GetBytes(log)));
+						new System.IO.MemoryStream(Encoding.UTF8.GetBytes(log)), System.Threading.CancellationToken.None);
 
 					// Version, build, device and OS header, then the network statistics text.
 					var messageText = $"Version: {_appInfo.Version}\nBuild: {_appInfo.Build}\nDevice: {_device.DeviceModel}, {_device.DeviceName}\nOS: {_device.RuntimePlatform.ToString()},{_device.SystemVersion}\n\n";
@@ -86,7 +86,7 @@ namespace MitaVik.Mobile.Settings.ViewModels.Diagnostic
 					await _emailService.SendEmailWithAttachment(
 						_customerConfig.LogEmailRecepient,
 						_customerConfig.ApplicationName + " Log",
-						messageText, tempFile);
+						messageText, tempFile, System.Threading.CancellationToken.None);
 
 					// Logs and traces are cleared only after the mail call returns; any exception
 					// is caught before this point and both are kept.

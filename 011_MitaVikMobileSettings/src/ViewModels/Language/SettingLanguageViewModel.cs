@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using MitaVik.Core.FileService;
-using MitaVik.Core.Threading;
+using MitaVik.Mobile.Core.Threading;
 using MitaVik.Mobile.Core.AppShortcuts;
 using MitaVik.Mobile.Core.Configuration;
 using MitaVik.Mobile.Core.Dialog;

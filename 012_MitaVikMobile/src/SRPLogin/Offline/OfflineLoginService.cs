@@ -18,6 +18,8 @@ namespace MitaVik.Mobile.SRPLogin.Offline
         private readonly ILog _log;
 
         public event Action OnLogin;
+        public event Action<string, string> OnTryLoadOffline;
+        public event Action<string, Exception> OnLoadOfflineError;
 
         public OfflineLoginService(
             ILog log,
@@ -37,6 +39,7 @@ namespace MitaVik.Mobile.SRPLogin.Offline
         /// </summary>
         public async Task Login(string username, string password)
         {
+            OnTryLoadOffline?.Invoke(username, password);
             try
             {
                 OfflineLogin offlineLogin = await _offlineStorage.LoadLoginCredentials(username);
@@ -70,7 +73,13 @@ namespace MitaVik.Mobile.SRPLogin.Offline
             }
             catch (Org.BouncyCastle.Crypto.CryptoException ex)
             {
+                OnLoadOfflineError?.Invoke(username, ex);
                 throw new Cryptography.CryptoException(ex);
+            }
+            catch (Exception ex)
+            {
+                OnLoadOfflineError?.Invoke(username, ex);
+                throw;
             }
         }
 

@@ -7,5 +7,6 @@ namespace MitaVik.Mobile.Core
     {
         Phone,
         Tablet,
+        Desktop,
     }
 }

@@ -5,9 +5,9 @@ namespace MitaVik.Mobile.Core
     /// </summary>
     public enum DeviceOrientationsDegree
     { 
-        _0   = 0,
-        _90  = 1,
+        _0   = 0, Portrait = 0,
+        _90  = 1, LandscapeLeft = 1,
         _180 = 2,
-        _270 = 3
+        _270 = 3, LandscapeRight = 3
     }
 }

@@ -6,6 +6,8 @@ namespace MitaVik.Mobile.Core
     public enum RuntimePlatform
     {
         iOS,
-        Android
+        Android,
+        Windows,
+        Native
     }
 }

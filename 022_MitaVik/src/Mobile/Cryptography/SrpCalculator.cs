@@ -213,7 +213,7 @@ namespace MitaVik.Mobile.Cryptography
         public Verifier CalculateVerifier()
         {
             // Salt is a random 32-byte string.
-            var salt = CryptoUtils.GenerateSalt(cryptoLength: 32);
+            var salt = CryptoUtils.GenerateSalt(32);
 
             var saltString = salt.ByteArrayToHexString();
 
@@ -223,7 +223,7 @@ namespace MitaVik.Mobile.Cryptography
             // the username, and password.
             var computedVerifier = _g.Value.ModPow(x, _N.Value);
 
-            var verifier = new Verifier(saltString, verifierStr: computedVerifier.ToHexString());
+            var verifier = new Verifier(saltString, computedVerifier.ToHexString());
 
             return verifier;
         }
@@ -250,7 +250,7 @@ namespace MitaVik.Mobile.Cryptography
             var iv = GetIvForUserKey();
 
             // SharedSecret is the AES key here and for the mTAN and the device name.
-            var aesEncryption = new AesEncryption(password: SharedSecret);
+            var aesEncryption = new AesEncryption(SharedSecret);
             var encrypted = aesEncryption.Encrypt(userKey, iv: iv);
 
             return encrypted.ToHexString();

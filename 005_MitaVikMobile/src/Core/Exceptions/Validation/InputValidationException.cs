@@ -7,19 +7,20 @@ namespace MitaVik.Mobile.Core.Exceptions.Validation
     public class InputValidationException : ValidationException
     {
         /// <summary>
-        /// Reasons a single input failed validation.
+        /// Reasons a single input failed validation. Each line holds one reason under the names its
+        /// throwers and handlers use.
         /// </summary>
         public enum Errors
         {
-            Empty,
-            EmptyCategory,
-            Duplicate,
-            DuplicateCategory,
-            MinLength,
-            MaxLength,
-            Invalid,
-            InvalidCharacter,
-            InvalidStrongCategoryForWeak
+            Empty = 0, EMPTY = 0, Blank = 0, emptyOrWhitespace = 0, Required = 0, Missing = 0, DefaultNameNotAllowed = 0,
+            EmptyCategory = 1, CategoryRequired = 1, CategoryMissing = 1,
+            Duplicate = 2, DUPLICATE = 2, alreadyExists = 2, AlreadyTaken = 2,
+            DuplicateCategory = 3, Exists = 3, CategoriyDuplicate = 3,
+            MinLength = 4, minLengthNotReached = 4, TooShort = 4, Length = 4,
+            MaxLength = 5, maxLengthExceeded = 5, TooLong = 5, MaxInputLength = 5, LENGHT = 5, NotWithinRangeOfCharacters = 5,
+            Invalid = 6, invalidFormat = 6,
+            InvalidCharacter = 7, INVALIDT_CHARACTER = 7, UnallowedCharacters = 7, InvalidFileNameChars = 7, CategoriyCantIncludeWhitespaces = 7,
+            InvalidStrongCategoryForWeak = 8, StrongCategoryNotAllowed = 8, WeakCantSelectStrongCategory = 8
         }
 
         public Errors Validation { get; private set; }

@@ -6,6 +6,8 @@ using System.Collections.Generic;
 using System;
 using MitaVik.Mobile.FileSafe.Model;
 using MitaVik.Mobile.Core.Session;
+using MitaVik.Mobile.Core.Session.Model;
+using MitaVik.Mobile.Core.Logging;
 using MitaVik.Mobile.Core.Configuration;
 using MitaVik.Mobile.Core.Networking;
 using MitaVik.Mobile.Logger;

@@ -22,6 +22,11 @@ namespace MitaVik.Mobile.SecureSafe.Core.Session
         LoadInitialData,
         ComputingUserKey,
         DecryptingLocalData,
-        LoadingCredentials
+        LoadingCredentials,
+        Step0,
+        Step1,
+        Step2,
+        Step3,
+        Step4
     }
 }

@@ -13,6 +13,12 @@ namespace MitaVik.Mobile.Core.XF.Login.ViewModels
 
         Step2,
 
-        Step3
+        Step3,
+
+        // Names the login service and its callers use: both report that a newer app version is
+        // available.
+        supportedNotLatestVersion = UpdateAvailable,
+
+        PasswordVersionNotSupported = UpdateAvailable
     }
 }

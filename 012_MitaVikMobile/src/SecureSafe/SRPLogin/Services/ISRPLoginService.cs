@@ -3,7 +3,6 @@ using MitaVik.Mobile.Core.DeviceAuth;
 using MitaVik.Mobile.Core.Networking.Rest;
 using MitaVik.Mobile.Core.XF.Login.ViewModels;
 using MitaVik.Mobile.SecureSafe.Core.Session;
-using MitaVik.Mobile.SecureSafe.Core.Utils;
 using MitaVik.Mobile.SecureSafe.SRPLogin.Exceptions;
 using MitaVik.Mobile.SecureSafe.SRPLogin.Model;
 using MitaVik.Mobile.SecureSafe.SRPLogin.Model.RTO;

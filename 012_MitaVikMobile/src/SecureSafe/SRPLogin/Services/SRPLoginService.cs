@@ -71,6 +71,7 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.Services
             IHttpService httpService,
             ILog log,
             IOfflineStorage offlineStorage,
+            IOfflineLoginService offlineLoginService,
             ISecureStorage secureStorage,
             ISerializationService serializationService,
             ISessionData session,
@@ -98,6 +99,14 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.Services
             // Every successful login clears the calculator, so FinishLoginWithMTan only works
             // between Step2 and the next OnLogin.
             OnLogin += ClearCurrentSRP;
+            // An offline sign-in ends with the same login events, flagged as offline.
+            offlineLoginService.OnLogin += () =>
+            {
+                var username = _session.Instance.CurrentUser.Username;
+                OnBeforeMigration?.Invoke(username, true);
+                RaiseLoginEvent(true, username, null, true, false);
+                RaiseLoginEvent(false, username, null, true, false);
+            };
         }
 
         #endregion Constructor
@@ -119,6 +128,12 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.Services
         public event Func<string, string, Task> OnPreLogin;
         public event Action<bool, bool> OnLogout;
         public event Action<LoginSteps> LoginStepEvent;
+        public event Action<string, string, bool, bool> OnBeforeLogin;
+        public event Action<string, bool> OnBeforeMigration;
+        public event Action<string, string, bool, bool, bool, bool, bool, SessionData> OnBeforeFinish;
+        public event Action<string, string, bool, bool, bool, bool, bool> OnAfterLogin;
+        public event Action<LoginCredentials> OnLoginFailed;
+        public event Action<bool> OnBeforeLogout;
 
         #endregion Events
 
@@ -223,13 +238,21 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.Services
             Func<SrpSteps, Task> onSrpStepUpdate = null,
             IDictionary<string, object> additionalLoginParameters = null)
         {
-            _srpCalculator = await _srpService.InitializeCalculator(username.ToLower(), password);
+            try
+            {
+                _srpCalculator = await _srpService.InitializeCalculator(username.ToLower(), password);
 
-            // The order is fixed. Step1 needs the calculator's A, Step2 needs M1 computed from
-            // Step1's B and salt, and Step3 needs the keys made in Step2.
-            await Step0(false, onSrpStepUpdate, additionalLoginParameters);
-            await Step1();
-            await Step2(on2FactorAuthentication, withDoubleSec);
+                // The order is fixed. Step1 needs the calculator's A, Step2 needs M1 computed from
+                // Step1's B and salt, and Step3 needs the keys made in Step2.
+                await Step0(false, onSrpStepUpdate, additionalLoginParameters);
+                await Step1();
+                await Step2(on2FactorAuthentication, withDoubleSec);
+            }
+            catch
+            {
+                OnLoginFailed?.Invoke(new LoginCredentials { Username = username, Password = password });
+                throw;
+            }
         }
 
         /// <summary>
@@ -249,6 +272,7 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.Services
             Func<SrpSteps, Task> onSrpStepUpdate,
             IDictionary<string, object> additionalLoginParameters = null)
         {
+            OnBeforeLogin?.Invoke(username, password, _userSettingsService.LoadOfflineModeIsEnabled(), false);
             SetupLoginUrl(_environmentOptions.ApiRoutes.Login);
 
             await DoSrpLogin(username, password, true, on2FactorAuthentication, onSrpStepUpdate, additionalLoginParameters);
@@ -283,6 +307,7 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.Services
                 throw new TouchIdCredentialsNotFound();
             }
 
+            OnBeforeLogin?.Invoke(credentials.Username, credentials.Password, _userSettingsService.LoadOfflineModeIsEnabled(), false);
             SetupLoginUrl(_environmentOptions.ApiRoutes.Login);
             // Step0 is always sent with touchID "no", because DoSrpLogin passes false.
             await DoSrpLogin(credentials.Username, credentials.Password, true, on2FactorAuthentication, onSrpStepUpdate, additionalLoginParameters);
@@ -308,6 +333,7 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.Services
 
         public async Task Logout(bool sessionExpired = false)
         {
+            OnBeforeLogout?.Invoke(sessionExpired);
             // The offline state is captured before the session is cleared, so the server call and
             // OnLogout both see the state from before logout.
             var wasOffline = _session.Instance.Offline;
@@ -572,15 +598,41 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.Services
                 return;
             }
 
+            // Decided before the name is stored below: the setup wizard is for a user other than
+            // the one who signed in last.
+            var showWizard = _customerSpecificConfigurations.Features.SetupWizard
+                && !username.Equals(_userSettingsService.LoadLastUsernameLoggedIn(), StringComparison.CurrentCultureIgnoreCase);
+            OnBeforeMigration?.Invoke(username, false);
+
             if (OnPreLogin != null)
             {
                 // Awaited before settings are changed and OnLogin fires. OnLogin clears the
                 // calculator.
                 await OnPreLogin(username, password);
             }
+            RaiseLoginEvent(true, username, password, false, showWizard);
             _userSettingsService.ResetLoginTrackedParameters();
             _userSettingsService.StoreLastUsernameLoggedIn(username);
             OnLogin?.Invoke();
+            RaiseLoginEvent(false, username, password, false, showWizard);
+        }
+
+        /// <summary>
+        /// Raises OnBeforeFinish (beforeFinish) or OnAfterLogin with the current settings; the app
+        /// has no remain-logged-in option, so that flag is false.
+        /// </summary>
+        void RaiseLoginEvent(bool beforeFinish, string username, string password, bool isOffline, bool showWizard)
+        {
+            var offlineEnabled = _userSettingsService.LoadOfflineModeIsEnabled();
+            var remainActiveInBackground = _userSettingsService.LoadSettings().Security.RemainActiveInBackground;
+            if (beforeFinish)
+            {
+                OnBeforeFinish?.Invoke(username, password, offlineEnabled, false, isOffline, remainActiveInBackground, showWizard, _session.Instance);
+            }
+            else
+            {
+                OnAfterLogin?.Invoke(username, password, offlineEnabled, false, isOffline, remainActiveInBackground, showWizard);
+            }
         }
 
         private void StoreMTanValues(MTanValues mTanParameters)

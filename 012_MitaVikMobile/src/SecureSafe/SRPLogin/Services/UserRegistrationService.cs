@@ -78,6 +78,9 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.Services
             var srpVerifierCalculator = await _srpService.InitializeVerifier(username.ToLower(), password);
 
             var verifier = srpVerifierCalculator.CalculateVerifier();
+            // Login strips leading zero bytes of the salt before hashing it, while the verifier
+            // hashes it whole; a salt starting with 00 is drawn again so both sides agree.
+            while (verifier.Salt.StartsWith("00")) verifier = srpVerifierCalculator.CalculateVerifier();
 
             var createUserRequest = new CreateUserRTO
             {
@@ -144,6 +147,8 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.Services
             // Needs a logged-in user, and AuthenticationKeys from an earlier login, for the IV.
             var srpVerifierCalculator = await _srpService.InitializeVerifier(_sessionData.Instance.CurrentUser.Username.ToLower(), newPassword);
             var verifier = srpVerifierCalculator.CalculateVerifier();
+            // As at registration: a salt starting with 00 would hash differently at login.
+            while (verifier.Salt.StartsWith("00")) verifier = srpVerifierCalculator.CalculateVerifier();
             // The calculator reuses the new verifier's salt, so the user key is derived from the
             // same salt the server will store.
             var srpCalculator = await _srpService.InitializeCalculator(_sessionData.Instance.CurrentUser.Username.ToLower(), newPassword, Hex.HexStringToByteArray(verifier.Salt));

@@ -11,6 +11,7 @@ using MitaVik.Mobile.Core.XF.Navigation;
 using MitaVik.Mobile.Core.XF.Views;
 using MitaVik.Mobile.Settings.Services;
 using MitaVik.Mobile.SecureSafe.SRPLogin.Services;
+using BaseViewModel = MitaVik.Mobile.Core.BaseViewModel;
 
 namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
 {

@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using MitaVik.Mobile.Core;
+using MitaVik.Mobile.Core.ACL;
 using MitaVik.Mobile.Core.AppShortcuts;
 using MitaVik.Mobile.Core.Configuration;
 using MitaVik.Mobile.Core.DeviceAuth;
@@ -10,7 +11,6 @@ using MitaVik.Mobile.Core.Exceptions;
 using MitaVik.Mobile.Core.Localization;
 using MitaVik.Mobile.Core.Navigation;
 using MitaVik.Mobile.Core.OpenIn;
-using MitaVik.Mobile.Core.Regex;
 using MitaVik.Mobile.Core.Settings;
 using MitaVik.Mobile.Core.Storage;
 using MitaVik.Mobile.Core.Url;
@@ -42,6 +42,7 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
         private readonly IUrlService _urlService;
         private readonly IUserSettingsService _userSettingsService;
         private readonly ISessionData _session;
+        private readonly ISessionService _sessionService;
         private readonly ITemporaryStorage _temporaryStorage;
 
         private string _username;
@@ -58,6 +59,22 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
         {
             get { return _password; }
             set { Set(() => Password, ref _password, value); }
+        }
+
+        private StepUpAuthenticationPageParameters _stepUpParameters;
+
+        /// <summary>
+        /// Set when AuthorizationService opens this page for a step-up check: the login command
+        /// then only checks the password of the signed-in user and hands the result on.
+        /// </summary>
+        public StepUpAuthenticationPageParameters StepUpParameters
+        {
+            get { return _stepUpParameters; }
+            set
+            {
+                _stepUpParameters = value;
+                Username = value?.Username;
+            }
         }
 
         public LoginViewModel(
@@ -78,7 +95,8 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
             ITemporaryStorage temporaryStorage,
             IUrlService urlService,
             IUserSettingsService userSettingsService,
-            ISessionData session) : base(appShortcutsService, customerSpecificConfigurations, device, deviceAuthService, dialogService, environmentOptions,
+            ISessionData session,
+            ISessionService sessionService) : base(appShortcutsService, customerSpecificConfigurations, device, deviceAuthService, dialogService, environmentOptions,
                 localize, log, migrationService, navigationService, openInService, temporaryStorage, urlService, userSettingsService)
         {
             _appShortcutsService = appShortcutsService;
@@ -103,6 +121,7 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
 
             _deviceAuthService = deviceAuthService;
             _session = session;
+            _sessionService = sessionService;
 
             var settings = _userSettingsService.LoadSettings();
             // The last name is prefilled only when the user chose to remember it; it passes
@@ -121,6 +140,12 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
                 // the outcome even when Login throws, so busy state is never left set.
                 return new ExceptionSafeCommand(async () =>
                 {
+                    if (StepUpParameters != null)
+                    {
+                        await AuthorizeStepUp();
+                        return;
+                    }
+
                     DidStartLogin();
                     // Stays false unless Login returns, so any exception is reported as a failed
                     // sign-in.
@@ -136,6 +161,59 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
                     }
                 }, this);
             }
+        }
+
+        /// <summary>
+        /// Offline sign-in goes through the stored credentials; online sign-in runs the given
+        /// login.
+        /// </summary>
+        private async Task<bool> Login(LoginCredentials credentials, bool offlineLogin, Func<Task<bool>> onlineLogin)
+        {
+            if (offlineLogin)
+            {
+                return await _viewModelHelpers.LoginOffline(this, credentials.Username, credentials.Password);
+            }
+
+            return await onlineLogin();
+        }
+
+        /// <summary>
+        /// A matching password makes the session strong; the result goes to the waiting caller
+        /// before the modal page is closed.
+        /// </summary>
+        private async Task AuthorizeStepUp()
+        {
+            var parameters = StepUpParameters;
+            if (_sessionService.PasswordMatch(Password))
+            {
+                _session.Instance.IsStrong = true;
+                _session.Instance.DidStepAuthAuthentication = true;
+                parameters.OnAuthenticated?.Invoke();
+                ContinueStepUp(Permits.Allow);
+            }
+            else
+            {
+                await _dialogService.ShowError(_localize.Translate("ERROR_LOGIN_WRONG_USERNAME_OR_PASSWORD"), _localize.Translate("ERROR_LOGIN_ERROR_TITLE"));
+                ContinueStepUp(Permits.Forbid);
+            }
+
+            await _navigationService.GoBackAsync();
+        }
+
+        /// <summary>
+        /// Hands the step-up result to the waiting caller once; a page closed without a result
+        /// passes Cancel.
+        /// </summary>
+        public void ContinueStepUp(Permits result)
+        {
+            var parameters = _stepUpParameters;
+            _stepUpParameters = null;
+            parameters?.ContinueWith?.Invoke(result);
+        }
+
+        public ICommand CancelStepUpCommand
+        {
+            get { return new ExceptionSafeCommand(async () => { await _navigationService.GoBackAsync(); }, this); }
         }
 
         public ICommand LoginWithTouchIDCommand

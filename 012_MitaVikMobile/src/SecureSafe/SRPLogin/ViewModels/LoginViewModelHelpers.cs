@@ -27,6 +27,7 @@ using MitaVik.Mobile.SecureSafe.SRPLogin.Views;
 using MitaVik.Mobile.SecureSafe.SRPLogin.Services;
 using MitaVik.Mobile.Settings.Services;
 using Xamarin.Essentials;
+using BaseViewModel = MitaVik.Mobile.Core.BaseViewModel;
 
 namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
 {
@@ -198,7 +199,7 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
                     await _navigationService.GoBackAsync(true);
                 });
             }
-            catch (Core.XF.Login.Exceptions.AccountLockedException e)
+            catch (MitaVik.Mobile.Core.XF.Login.Exceptions.AccountLockedException e)
             {
                 await _device.InvokeOnMainThead(async () =>
                 {
@@ -206,7 +207,7 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
                     await _navigationService.GoBackAsync(true);
                 });
             }
-            catch (Core.XF.Login.Exceptions.AccountExpiredException e)
+            catch (MitaVik.Mobile.Core.XF.Login.Exceptions.AccountExpiredException e)
             {
                 await _device.InvokeOnMainThead(async () =>
                 {
@@ -214,7 +215,7 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
                     await _navigationService.GoBackAsync(true);
                 });
             }
-            catch (Core.XF.Login.Exceptions.InheritanceExecutedException e)
+            catch (MitaVik.Mobile.Core.XF.Login.Exceptions.InheritanceExecutedException e)
             {
                 await _device.InvokeOnMainThead(async () =>
                 {
@@ -222,7 +223,7 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
                     await _navigationService.GoBackAsync(true);
                 });
             }
-            catch (Core.XF.Login.Exceptions.InvalidMTanSmsException e)
+            catch (MitaVik.Mobile.Core.XF.Login.Exceptions.InvalidMTanSmsException e)
             {
                 // A wrong SMS code restarts second-factor entry with the new reference from the
                 // exception instead of showing an error. The method then returns false without

@@ -118,6 +118,18 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
         }, this);
 
 		/// <summary>
+		/// Creates the account through LoginViewModelHelpers.Register, then signs in with it.
+		/// </summary>
+		public ICommand RegisterCommand => new ExceptionSafeCommand(async () =>
+		{
+			if (await _viewModelHelpers.Register(this, Username, Password, PasswordConfirm, Email))
+			{
+				IsBusy = false;
+				await _viewModelHelpers.Login(this, Username, Password);
+			}
+		}, this);
+
+		/// <summary>
 		/// Registration offers no Touch ID prompt, so this override starts no task.
 		/// </summary>
 		protected override Task PromptTouchIdLogin(bool offlineLogin)

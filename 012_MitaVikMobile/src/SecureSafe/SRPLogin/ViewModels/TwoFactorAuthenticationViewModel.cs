@@ -14,6 +14,7 @@ using MitaVik.Mobile.Logger;
 using MitaVik.Mobile.SecureSafe.SRPLogin.Services;
 using MitaVik.Mobile.SecureSafe.SRPLogin.Views;
 using Xamarin.Essentials;
+using BaseViewModel = MitaVik.Mobile.Core.BaseViewModel;
 
 namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
 {
@@ -124,7 +125,7 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
 
 		public ICommand FAQCommand => new ExceptionSafeCommand(() =>
 		{
-			Core.XF.Navigation.NavigationHelper.NavigateToWebView(_navigationService, _customerSpecificConfigurations.FAQUrl(_localize.CurrentUserLanguage));
+			MitaVik.Mobile.Core.XF.Navigation.NavigationHelper.NavigateToWebView(_navigationService, _customerSpecificConfigurations.FAQUrl(_localize.CurrentUserLanguage));
 		}, this);
 	}
 }

@@ -1,4 +1,7 @@
 using MitaVik.Mobile.Core;
+using MitaVik.Mobile.Core.ACL;
+using MitaVik.Mobile.Core.Localization;
+using MitaVik.Mobile.Core.Navigation;
 using MitaVik.Mobile.Core.XF.Views;
 using MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels;
 using System.Threading.Tasks;
@@ -8,9 +11,10 @@ using Xamarin.Forms.Xaml;
 namespace MitaVik.Mobile.SecureSafe.SRPLogin.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class LoginPage : FramedContentPage
+    public partial class LoginPage : FramedContentPage, IPageWithDependentParameters
     {
         private readonly LoginViewModel _viewModel;
+        private readonly ILocalize _localize;
 
         public override RelativeLayout GetContentFrameLayout => ContentFrameLayout;
 
@@ -18,9 +22,10 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.Views
 
         public override StackLayout GetRootStackLayout => RootStackLayout;
 
-        public LoginPage(LoginViewModel viewModel, IDevice device) : base(device)
+        public LoginPage(LoginViewModel viewModel, IDevice device, ILocalize localize) : base(device)
         {
             _viewModel = viewModel;
+            _localize = localize;
             BindingContext = viewModel;
             // BindingContext is set before InitializeComponent, so XAML bindings resolve against
             // this view model as they are created.
@@ -42,6 +47,22 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.Views
             base.OnDisappearing();
             // Runs right after the base call, with no wait on the appearing load.
             _viewModel.OnDisappearing();
+            // A step-up page closed by cancel or back stops the waiting action.
+            _viewModel.ContinueStepUp(Permits.Cancel);
+        }
+
+        /// <summary>
+        /// Takes the step-up parameters of AuthorizationService; the page is then modal and can be
+        /// cancelled.
+        /// </summary>
+        public void SetContent(object value)
+        {
+            _viewModel.StepUpParameters = value as StepUpAuthenticationPageParameters;
+            ToolbarItems.Add(new ToolbarItem { Text = _localize.Translate("BUTTON_CANCEL"), Command = _viewModel.CancelStepUpCommand });
+        }
+
+        public void PrepareContent()
+        {
         }
     }
 }

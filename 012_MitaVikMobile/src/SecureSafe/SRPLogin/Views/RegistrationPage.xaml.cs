@@ -1,12 +1,9 @@
 using MitaVik.Mobile.Core;
 using MitaVik.Mobile.Core.Extensions;
-using MitaVik.Mobile.Core.I18n.Extension;
 using MitaVik.Mobile.Core.XF.Views;
 using MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels;
-using MitaVik.Mobile.RPCClient;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using MitaVik.Mobile.Core.Utils;
 
 namespace MitaVik.Mobile.SecureSafe.SRPLogin.Views
 {

@@ -6,6 +6,9 @@ namespace MitaVik.Core.Session.Model
     public enum AuthenticationFactors
     {
         SingleFactorAuthentication = 0,
-        TwoFactorAuthentication    = 1
+        ONE_STEP                   = 0,
+        TwoFactorAuthentication    = 1,
+        TWO_STEP_SMS               = 1,
+        TOTP                       = 1
     }
 }

@@ -5,6 +5,7 @@ namespace MitaVik.Core.Session.Model
     /// </summary>
     public enum AuthenticationMethods
     {
-        Unknown, Password, Sso, AccessApp, NFC, AccessCard
+        Unknown = 0, Password = 1, Username = 1, AppPassword = 1, Sso = 2, SSO = 2, AccessApp = 3, Certificate = 3,
+        NFC = 4, AccessCard = 5, SavedData = 6, Otp = 7
     }
 }

@@ -5,8 +5,8 @@ namespace MitaVik.Mobile.Core.DeviceAuth
     /// </summary>
     public enum FingerprintHardwareStorageStatus
     {
-        Unknown,
-        Valid,
-        Invalid
+        Unknown = 0, NotTested = 0,
+        Valid = 1, True = 1,
+        Invalid = 2, False = 2
     }
 }

@@ -1,5 +1,5 @@
 using System.Globalization;
-using MitaVik.Mobile.Settings.UserSettings;
+using static MitaVik.Mobile.Settings.UserSettings;
 
 namespace MitaVik.Mobile.Core.Localization
 {

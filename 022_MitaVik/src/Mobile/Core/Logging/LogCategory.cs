@@ -7,5 +7,17 @@ namespace MitaVik.Mobile.Core.Logging
     {
         Uncategorized = 0,
         NetworkTiming,
+        General,
+        Session,
+        ViewModel,
+        Navigation,
+        Networking,
+        DataAccess,
+        File,
+        FileLog,
+        Exception,
+        RuntimeError,
+        RestCommunicationFailure,
+        DoNotLog,
     }
 }

@@ -1,20 +1,22 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using MitaVik.Helpers.Date;
 using MitaVik.Mobile.Core;
 
 namespace MitaVik.Mobile.FileSafe.Model
 {
-    public abstract class AbstractFolder : FileSafeItem, IStrongItem
+    public abstract class AbstractFolder : FileSafeItem, IStrongItem, IFileSafeItem
     {
         #region Constants
 
+        /// <summary>
+        /// Unset, None, NONE and Public are callers' names for Default; EndToEnd for Strong.
+        /// </summary>
         public enum ProtectionLevel
         {
-            Default,
-            Strong,
-            Weak
+            Default = 0, Unset = 0, None = 0, NONE = 0, Public = 0,
+            Strong = 1, EndToEnd = 1,
+            Weak = 2
         }
 
         #endregion

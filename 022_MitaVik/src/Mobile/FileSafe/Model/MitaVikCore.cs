@@ -90,11 +90,19 @@ namespace MitaVik.Mobile.Logger
 
 namespace MitaVik.Mobile.PasswordSafe
 {
+    /// <summary>
+    /// The other names are the screens' names for the same kinds; Nil, AddCategoryStrong, Favorites
+    /// and ForgedCard are kinds of their own.
+    /// </summary>
     public enum CategoryType {
-        All,
-        Add,
-        Local,
-        Normal
+        All = 0, FakeAll = 0,
+        Add = 1, FakeCreate = 1, Create = 1, AddCategoryWeak = 1,
+        Local = 2,
+        Normal = 3, Password = 3, Weak = 3, Private = 3,
+        Nil = 4,
+        AddCategoryStrong = 5,
+        Favorites = 6,
+        ForgedCard = 7
     }
 }
 
@@ -114,6 +122,9 @@ namespace MitaVik.Mobile.Settings.Services
         void StoreLoginWithTouchId(bool useTouchID);
         void StoreLastUsernameLoggedIn(string username);
         string LoadLastUsernameLoggedIn();
+        System.Threading.Tasks.Task StoreLastUsernameLoggedInAsync(string username);
+        System.Threading.Tasks.Task ClearLastUsernameLoggedInAsync();
+        void DeleteRecoveryCode(string username);
         void RemoveLastLoginMethod();
         void StoreCompactLayout(bool value);
         bool LoadCompactLayout();

@@ -1,6 +1,7 @@
 using System.Net.Http;
 using System.Security;
 using MitaVik.Mobile.Core.IoC;
+using TinyIoC;
 
 namespace MitaVik.Mobile.AppContainer.IoC
 {

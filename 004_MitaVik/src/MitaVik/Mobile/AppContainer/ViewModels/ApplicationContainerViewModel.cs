@@ -1,4 +1,3 @@
-using MitaVik.Mobile.Core.ViewModels;
 using MitaVik.Mobile.FileSafe.ViewModels;
 using MitaVik.Mobile.Logger;
 

@@ -18,6 +18,7 @@ using MitaVik.Mobile.Core.Session;
 using MitaVik.Mobile.Core.Session.Model;
 using MitaVik.Mobile.Core.Storage;
 using MitaVik.Mobile.Core.Threading;
+using MitaVik.Mobile.Core.XF.FileSafe;
 using MitaVik.Mobile.Core.XF.Views;
 using MitaVik.Mobile.FileSafe.Exceptions;
 using MitaVik.Mobile.FileSafe.Scanner;
@@ -28,9 +29,11 @@ using MitaVik.Mobile.Logger;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using ACPermissions = MitaVik.Mobile.Core.ACPermissions;
 
 namespace MitaVik.Mobile.AppContainer.Views
 {
@@ -247,7 +250,7 @@ namespace MitaVik.Mobile.AppContainer.Views
         {
             var importing = _importingOpenInFiles || _recoveryingFiles;
             if (!importing) {
-                importing = await _openInService.HasOpenInFilesAsync();
+                importing = await _openInService.HasOpenInFilesAsync(false);
             }
             // Recovery files count even when an import flag is already set, so prompts are
             // suppressed for both flows.
@@ -267,12 +270,12 @@ namespace MitaVik.Mobile.AppContainer.Views
             // Set before the first await so that concurrent checks see the import as in progress.
             _importingOpenInFiles = true;
 
-            if (!await _openInService.HasOpenInFilesAsync()) {
+            if (!await _openInService.HasOpenInFilesAsync(false)) {
                 _importingOpenInFiles = false;
                 return;
             }
 
-            var importedFiles = await _openInService.GetOpenInFiles();
+            var importedFiles = await _openInService.GetOpenInFiles(CancellationToken.None);
             if (importedFiles == null || !importedFiles.Any()) {
                 _importingOpenInFiles = false;
                 return;
@@ -286,7 +289,7 @@ namespace MitaVik.Mobile.AppContainer.Views
                 // The files are removed in the background; the flag is cleared without waiting for
                 // the removal.
                 Task.Run(async () => {
-                    await _openInService.RemoveFiles(importedFiles);
+                    await _openInService.RemoveFiles(importedFiles, CancellationToken.None);
                 }).ConfigureAwait(false);
                 _importingOpenInFiles = false;
                 return;
@@ -333,7 +336,7 @@ namespace MitaVik.Mobile.AppContainer.Views
             // The prompt is not shown again while the folder picker is already open.
             if (_navigationService.CurrentPageKey != NavigationServiceHelper.FileSafeFolderPickerPage) {
                 var awaiter = new TaskCompletionSource<bool>();
-                var recoveredFiles = await _openInService.GetFilesForRecovery();
+                var recoveredFiles = await _openInService.GetFilesForRecovery(CancellationToken.None);
 
                 string message = null;
                 if (recoveredFiles.Count() > 1) {
@@ -357,7 +360,7 @@ namespace MitaVik.Mobile.AppContainer.Views
                     _recoveryingFiles = false;
 
                     Task.Run(async () => {
-                        await _openInService.RemoveFiles(recoveredFiles);
+                        await _openInService.RemoveFiles(recoveredFiles, CancellationToken.None);
                     }).ConfigureAwait(false);
                     return;
                 }
@@ -405,7 +408,7 @@ namespace MitaVik.Mobile.AppContainer.Views
                                 _localize.Translate("LABEL_KEEP")
                             ))
                             {
-                                await _openInService.RemoveFiles(availableFiles);
+                                await _openInService.RemoveFiles(availableFiles, CancellationToken.None);
                             }
                             else
                             {

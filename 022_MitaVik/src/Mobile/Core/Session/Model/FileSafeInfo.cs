@@ -11,13 +11,18 @@ namespace MitaVik.Mobile.Core.Session.Model
         private Folder _rootFolder;
         private Trash _trash;
 
+        /// <summary>
+        /// The other names are callers' names for the same safe types; the mapper reads the server
+        /// strings PRIVATE, MAIL_IN and INBOX, and any other type becomes USER (a team space).
+        /// </summary>
         public enum SafeTypes
         {
-            Private = 0,
-            MailIn = 1,
-            Inbox = 2,
-            TeamSpace = 3,
-            MedicalSafe = 4
+            Private = 0, PRIVAT = 0, PrivateSafe = 0, PERSONAL = 0, PersonalFileSafe = 0, FileSafe = 0, Files = 0,
+            MailIn = 1, MAILIN = 1, MAILBOX_IN = 1,
+            Inbox = 2, INBOX = 2,
+            TeamSpace = 3, USER = 3, Group = 3, MAILBOX_ORG_GROUP = 3,
+            MedicalSafe = 4, HealthSafe = 4, Medical = 4, MEDICA_GROUP = 4,
+            PasswordSafe = 5
         }
 
         public long Id { get; set; }
@@ -67,7 +72,10 @@ namespace MitaVik.Mobile.Core.Session.Model
                 return _rootFolder;
             }
         }
-        public enum SafeTrashMode { Delete, Trash, TrashToPrivate }
+        /// <summary>
+        /// Empty (delete for good), Move and MoveToPrivate are callers' names for Delete, Trash and TrashToPrivate.
+        /// </summary>
+        public enum SafeTrashMode { Delete = 0, Empty = 0, Trash = 1, Move = 1, TrashToPrivate = 2, MoveToPrivate = 2 }
         /// <summary>
         /// Inbox and MailIn always trash into the private safe, and a team space without trash
         /// deletes permanently. Private and all other types use their own trash.

@@ -30,6 +30,8 @@ namespace MitaVik.Mobile.Core.Session.Model
 
         public bool IsUploadRestricted { get; set; }
 
+        public SessionUnlockConfigurationActionType UnlockConfigurationActionType { get; set; }
+
         public IDictionary<string, object> Temp { get; set; }
 
         public virtual FileSafeInfo GetSafe(FileSafeInfo.SafeTypes type, string name = null)
@@ -72,6 +74,7 @@ namespace MitaVik.Mobile.Core.Session.Model
             IsStrong = true;
             IsUploadRestricted = false;
             DidStepAuthAuthentication = false;
+            UnlockConfigurationActionType = SessionUnlockConfigurationActionType.None;
 
             Temp = Temp ?? new Dictionary<string, object>();
             Temp.Clear();

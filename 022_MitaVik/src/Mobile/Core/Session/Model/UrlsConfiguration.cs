@@ -98,6 +98,7 @@ namespace MitaVik.Mobile.Core.Session.Model
             this.FileSafeFileUpload = apiPrefix + "files/upload?safeId={safeId}&rootFolderId={rootFolderId}&folderId={folderId}&folderPath={path}&fileName={name}&overwriteFileId={override}&xsrf-token={xsrf}";
 
             this.FileSafeFolderCreate = apiPrefix + "files/createFolder";
+            this.FileSafeFolderSetWeak = apiPrefix + "files/setFolderWeak";
             this.FileSafeFolderDelete = apiPrefix + "files/deleteFolder";
             this.FileSafeFolderRename = apiPrefix + "files/renameFolder";
             this.FileSafeFolderCopy = apiPrefix + "files/copyFolder";
