@@ -76,6 +76,7 @@ namespace MitaVik.Mobile.Scaffolding
         public readonly MessageBus messageBus = new MessageBus();
         
         private Task _3dTouchAwaiter;
+        private Task _setupWizardAwaiter = Task.CompletedTask;
         private bool _didWarmupSerialization;
 
         private IEnumerable<string> _ignoredSystemFolders;
@@ -1896,7 +1897,7 @@ namespace MitaVik.Mobile.Scaffolding
             {
                 // The main-thread callback is async and not awaited, so OnBeforeFinish returns
                 // before the wizard finishes. The login service does not wait for the user to
-                // complete it.
+                // complete it; OnAfterLogin waits for it before the root page is replaced.
                 _device.InvokeOnMainThead(async () => {
                     _log.Debug(() => $"OnBeforeFinish: User {username} | Offline {isOffline} | RLI {remainLoggedIn} | RAIIB | {remainActiveInBackground} | {domain}", LogCategory.Session);
 
@@ -1909,7 +1910,7 @@ namespace MitaVik.Mobile.Scaffolding
 
                     if (showWizard)
                     {
-                        await ShowSetupWizard (username, password); 
+                        await (_setupWizardAwaiter = ShowSetupWizard(username, password));
                     }
                     else if (!showWizard)
                     {
@@ -1926,8 +1927,9 @@ namespace MitaVik.Mobile.Scaffolding
 
 
                     // Yields once so the current login processing can unwind before the root page
-                    // is replaced.
+                    // is replaced, and waits for a setup wizard that is still open (its Close).
                     await Task.Yield();
+                    await _setupWizardAwaiter;
 
                     // Set before the container appears, so the first screen after a fresh login
                     // does not prompt for Touch ID again. OnSleep removes the flag.
@@ -1935,17 +1937,9 @@ namespace MitaVik.Mobile.Scaffolding
                     DismissLoginPageAndShowAppContainer(appContainer);
                     
 
-                    // The name is stored first and then cleared when the wizard was shown. Both
-                    // calls are fire-and-forget, so their order of completion is not guaranteed by
-                    // this code.
+                    // Fire-and-forget. The stored name tells the next login that this user has
+                    // been through the setup wizard.
                     _ = _userSettingsService.StoreLastUsernameLoggedInAsync(username);
-
-                    if (showWizard)
-                    {
-                        // Clearing the stored name after a wizard login means the next login is
-                        // treated as a different user again.
-                        _ = _userSettingsService.ClearLastUsernameLoggedInAsync();
-                    }
                 });
                 
             };
@@ -2075,12 +2069,13 @@ namespace MitaVik.Mobile.Scaffolding
 
             };
 
-            // After a session starts, polls up to 30 times at 100 ms, roughly 3 s, for the login
+            // After a session starts, the session timer counts down from the session's expiry; then
+            // it polls up to 30 times at 100 ms, roughly 3 s, for the login
             // or init page. The toast about stored open-in files is shown only if one of those
             // pages is current by then; otherwise it is dropped.
             _sessionService.OnSessionStarted += () =>
             {
-                
+                _timer.Start();
                 Task.Run(async () =>
                 {
                     var i = 30;

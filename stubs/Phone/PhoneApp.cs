@@ -27,6 +27,8 @@ namespace Phone
         {
             Directory.CreateDirectory(options.DataFolder);
             var host = PhoneHost.Start(options.FormsFolder);
+            host.NewDialogs();
+            PhoneSensors.Init();
             host.Platform.StoreFolder = options.FormsFolder;
             ISettings settings = new FileSettings(Path.Combine(options.DataFolder, "settings.json"));
             SettingsHelper.CreateInstance = () => settings;
@@ -57,14 +59,20 @@ namespace Phone
 
         /// <summary>
         /// Files in the open-in folder come in as files another app shared with this one: Android hands them to the app,
-        /// which keeps them through IOpenInService.StoreOpenInFile until the user uploads them after login.
+        /// which keeps them through IOpenInService.StoreOpenInFile until the user uploads them after login. Each file is
+        /// shared once (the phone notes it in its data folder), as a share is one act.
         /// </summary>
         private void ShareOpenInFiles()
         {
             if (Options.OpenInFolder == null || !Directory.Exists(Options.OpenInFolder)) return;
             var openIn = TinyIoCContainer.Current.Resolve<IOpenInService>();
+            var record = Path.Combine(Options.DataFolder, "openin-shared.txt");
+            var shared = File.Exists(record) ? File.ReadAllLines(record) : Array.Empty<string>();
             foreach (var path in Directory.GetFiles(Options.OpenInFolder))
             {
+                var mark = $"{Path.GetFullPath(path)}|{new FileInfo(path).Length}|{File.GetLastWriteTimeUtc(path).Ticks}";
+                if (Array.IndexOf(shared, mark) >= 0) continue;
+                File.AppendAllLines(record, new[] { mark });
                 Host.Loop.Post(async () =>
                 {
                     using var stream = File.OpenRead(path);
@@ -79,6 +87,7 @@ namespace Phone
         {
             try { Host.Loop.Invoke(() => App.WillTerminate()); }
             catch (Exception e) { Console.Error.WriteLine("phone: WillTerminate failed: " + e.Message); }
+            Host.Dialogs.Clear();
         }
     }
 }

@@ -1,5 +1,5 @@
-// The phone: dotnet run --project stubs/Phone -- --server http://127.0.0.1:5080/ --data <folder> [--media <folder>] [--openin <folder>]
-// then one command a line on standard input (tap <text> | type <field> <text> | back | show | wait <ms> | quit).
+// The phone: dotnet run --project stubs/Phone -- --server http://127.0.0.1:5080/ --data <folder> [--media <folder>] [--openin <folder>] [--fingerprint]
+// then one command a line on standard input (tap <text> | type <field> <text> | back | home | resume | show | wait <ms> | quit).
 using System;
 using Phone.Platform;
 

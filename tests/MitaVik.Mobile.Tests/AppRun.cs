@@ -54,14 +54,21 @@ namespace MitaVik.Mobile.Tests
             return Screen;
         }
 
-        /// <summary>Signs up through the registration page; the app logs the new user in.</summary>
+        /// <summary>
+        /// Signs up through the registration page; the app logs the new user in and shows the setup wizard,
+        /// which this closes (and a recovery-code reminder, if one comes up), so the tabs show.
+        /// </summary>
         public string Register(string user, string password = Password, string email = null)
-            => Send("tap BUTTON_GOTO_SIGNUP",
+        {
+            Send("tap BUTTON_GOTO_SIGNUP",
                 $"type RegistrationUsernameId {user}",
                 $"type RegistrationPasswordId {password}",
                 $"type RegistrationPasswordConfirmId {password}",
                 $"type RegistrationEmailId {email ?? user + "@example.org"}",
-                "tap BUTTON_SIGNUP");
+                "tap BUTTON_SIGNUP",
+                "tap WIZARD_CARD_CLOSE_BUTTONTEXT");
+            return Screen.Contains("DIALOG_CONFIRM_RECOVERY_CODE_TITEL") ? Send("BUTTON_RECOVERY_CODE_REMIND_LATER") : Screen;
+        }
 
         public void Dispose()
         {

@@ -27,7 +27,8 @@ namespace MitaVik.Mobile.Core.Navigation
             ReplaceDetail,
             // The names callers use, each on the behaviour it names. Root, ClearBackStackAndPush
             // and ResetStackAndNavigate push: their callers go back with GoBackAsync, which cannot
-            // undo a Replace, or have already popped the stack themselves.
+            // undo a Replace, or have already popped the stack themselves. OnMasterDetailView is
+            // the phone's way to show a password: its tab is a NavigationPage, so it pushes.
             Push = Navigate,
             Standard = Navigate,
             Normal = Navigate,
@@ -43,7 +44,7 @@ namespace MitaVik.Mobile.Core.Navigation
             ModalRoot = Modal,
             AutoClose = Modal,
             NewNavigationStack = Modal,
-            OnMasterDetailView = ReplaceDetail
+            OnMasterDetailView = Navigate
         }
         public NavigationService2(IDevice device)
         {

@@ -46,7 +46,7 @@ namespace MitaVik.Mobile.FileSafe.Services
 
         /// <summary>
         /// A name already taken in the folder gets a unique one. fileName replaces the name only
-        /// when a single file is uploaded.
+        /// when a single file is uploaded. Each uploaded file leaves the waiting files.
         /// </summary>
         public async Task<IEnumerable<File>> UploadFiles(IEnumerable<Tuple<string, IFile>> files, Folder folder, string fileName = null)
         {
@@ -60,6 +60,8 @@ namespace MitaVik.Mobile.FileSafe.Services
                     uploaded.Add(await _fileSafeService.UploadFile(stream, stream.Length, uploadName, folder, CancellationToken.None,
                         existing => Task.FromResult(FileSafeService.FileAlreadyExistActions.New)));
                 }
+                // Once in the safe, the file no longer waits to be uploaded.
+                await RemoveFile(file);
             }
             return uploaded;
         }
@@ -86,7 +88,9 @@ namespace MitaVik.Mobile.FileSafe.Services
         {
             if (_recoveryFileCount < 0)
             {
-                _recoveryFileCount = FilesIn(RecoveryFolderName, CancellationToken.None).GetAwaiter().GetResult().Count;
+                // Counted off the caller's thread: this is asked synchronously on the main thread, where
+                // the file calls' continuations would wait for the blocked main thread.
+                _recoveryFileCount = Task.Run(() => FilesIn(RecoveryFolderName, CancellationToken.None)).GetAwaiter().GetResult().Count;
             }
             return _recoveryFileCount;
         }

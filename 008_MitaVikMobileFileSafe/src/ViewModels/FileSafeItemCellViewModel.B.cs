@@ -154,7 +154,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                 ForceUpdateCellSize?.Invoke();
             }
             _item = item;
-            Name = item.Name;
+            Name = item is Trash ? _localize.Translate("TITLE_TRASH") : item.Name;
             RaisePropertyChanged(() => Item);
             RaisePropertyChanged(() => FileExtensionIconBinding);
             RaisePropertyChanged(() => LastChange);

@@ -60,6 +60,9 @@ namespace MitaVik.Mobile.Settings.ViewModels
 			{
 				if (_isEnabled != value)
 				{
+					// Set raises the change, and the binding reads the getter back at once: its refresh
+					// must already see the edit, or it undoes the switch the user just set.
+					IsEditing = true;
 					Set(() => IsEnabled, ref _isEnabled, value);
 					// Each direction keeps its own task so that FinishEditing can await whichever
 					// are still pending.

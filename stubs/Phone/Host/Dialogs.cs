@@ -86,6 +86,21 @@ namespace Phone.Host
             lock (_lock) _snacks.Add(new Snackbar { Text = text, ActionText = actionText, Action = action });
         }
 
+        /// <summary>The app was closed: whatever it showed goes with it (open dialogs are answered with null).</summary>
+        public void Clear()
+        {
+            Dialog[] open;
+            lock (_lock)
+            {
+                open = _open.ToArray();
+                _open.Clear();
+                _notices.Clear();
+                _overlays.Clear();
+                _snacks.Clear();
+            }
+            foreach (var dialog in open) dialog.Answer.TrySetResult(null);
+        }
+
         public IReadOnlyList<Overlay> Overlays { get { lock (_lock) return _overlays.ToArray(); } }
         public IReadOnlyList<Snackbar> Snacks { get { lock (_lock) return _snacks.ToArray(); } }
 
@@ -140,6 +155,14 @@ namespace Phone.Host
         {
             lock (_lock) if (!_open.Remove(dialog)) return;
             dialog.Answer.TrySetResult(null);
+        }
+
+        /// <summary>Stops receiving the page dialogs (another app took the screen).</summary>
+        public void UnhookPageDialogs()
+        {
+            MessagingCenter.Unsubscribe<Page, AlertArguments>(this, Page.AlertSignalName);
+            MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName);
+            MessagingCenter.Unsubscribe<Page, PromptArguments>(this, Page.PromptSignalName);
         }
 
         /// <summary>Receives Page.DisplayAlert, DisplayActionSheet and DisplayPromptAsync, as a platform does.</summary>

@@ -53,7 +53,10 @@ namespace Phone.Host
         public void PostQuiet(Action action) => Enqueue(_ => action(), null, true);
 
         /// <summary>Runs the function on the loop thread and waits for its result (exceptions are rethrown here).</summary>
-        public T Invoke<T>(Func<T> func)
+        public T Invoke<T>(Func<T> func) => Invoke(func, false);
+
+        /// <summary>As Invoke; quiet work (a look at the app) does not count as activity.</summary>
+        public T Invoke<T>(Func<T> func, bool quiet)
         {
             if (IsMainThread) return func();
             T result = default;
@@ -64,7 +67,7 @@ namespace Phone.Host
                 try { result = func(); }
                 catch (Exception e) { error = e; }
                 finally { done.Set(); }
-            }, null, false);
+            }, null, quiet);
             done.Wait();
             if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
             return result;
@@ -96,6 +99,12 @@ namespace Phone.Host
             lock (_timersLock) _liveTimers.Add(timer);
             timer.Change(interval, Timeout.InfiniteTimeSpan);
         }
+
+        /// <summary>Counts as work on the loop that has just finished.</summary>
+        public void MarkWork() => Interlocked.Exchange(ref _lastWorkMs, _clock.ElapsedMilliseconds);
+
+        /// <summary>Time since work on the loop (or tracked background work) last finished.</summary>
+        public TimeSpan SinceLastWork => TimeSpan.FromMilliseconds(_clock.ElapsedMilliseconds - Interlocked.Read(ref _lastWorkMs));
 
         /// <summary>
         /// True while work is queued or running, was done in the last <paramref name="settle"/>, background work is

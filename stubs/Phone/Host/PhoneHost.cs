@@ -1,6 +1,7 @@
 // Stand-in for the platform head's Forms.Init and for the native page host (Xamarin.Forms.Platform.Android's
 // Platform): it sets Device.PlatformServices before any Application is made, keeps the app's modal stack,
-// clears it when MainPage changes, and raises Page.Appearing/Disappearing as pages come into and out of view.
+// clears it when MainPage changes, raises Page.Appearing/Disappearing as pages come into and out of view, lays
+// out the pages on view and raises a WebView's Navigating/Navigated when it gets a new Source.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -16,6 +17,8 @@ namespace Phone.Host
     {
         private static readonly object StartLock = new();
         private readonly PhoneNavigation _navigation = new();
+        private readonly System.Runtime.CompilerServices.ConditionalWeakTable<WebView, WebViewSource> _loadedSources = new();
+        private readonly System.Runtime.CompilerServices.ConditionalWeakTable<ScrollView, object> _scrollViews = new();
         private List<Page> _visible = new();
         private int _ignoredOperations;
         private long _timerBaseline;
@@ -24,14 +27,16 @@ namespace Phone.Host
 
         public MainThreadLoop Loop { get; }
         public PhonePlatformServices Platform { get; }
-        public DialogQueue Dialogs { get; } = new();
+        public DialogQueue Dialogs { get; private set; } = new();
         public Application App { get; private set; }
 
         /// <summary>Quiet time after the last work before the screen counts as settled.</summary>
         public TimeSpan Settle { get; set; } = TimeSpan.FromMilliseconds(200);
         /// <summary>Timers (Device.StartTimer, and the process's timers started by the last command, such as
-        /// Task.Delay) are waited for up to this long.</summary>
-        public TimeSpan TimerLimit { get; set; } = TimeSpan.FromSeconds(2.5);
+        /// Task.Delay) are waited for up to this long after the last work on the main thread.</summary>
+        public TimeSpan TimerLimit { get; set; } = TimeSpan.FromSeconds(1.5);
+        /// <summary>A timer that came since the command is waited for at least this long (the app's UI delays are shorter).</summary>
+        public TimeSpan FreshTimer { get; set; } = TimeSpan.FromMilliseconds(700);
         /// <summary>Longest wait for the app to settle after a command.</summary>
         public TimeSpan MaxWait { get; set; } = TimeSpan.FromSeconds(20);
 
@@ -66,6 +71,22 @@ namespace Phone.Host
                 });
                 return Current = host;
             }
+        }
+
+        /// <summary>
+        /// A fresh screen for a new app in this process (call before the app's services are made): what an earlier app
+        /// left up goes, and what it still raises later lands in its old queue, off the screen.
+        /// </summary>
+        public void NewDialogs()
+        {
+            var old = Dialogs;
+            Loop.Invoke(() =>
+            {
+                old.UnhookPageDialogs();
+                Dialogs = new DialogQueue();
+                Dialogs.HookPageDialogs();
+            });
+            old.Clear();
         }
 
         /// <summary>Takes the app as the platform's LoadApplication does (call on the loop, after MainPage is set).</summary>
@@ -118,12 +139,76 @@ namespace Phone.Host
             var fresh = now.Where(p => !_visible.Contains(p)).ToList();
             _visible = now;
             foreach (var page in gone) Guard(page.SendDisappearing);
+            if (fresh.Count > 0) Guard(() => Attach(now[0]));
             foreach (var page in fresh)
             {
                 page.IsPlatformEnabled = true; // as a renderer does; Page.DisplayAlert waits for it
                 Guard(page.SendAppearing);
             }
-            return gone.Count + fresh.Count > 0;
+            return gone.Count + fresh.Count > 0 | LoadWebViews(now);
+        }
+
+        /// <summary>
+        /// As a web view's renderer: a WebView on view whose Source is new "loads" it (nothing is fetched) and raises
+        /// Navigating, then Navigated with Success (unless Navigating was cancelled). True if any did.
+        /// </summary>
+        private bool LoadWebViews(List<Page> pages)
+        {
+            IEnumerable<WebView> WebViews(Element element)
+            {
+                foreach (var child in ((IElementController)element).LogicalChildren)
+                {
+                    if (child is Page) continue; // pages on view are in the chain themselves
+                    if (child is WebView web) yield return web;
+                    foreach (var inner in WebViews(child)) yield return inner;
+                }
+            }
+            var loaded = false;
+            foreach (var web in pages.SelectMany(WebViews).ToList())
+            {
+                var source = web.Source;
+                if (source == null || (_loadedSources.TryGetValue(web, out var last) && last == source)) continue;
+                _loadedSources.AddOrUpdate(web, source);
+                var url = (source as UrlWebViewSource)?.Url ?? "about:blank";
+                var navigating = new WebNavigatingEventArgs(WebNavigationEvent.NewPage, source, url);
+                Guard(() => ((IWebViewController)web).SendNavigating(navigating));
+                if (!navigating.Cancel)
+                    Guard(() => ((IWebViewController)web).SendNavigated(new WebNavigatedEventArgs(WebNavigationEvent.NewPage, source, url, WebNavigationResult.Success)));
+                loaded = true;
+            }
+            return loaded;
+        }
+
+        /// <summary>Lays out the pages on view at the phone's screen size, as the renderers do before they draw (call on the loop).</summary>
+        public void LayOut()
+        {
+            var chain = VisibleChain();
+            if (chain.Count == 0) return;
+            Guard(() => Attach(chain[0]));
+            Guard(() => chain[0].Layout(new Rectangle(0, 0, Device.Info.ScaledScreenSize.Width, Device.Info.ScaledScreenSize.Height)));
+            foreach (var page in chain) Guard(page.ForceLayout);
+        }
+
+        /// <summary>
+        /// As the renderers do when they are made for a page's views: each view is platform-enabled, and a ScrollView's
+        /// ScrollToAsync is carried out (its position set, the scroll reported finished).
+        /// </summary>
+        private void Attach(Element element)
+        {
+            if (element is VisualElement visual && !visual.IsPlatformEnabled) visual.IsPlatformEnabled = true;
+            if (element is ScrollView scroll && !_scrollViews.TryGetValue(scroll, out _))
+            {
+                _scrollViews.Add(scroll, new object());
+                ((IScrollViewController)scroll).ScrollToRequested += (sender, e) =>
+                {
+                    var controller = (IScrollViewController)scroll;
+                    var to = e.Mode == ScrollToMode.Element && e.Element is VisualElement target
+                        ? controller.GetScrollPositionForElement(target, e.Position) : new Point(e.ScrollX, e.ScrollY);
+                    controller.SetScrolledPosition(to.X, to.Y);
+                    controller.SendScrollFinished();
+                };
+            }
+            foreach (var child in ((IElementController)element).LogicalChildren) Attach(child);
         }
 
         // What a page throws in its lifecycle would crash the phone's app; here it is shown, and the phone goes on.
@@ -142,15 +227,28 @@ namespace Phone.Host
         {
             _ignoredOperations = Math.Min(_ignoredOperations, Loop.AsyncOperations);
             var clock = Stopwatch.StartNew();
+            // Timers: fewest seen (a timer gone does not hide a new one), and when one last came that did not just
+            // replace one that fired (a ticking loop's next delay does): a new one is given FreshTimer to fire.
+            var low = _timerBaseline;
+            var count = _timerBaseline; // timers the command itself started count as new
+            var dropped = TimeSpan.FromDays(-1);
+            var fresh = TimeSpan.FromDays(-1);
             try
             {
                 while (clock.Elapsed < MaxWait)
                 {
+                    var now = Timer.ActiveCount;
+                    if (now < count) dropped = clock.Elapsed;
+                    else if (now > count && clock.Elapsed - dropped > TimeSpan.FromMilliseconds(30)) fresh = clock.Elapsed;
+                    count = now;
+                    low = Math.Min(low, now);
                     var ignored = Dialogs.OpenCount > 0 ? int.MaxValue : _ignoredOperations;
                     if (Loop.IsBusy(Settle, TimerLimit, ignored)) { Thread.Sleep(10); continue; }
-                    // A timer started since the command (a Task.Delay the app does not await, say) may still bring work.
-                    if (Timer.ActiveCount > _timerBaseline && clock.Elapsed < TimerLimit && Dialogs.OpenCount == 0) { Thread.Sleep(10); continue; }
-                    if (Loop.Invoke(SyncLifecycle)) continue;
+                    if (Loop.Invoke(SyncLifecycle, quiet: true)) { Loop.MarkWork(); continue; }
+                    // A timer started since the command (a Task.Delay the app does not await, say) may still bring work:
+                    // waited for up to TimerLimit after the last work on the main thread (the command, a page coming
+                    // into view, work a delay posted). Timers that only tick in the background bring none.
+                    if ((count > low || clock.Elapsed - fresh < FreshTimer) && Loop.SinceLastWork < TimerLimit && Dialogs.OpenCount == 0) { Thread.Sleep(10); continue; }
                     return true;
                 }
                 _ignoredOperations = Loop.AsyncOperations;

@@ -1,7 +1,8 @@
 // Stand-in for the phone's screen and fingers: prints the page on view (title, tabs, toolbar, labels, entries,
 // switches, buttons, list rows, dialogs) and carries out one command a line:
-//   tap <text> | type <field> <text> | back | show | wait <ms> | quit
-// When a dialog is up, the next line answers it (a button title, or the text for a prompt).
+//   tap <text> | type <field> <text> | back | swipe left|right | refresh | home | resume | show | wait <ms> | quit
+// When a dialog is up, the next line answers it (a button title, or the text for a prompt). `tap <text>#2` takes the
+// second of several with that name; `tap <row text> > <control>` a control inside that list row.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -34,11 +35,13 @@ namespace Phone.Host
             public Func<string> Tap;            // returns a problem or null
             public Func<string, string> Type;   // returns a problem or null
             public bool Enabled = true;
+            public bool IsRow;                  // a list row; the controls inside it point to it
+            public Item Row;
         }
 
         public bool QuitRequested { get; private set; }
 
-        private const string Help = "commands: tap <text> | type <field> <text> | back | show | wait <ms> | quit (a dialog takes its answer as the next line)";
+        private const string Help = "commands: tap <text> | type <field> <text> | back | swipe left|right | refresh | home | resume | show | wait <ms> | quit (a dialog takes its answer as the next line; tap <text>#2: the second of that name; tap <row> > <control>: inside a list row)";
 
         /// <summary>Runs one input line, waits for the app to settle and returns what the screen shows then.</summary>
         public string Send(string line)
@@ -53,7 +56,7 @@ namespace Phone.Host
         public string Show()
         {
             var settled = _host.WaitIdle();
-            var text = _host.Loop.Invoke(Render);
+            var text = _host.Loop.Invoke(() => { _host.LayOut(); return Render(); });
             return settled ? text : text + "(the app is still busy)" + Environment.NewLine;
         }
 
@@ -101,6 +104,14 @@ namespace Phone.Host
                     return null;
                 case "back":
                     return _host.Loop.Invoke(() => Guard(_host.Back));
+                case "swipe": // a carousel on view to the next (left) or previous (right) page
+                    return _host.Loop.Invoke(() => Guard(() => Swipe(rest)));
+                case "refresh": // pull down the list on view
+                    return _host.Loop.Invoke(() => Guard(Refresh));
+                case "home": // the home button: the app goes to the background (Application.OnSleep)
+                    return _host.Loop.Invoke(() => Guard(() => { _host.App.SendSleep(); return null; }));
+                case "resume": // back to the app from the launcher or the task list (Application.OnResume)
+                    return _host.Loop.Invoke(() => Guard(() => { _host.App.SendResume(); return null; }));
                 case "tap":
                     return _host.Loop.Invoke(() => Guard(() => Tap(rest)));
                 case "type":
@@ -109,6 +120,29 @@ namespace Phone.Host
                 default:
                     return Help;
             }
+        }
+
+        private string Swipe(string direction)
+        {
+            var carousel = _host.VisibleChain().OfType<CarouselPage>().LastOrDefault();
+            if (carousel == null) return "nothing to swipe";
+            var index = carousel.Children.IndexOf(carousel.CurrentPage) + (direction.StartsWith("r", StringComparison.OrdinalIgnoreCase) ? -1 : 1);
+            if (index < 0 || index >= carousel.Children.Count) return "no page that way";
+            carousel.CurrentPage = carousel.Children[index];
+            return null;
+        }
+
+        /// <summary>The pull-down gesture: the first list on view that has it starts refreshing (its command runs).</summary>
+        private string Refresh()
+        {
+            var chain = _host.VisibleChain();
+            if (chain.Count == 0) return "nothing to refresh";
+            foreach (var element in Descendants(chain[^1]))
+            {
+                if (element is ListView list && list.IsVisible && list.IsPullToRefreshEnabled && list.RefreshAllowed) { list.BeginRefresh(); return null; }
+                if (element is RefreshView view && view.IsVisible && view.IsEnabled) { view.IsRefreshing = true; return null; }
+            }
+            return "no list here can be pulled to refresh";
         }
 
         private static string Guard(Func<string> action)
@@ -120,7 +154,17 @@ namespace Phone.Host
         private string Tap(string text)
         {
             if (text.Length == 0) return "tap what?";
-            var item = Find(Collect(), text, i => i.Tap != null);
+            var items = Collect();
+            // `tap <row> > <control>`: a control inside the row with that text.
+            var inRow = text.IndexOf(" > ", StringComparison.Ordinal);
+            if (inRow > 0)
+            {
+                var row = Find(items, text[..inRow].Trim(), i => i.IsRow);
+                if (row == null) return $"no row called \"{text[..inRow].Trim()}\"";
+                items = items.Where(i => i.Row == row).ToList();
+                text = text[(inRow + 3)..].Trim();
+            }
+            var item = Find(items, text, i => i.Tap != null);
             if (item == null) return $"nothing to tap called \"{text}\"";
             if (!item.Enabled) return $"\"{item.Names.FirstOrDefault()}\" is disabled";
             return item.Tap();
@@ -135,13 +179,25 @@ namespace Phone.Host
             return item.Type(text);
         }
 
+        /// <summary>The item named text (exactly, else by its start, else by a part); `text#2` takes the second of those.</summary>
         private static Item Find(List<Item> items, string text, Func<Item, bool> can)
         {
+            var nth = 1;
+            var hash = text.LastIndexOf('#');
+            if (hash > 0 && int.TryParse(text[(hash + 1)..], out var n) && n > 0) { nth = n; text = text[..hash]; }
             var candidates = items.Where(can).ToList();
-            bool Match(Item i, Func<string, bool> test) => i.Names.Any(n => !string.IsNullOrEmpty(n) && test(n));
-            return candidates.FirstOrDefault(i => Match(i, n => n.Equals(text, StringComparison.OrdinalIgnoreCase)))
-                ?? candidates.FirstOrDefault(i => Match(i, n => n.StartsWith(text, StringComparison.OrdinalIgnoreCase)))
-                ?? candidates.FirstOrDefault(i => Match(i, n => n.Contains(text, StringComparison.OrdinalIgnoreCase)));
+            bool Match(Item i, Func<string, bool> test) => i.Names.Any(name => !string.IsNullOrEmpty(name) && test(name));
+            foreach (var test in new Func<string, bool>[]
+                     {
+                         name => name.Equals(text, StringComparison.OrdinalIgnoreCase),
+                         name => name.StartsWith(text, StringComparison.OrdinalIgnoreCase),
+                         name => name.Contains(text, StringComparison.OrdinalIgnoreCase),
+                     })
+            {
+                var found = candidates.Where(i => Match(i, test)).ToList();
+                if (found.Count > 0) return nth <= found.Count ? found[nth - 1] : null;
+            }
+            return null;
         }
 
         // ---------------------------------------------------------------- the screen
@@ -175,6 +231,7 @@ namespace Phone.Host
         }
 
         private string _lastLabel;
+        private Element _rowContent; // the content of the list row being walked: tap areas inside it are its controls
 
         /// <summary>Everything on view, top to bottom; with a StringBuilder the page header is written to it first.</summary>
         private List<Item> Collect(StringBuilder header = null)
@@ -185,7 +242,8 @@ namespace Phone.Host
             if (chain.Count == 0) { header?.AppendLine("=== (no page) ==="); return items; }
             var leaf = chain[^1];
             var modalCount = _host.ModalStack.Count;
-            header?.AppendLine($"=== {(string.IsNullOrEmpty(leaf.Title) ? leaf.GetType().Name : leaf.Title)} ===");
+            var pageTitle = chain.AsEnumerable().Reverse().Select(p => p.Title).FirstOrDefault(t => !string.IsNullOrEmpty(t));
+            header?.AppendLine($"=== {pageTitle ?? leaf.GetType().Name} ===");
             header?.AppendLine("page: " + (modalCount > 0 ? $"(modal {modalCount}) " : "") + string.Join(" > ", chain.Select(Describe)));
 
             foreach (var page in chain)
@@ -202,6 +260,8 @@ namespace Phone.Host
                     }
                     header?.AppendLine("tabs: " + string.Join(" ", tabs));
                 }
+                if (page is CarouselPage carousel && carousel.Children.Count > 0)
+                    header?.AppendLine($"pages: {carousel.Children.IndexOf(carousel.CurrentPage) + 1}/{carousel.Children.Count} (swipe left | swipe right)");
                 if (page is FlyoutPage flyout)
                 {
                     header?.AppendLine("menu: " + (flyout.IsPresented ? "open" : "closed") + " (tap menu)");
@@ -237,6 +297,15 @@ namespace Phone.Host
             => item.Text ?? item.AutomationId ?? (item.IconImageSource as FileImageSource)?.File ?? "?";
 
         private static string Indent(int depth) => new string(' ', depth * 2);
+
+        private static IEnumerable<Element> Descendants(Element element)
+        {
+            foreach (var child in ((IElementController)element).LogicalChildren)
+            {
+                yield return child;
+                foreach (var inner in Descendants(child)) yield return inner;
+            }
+        }
 
         private static bool HasTap(View view) => view.GestureRecognizers.OfType<TapGestureRecognizer>().Any();
 
@@ -275,7 +344,13 @@ namespace Phone.Host
                 case Label label:
                 {
                     var text = LabelText(label);
-                    if (string.IsNullOrWhiteSpace(text)) return;
+                    if (string.IsNullOrWhiteSpace(text))
+                    {
+                        // An empty field the user taps to fill (a label with a tap): named after the label before it.
+                        if (HasTap(label) && !inTapArea)
+                            items.Add(new Item { Line = $"{pad}link (empty) {_lastLabel ?? label.AutomationId}", Names = { _lastLabel, label.AutomationId }, Tap = () => TapGestures(label) });
+                        return;
+                    }
                     _lastLabel = text.Trim();
                     var spanTaps = label.FormattedText?.Spans.Where(s => s.GestureRecognizers.OfType<TapGestureRecognizer>().Any()).ToList();
                     if (HasTap(label))
@@ -320,10 +395,15 @@ namespace Phone.Host
                 }
                 case Button button:
                 {
-                    var name = button.Text ?? button.AutomationId ?? (button.ImageSource as FileImageSource)?.File ?? "button";
+                    // A button with neither text nor image (a round add button, an outlined toggle) shows the image laid
+                    // over it in its layout (e.g. "plus", "show"), and also goes by that layout's AutomationId.
+                    var own = button.Text ?? button.AutomationId ?? (button.ImageSource as FileImageSource)?.File;
+                    var image = own == null ? SiblingImage(button) : null;
+                    var outer = own == null ? (button.Parent as VisualElement)?.AutomationId : null;
+                    var name = own ?? image ?? outer ?? "button";
                     items.Add(new Item
                     {
-                        Line = $"{pad}({name}){(button.IsEnabled ? "" : " disabled")}", Names = { button.Text, button.AutomationId, (button.ImageSource as FileImageSource)?.File },
+                        Line = $"{pad}({name}){(button.IsEnabled ? "" : " disabled")}", Names = { button.Text, button.AutomationId, (button.ImageSource as FileImageSource)?.File, image, outer },
                         Enabled = button.IsEnabled, Tap = () => { button.SendClicked(); return null; },
                     });
                     return;
@@ -349,6 +429,36 @@ namespace Phone.Host
                     });
                     return;
                 }
+                case View custom when ToggledProperty(custom) is BindableProperty toggled:
+                {
+                    // A switch the app draws itself (a view with a bool IsToggled, e.g. a Frame its renderer paints): as a switch.
+                    var name = _lastLabel ?? custom.AutomationId ?? "switch";
+                    items.Add(new Item
+                    {
+                        Line = $"{pad}switch {name}: {((bool)custom.GetValue(toggled) ? "on" : "off")}{(custom.IsEnabled ? "" : " disabled")}", Names = { _lastLabel, custom.AutomationId },
+                        Enabled = custom.IsEnabled, Tap = () => { custom.SetValue(toggled, !(bool)custom.GetValue(toggled)); return null; },
+                    });
+                    return;
+                }
+                case Slider slider:
+                {
+                    var name = slider.AutomationId ?? _lastLabel ?? "slider";
+                    items.Add(new Item
+                    {
+                        Line = $"{pad}slider {name}: {slider.Value:0.##} ({slider.Minimum:0.##}..{slider.Maximum:0.##}){(slider.IsEnabled ? "" : " disabled")}",
+                        Names = { slider.AutomationId, _lastLabel }, Enabled = slider.IsEnabled,
+                        Type = text =>
+                        {
+                            if (!double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var value)) return "type a number";
+                            // As a finger drags it: drag started, the value (clamped by the slider), drag completed.
+                            ((ISliderController)slider).SendDragStarted();
+                            slider.Value = value;
+                            ((ISliderController)slider).SendDragCompleted();
+                            return null;
+                        },
+                    });
+                    return;
+                }
                 case CheckBox check:
                 {
                     var name = check.AutomationId ?? _lastLabel ?? "checkbox";
@@ -365,6 +475,24 @@ namespace Phone.Host
                 case WebView web:
                     items.Add(new Item { Line = pad + "web " + ((web.Source as UrlWebViewSource)?.Url ?? "(html)") });
                     return;
+                case Image image when BindableField(image, "FileProperty") is BindableProperty fileProperty:
+                {
+                    // An image its renderer draws from a file the app hands it (007 ImagePerformance).
+                    var file = image.GetValue(fileProperty);
+                    var path = file?.GetType().GetProperty("Path")?.GetValue(file) as string;
+                    var shown = file == null ? "(loading)" : (file.GetType().GetProperty("Name")?.GetValue(file) as string ?? path ?? file.ToString())
+                        + (path != null && System.IO.File.Exists(path) ? $" ({new FileInfo(path).Length} bytes)" : "");
+                    items.Add(new Item { Line = $"{pad}image {shown}", Names = { image.AutomationId }, Tap = HasTap(image) ? () => TapGestures(image) : null });
+                    return;
+                }
+                case View video when BindableField(video, "FileSourceProperty") is BindableProperty source:
+                {
+                    // A video player its renderer plays (008 VideoPlayer): what it plays and what it was told to do.
+                    var action = BindableField(video, "PlayerActionProperty") is BindableProperty a ? video.GetValue(a) : null;
+                    var auto = BindableField(video, "AutoPlayProperty") is BindableProperty ap && video.GetValue(ap) is true;
+                    items.Add(new Item { Line = $"{pad}video {video.GetValue(source) ?? "(none)"} ({action}{(auto ? ", autoplay" : "")})", Names = { video.AutomationId } });
+                    return;
+                }
                 case Image image:
                 {
                     if (!HasTap(image)) return;
@@ -381,16 +509,34 @@ namespace Phone.Host
                 case TableView table:
                     WalkTableView(table, depth, items);
                     return;
-                case View view when HasTap(view) && !inTapArea:
+                case View view when HasTap(view) && (!inTapArea || (_rowContent != null && view != _rowContent)):
                 {
+                    // Named by what it holds: its texts, else its AutomationId, else an image in it (a row's menu icon).
                     var text = string.Join(" ", Texts(view));
-                    items.Add(new Item { Line = pad + "link " + (text.Length > 0 ? text : view.AutomationId ?? view.GetType().Name), Names = { text, view.AutomationId }, Tap = () => TapGestures(view) });
+                    var inner = Descendants(view).OfType<Image>().FirstOrDefault();
+                    var innerFile = (inner?.Source as FileImageSource)?.File;
+                    var name = text.Length > 0 ? text : view.AutomationId ?? innerFile ?? inner?.AutomationId ?? view.GetType().Name;
+                    items.Add(new Item { Line = pad + (text.Length == 0 && view.AutomationId == null && innerFile != null ? $"(img {innerFile})" : "link " + name), Names = { text, view.AutomationId, innerFile, inner?.AutomationId }, Tap = () => TapGestures(view) });
                     foreach (var child in ((IElementController)view).LogicalChildren) Walk(child, depth + 1, items, true);
                     return;
                 }
             }
             foreach (var child in ((IElementController)element).LogicalChildren) Walk(child, depth, items, inTapArea);
         }
+
+        private static BindableProperty ToggledProperty(BindableObject view) => BoolProperty(view, "IsToggledProperty");
+
+        private static BindableProperty BoolProperty(BindableObject o, string field)
+            => BindableField(o, field) is BindableProperty p && p.ReturnType == typeof(bool) ? p : null;
+
+        private static BindableProperty BindableField(BindableObject o, string field)
+            => o.GetType().GetField(field, BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy)?.GetValue(null) as BindableProperty;
+
+        /// <summary>The file of a visible image beside the view in its layout.</summary>
+        private static string SiblingImage(View view)
+            => view.Parent is Layout layout
+                ? ((IElementController)layout).LogicalChildren.OfType<Image>().Where(i => i.IsVisible).Select(i => (i.Source as FileImageSource)?.File).FirstOrDefault(f => f != null)
+                : null;
 
         private static int PickerCount(Picker picker) => picker.ItemsSource?.Count ?? picker.Items.Count;
 
@@ -429,17 +575,25 @@ namespace Phone.Host
         }
 
         /// <summary>A row: its texts on one line; tapping it runs the row's tap; controls inside it follow as items.</summary>
-        private void AddRow(List<Item> items, int depth, Element content, Func<string> tap, IEnumerable<string> extraTexts = null)
+        private void AddRow(List<Item> items, int depth, Element content, Func<string> tap, IEnumerable<string> extraTexts = null, string mark = null)
         {
             var texts = (extraTexts ?? Enumerable.Empty<string>()).Where(t => !string.IsNullOrWhiteSpace(t)).Concat(content != null ? Texts(content) : Enumerable.Empty<string>()).ToList();
             var text = string.Join(" | ", texts);
-            items.Add(new Item { Line = Indent(depth) + "- " + (text.Length > 0 ? text : "(row)"), Names = { text }, Tap = tap });
+            var row = new Item { Line = Indent(depth) + "- " + (mark != null ? mark + " " : "") + (text.Length > 0 ? text : "(row)"), Names = { text }, Tap = tap, IsRow = true };
+            items.Add(row);
             if (content == null) return;
             var inner = new List<Item>();
             var saved = _lastLabel;
+            var savedRow = _rowContent;
+            _rowContent = content;
             Walk(content, depth + 2, inner, true);
+            _rowContent = savedRow;
             _lastLabel = saved;
-            items.AddRange(inner.Where(i => i.Tap != null || i.Type != null));
+            foreach (var item in inner.Where(i => i.Tap != null || i.Type != null))
+            {
+                item.Row = row;
+                items.Add(item);
+            }
         }
 
         private void WalkListView(ListView list, int depth, List<Item> items)
@@ -496,7 +650,11 @@ namespace Phone.Host
                         Type = t => { ec.Text = t; return null; },
                     });
                     break;
-                case ViewCell vc: AddRow(items, depth, vc.View, tap); break;
+                case ViewCell vc:
+                    // A cell that shows a check (a bool IsChecked, drawn as an image) marks its row.
+                    var check = BoolProperty(vc, "IsCheckedProperty");
+                    AddRow(items, depth, vc.View, tap, mark: check == null ? null : (bool)vc.GetValue(check) ? "[x]" : "[ ]");
+                    break;
                 default: AddRow(items, depth, null, tap, new[] { cell.ToString() }); break;
             }
             foreach (var action in cell.ContextActions)

@@ -53,7 +53,9 @@ namespace Phone.Platform
             else _host.Loop.Post(action);
         }
 
-        public Task InvokeOnMainThead(Func<Task> action) => Device.InvokeOnMainThreadAsync(action);
+        // As 006: RunOnUiThread of the async action (at once on the main thread), done when the action is done.
+        public Task InvokeOnMainThead(Func<Task> action)
+            => _host.Loop.IsMainThread ? action() : Device.InvokeOnMainThreadAsync(action);
 
         public void DisableScreenAutoLock(bool isDisabled) { }
         public Task<bool> AskPermissionForContactsAsync() => Task.FromResult(true);

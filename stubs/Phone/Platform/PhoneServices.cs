@@ -69,11 +69,25 @@ namespace Phone.Platform
         public Task EmptySandboxInboxFolderAsync() => Task.CompletedTask;
     }
 
-    /// <summary>The system clipboard of this phone: text kept in memory.</summary>
+    /// <summary>
+    /// The system clipboard of this phone: text kept in memory, shown on the screen when it changes. A copy asked to be
+    /// removed after a delay starts the app's IClipboardResetTimer, which writes "" back when the timeout is over.
+    /// </summary>
     public class PhoneClipboard : IClipboard
     {
+        private readonly DialogQueue _dialogs;
         private string _text;
-        public void CopyToClipboard(string text, bool clearAfterTimeout) => _text = text;
+
+        public PhoneClipboard(PhoneHost host) => _dialogs = host.Dialogs;
+
+        public void CopyToClipboard(string text, bool clearAfterTimeout)
+        {
+            _text = text;
+            _dialogs.Notice(string.IsNullOrEmpty(text) ? "clipboard cleared" : "copied to the clipboard: " + text);
+            // Resolved here, not in the constructor: the timer reaches this clipboard through ClipboardService.
+            if (clearAfterTimeout) TinyIoC.TinyIoCContainer.Current.Resolve<IClipboardResetTimer>().Start();
+        }
+
         public string CopyFromClipboard() => _text;
     }
 

@@ -1,6 +1,6 @@
 // Stand-ins for 006 KeystoreStorage (ISecureStorage), 006 FingerprintDeviceAuthService (IDeviceAuthService) and
 // 006 Localize (ILocalize). The secure storage is a JSON file in the data folder (this phone has no keystore);
-// the phone has no fingerprint sensor, so device authentication is never available.
+// the fingerprint sensor is there only with --fingerprint.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -12,6 +12,8 @@ using MitaVik.Mobile.Core.Configuration;
 using MitaVik.Mobile.Core.DeviceAuth;
 using MitaVik.Mobile.Core.Localization;
 using MitaVik.Mobile.Core.Offline;
+using MitaVik.Mobile.Settings.Services;
+using Phone.Host;
 using Newtonsoft.Json;
 
 namespace Phone.Platform
@@ -65,20 +67,86 @@ namespace Phone.Platform
         }
     }
 
+    /// <summary>
+    /// 006 FingerprintDeviceAuthService on a phone with a fingerprint enrolled when --fingerprint (or PHONE_FINGERPRINT=1)
+    /// is given, else on one without a sensor. Storing and loading the password ask for the finger on the text screen
+    /// ("Touch sensor" or the app's cancel text); the credentials are kept in the phone's secure storage.
+    /// </summary>
     public class PhoneDeviceAuthService : AbstractDeviceAuthenticationService
     {
-        public override event Action<bool> DeviceAuthenticationChanged { add { } remove { } }
-        public override bool IsDeviceAuthenticationAvailable => false;
+        public const string Touch = "Touch sensor";
+        private const string UsernameKey = "phone.fingerprint.username", PasswordKey = "phone.fingerprint.password";
+        private readonly DialogQueue _dialogs;
+        private readonly ILocalize _localize;
+        private readonly ISecureStorage _storage;
+        private readonly IUserSettingsService _settings;
+        private readonly ICustomerSpecificConfigurations _options;
+        private readonly bool _sensor;
+        private Dialog _open;
+
+        public PhoneDeviceAuthService(PhoneHost host, PhoneOptions options, ILocalize localize, ISecureStorage storage, IUserSettingsService settings, ICustomerSpecificConfigurations configurations)
+        {
+            _dialogs = host.Dialogs;
+            _localize = localize;
+            _storage = storage;
+            _settings = settings;
+            _options = configurations;
+            _sensor = options.Fingerprint;
+        }
+
+        public override event Action<bool> DeviceAuthenticationChanged;
+        public override bool IsDeviceAuthenticationAvailable => _sensor;
         public override bool IsDeviceCapableOfFaceAuthentication => false;
-        public override bool IsDeviceAuthenticationInsideSecureStorage => false;
-        public override void DismissAuthenticationDialog() { }
-        public override Task<string> LoadUsername() => Task.FromResult<string>(null);
-        public override void ClearUsernameAndPassword() { }
+        public override bool IsDeviceAuthenticationInsideSecureStorage => _sensor; // the key sits in the phone's secure hardware
 
-        public override Task<FetchUsernameAndPasswordResult> LoadUsernameAndPassword()
-            => Task.FromResult(new FetchUsernameAndPasswordResult { Status = FetchUsernameAndPasswordResult.FetchCredentialsStatus.Failed });
+        public override void DismissAuthenticationDialog()
+        {
+            if (_open != null) _dialogs.Dismiss(_open);
+            _open = null;
+        }
 
-        public override Task<bool> StoreUsernameAndPassword(string username, string password) => Task.FromResult(false);
+        public override Task<string> LoadUsername() => _storage.Load<string>(UsernameKey);
+
+        public override void ClearUsernameAndPassword()
+        {
+            _storage.Remove(UsernameKey);
+            _storage.Remove(PasswordKey);
+            _settings.StoreLoginWithTouchId(false);
+            DeviceAuthenticationChanged?.Invoke(false);
+        }
+
+        public override async Task<FetchUsernameAndPasswordResult> LoadUsernameAndPassword()
+        {
+            var username = await LoadUsername();
+            if (username == null || !_sensor || !await Finger(_localize.Translate("BUTTON_LOGIN_TOUCHID"), string.Format(_localize.Translate("DIALOG_TOUCH_ID_LOGIN"), _options.ApplicationName)))
+                return new FetchUsernameAndPasswordResult { Status = FetchUsernameAndPasswordResult.FetchCredentialsStatus.Failed };
+            return new FetchUsernameAndPasswordResult
+            {
+                Status = FetchUsernameAndPasswordResult.FetchCredentialsStatus.Success,
+                Credentials = new LoginCredentials { Username = username, Password = await _storage.Load<string>(PasswordKey) },
+            };
+        }
+
+        public override async Task<bool> StoreUsernameAndPassword(string username, string password)
+        {
+            var update = await LoadUsername() == username;
+            if (!_sensor || !await Finger(_localize.Translate(update ? "DIALOG_TOUCH_ID_UPDATE_TITLE_ANDROID" : "DIALOG_TOUCH_ID_NEW_TITLE_ANDROID"),
+                    _localize.Translate(update ? "DIALOG_TOUCH_ID_UPDATE_MESSAGE_ANDROID" : "DIALOG_TOUCH_ID_NEW_MESSAGE_ANDROID")))
+                return false;
+            await _storage.Store(PasswordKey, password);
+            await _storage.Store(UsernameKey, username);
+            DeviceAuthenticationChanged?.Invoke(true);
+            return true;
+        }
+
+        /// <summary>006 FingerprintDialog: true when the finger was put on the sensor, false when cancelled or dismissed.</summary>
+        private async Task<bool> Finger(string title, string message)
+        {
+            _open = new Dialog { Kind = DialogKind.Alert, Title = title, Message = message, Buttons = new[] { Touch, _localize.Translate("BUTTON_CANCEL") } };
+            var answer = await _dialogs.Show(_open);
+            _open = null;
+            return answer == Touch;
+        }
     }
 
     /// <summary>The phone's language is English (Switzerland) unless PHONE_LANGUAGE names another culture.</summary>

@@ -100,7 +100,8 @@ public static class Accounts
             account.Email = (string?)body["email"];
             account.PartnerId = (string?)body["extPartnerId"];
             account.ExpiryDate = now.AddYears(1);
-            account.RecoveryCode = string.Join("-", Enumerable.Range(0, 4).Select(_ => Convert.ToHexString(RandomNumberGenerator.GetBytes(2))));
+            // 36 characters: the app shows it in six chunks of six (011 SettingsRecoveryViewModel).
+            account.RecoveryCode = Convert.ToHexString(RandomNumberGenerator.GetBytes(18));
             account.CodeCreationDate = now;
             account.MailInAddress = $"{account.Username}.{Convert.ToHexStringLower(RandomNumberGenerator.GetBytes(3))}@mailin.localhost";
             var safe = new Safe { Id = account.NewId(), Type = "PRIVATE", Name = "Private", StorageQuota = 1L << 30, HasTrash = true };

@@ -51,6 +51,9 @@ namespace MitaVik.Mobile.Core.Session
                         case "INBOX":
                             return FileSafeInfo.SafeTypes.INBOX;
 
+                        case "MEDICA_GROUP":
+                            return FileSafeInfo.SafeTypes.MedicalSafe;
+
                         default:
                             return FileSafeInfo.SafeTypes.USER;
                     }

@@ -211,7 +211,7 @@ namespace MitaVik.Mobile.Core.Wizard.ViewModels
                         CardText = _localizationService.Translate("WIZARD_CARD_OFFLINEPASSWORDS_TEXT"),
                         SwitchText = _localizationService.Translate("LABEL_SETTINGS_OFFLINE_LOGIN_SUPPORT"),
                         ImageSource = "wizard_offline",
-                        SwitchToggled = true,
+                        SwitchToggled = _userSettingsService.LoadOfflineModeIsEnabled(),
                         SettingsHintText = _localizationService.Translate("WIZARD_SETTINGS_HINT"),
                     };
 

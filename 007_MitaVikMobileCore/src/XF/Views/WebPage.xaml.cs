@@ -40,11 +40,12 @@ namespace MitaVik.Mobile.Core.XF.Views
 
         protected override bool OnBackButtonPressed()
         {
-            // The close action runs before the base handling; the base result still decides
-            // whether back navigation proceeds.
+            // The close action goes back itself, so back is handled here; otherwise the
+            // surrounding navigation would go back a second time.
             if (_viewModel.CloseCommand.CanExecute(true))
             {
                 _viewModel.CloseCommand.Execute(true);
+                return true;
             }
             return base.OnBackButtonPressed();
         }

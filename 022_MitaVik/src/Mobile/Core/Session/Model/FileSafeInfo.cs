@@ -13,16 +13,15 @@ namespace MitaVik.Mobile.Core.Session.Model
 
         /// <summary>
         /// The other names are callers' names for the same safe types; the mapper reads the server
-        /// strings PRIVATE, MAIL_IN and INBOX, and any other type becomes USER (a team space).
+        /// strings PRIVATE, MAIL_IN, INBOX and MEDICA_GROUP, and any other type becomes USER (a team space).
         /// </summary>
         public enum SafeTypes
         {
-            Private = 0, PRIVAT = 0, PrivateSafe = 0, PERSONAL = 0, PersonalFileSafe = 0, FileSafe = 0, Files = 0,
+            Private = 0, PRIVAT = 0, PrivateSafe = 0, PERSONAL = 0, PersonalFileSafe = 0, FileSafe = 0, Files = 0, PasswordSafe = 0,
             MailIn = 1, MAILIN = 1, MAILBOX_IN = 1,
             Inbox = 2, INBOX = 2,
             TeamSpace = 3, USER = 3, Group = 3, MAILBOX_ORG_GROUP = 3,
-            MedicalSafe = 4, HealthSafe = 4, Medical = 4, MEDICA_GROUP = 4,
-            PasswordSafe = 5
+            MedicalSafe = 4, HealthSafe = 4, Medical = 4, MEDICA_GROUP = 4
         }
 
         public long Id { get; set; }
