@@ -27,8 +27,8 @@ namespace MitaVik.Mobile.Tests
     public class FileSafeTests
     {
         private const string User = "alice";
-        private readonly Xunit.Abstractions.ITestOutputHelper _out;
-        public FileSafeTests(Xunit.Abstractions.ITestOutputHelper output) => _out = output;
+        /// <summary>129 characters, one more than a name may have.</summary>
+        private const string LongName = "xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx.png";
 
         // ---------------------------------------------------------------- helpers
 
@@ -75,11 +75,10 @@ namespace MitaVik.Mobile.Tests
             => File.ReadAllBytes(Path.Combine(run.Server.Store.Folder(User), "files", ServerSafe(run).Id.ToString(), path.TrimStart('/')));
 
         /// <summary>Logs out and in again (the app then reads the account afresh), past the reminders a login may bring.</summary>
-        private static string LogInAgain(AppRun run, string server = null)
+        private static string LogInAgain(AppRun run)
         {
             var screen = run.Send("tap logout");
             for (var i = 0; i < 10 && !screen.Contains("> LoginPage"); i++) screen = run.Send("wait 200");
-            if (server != null) run.StartPhone(server);
             screen = run.Send($"type FormPasswordId {AppRun.Password}", "tap BUTTON_LOGIN");
             for (var i = 0; i < 4 && screen.Contains("!! alert"); i++)
             {
@@ -185,11 +184,13 @@ namespace MitaVik.Mobile.Tests
             Plus(run, "LABEL_MEDIA_TAKE_VIDEO", "party.mp4", "clip.mp4");
 
             var screen = run.Send("tap a.png");
-            Assert.Contains("ImageGalleryPage", screen);
-            Assert.Contains("a.png", screen);
+            Assert.Contains("> ImageGalleryPage", screen);
+            Assert.Contains("image a.png", screen);
+            Assert.Contains("image b.png", run.Send("swipe left"));
             screen = run.Send("tap BUTTON_CLOSE", "tap clip.mp4");
             Assert.Contains("> VideoPlayerPage", screen);
-            Assert.Contains("clip.mp4", screen);
+            Assert.Matches(@"video \S+/clip\.mp4 \(\w+, autoplay\)", screen);
+            Assert.Contains("> FolderPage", run.Send("tap BUTTON_CLOSE"));
         }
 
         [Fact]
@@ -220,7 +221,7 @@ namespace MitaVik.Mobile.Tests
 
             Menu(run, "Crate", "LABEL_COPY", "tap LABEL_PASTE");
             Assert.Contains("DIALOG_CONFIRM_FILE_REPLACE_TITLE", run.Screen);
-            run.Send("BUTTON_NO");
+            run.Send("BUTTON_NO", "tap LABEL_DISCARD");
             Plus(run, "LABEL_CREATE_FOLDER", "Shelf");
             screen = Menu(run, "Crate", "LABEL_MOVE", "tap Shelf", "tap LABEL_MOVE");
             Assert.Contains("SUCCESS_MOVED_ITEM", screen);
@@ -251,7 +252,7 @@ namespace MitaVik.Mobile.Tests
             Assert.Contains("SUCCESS_DELETE_ITEM", screen);
             Assert.DoesNotContain("- b.png", screen);
 
-            screen = run.Send("tap BUTTON_EMPTY_TRASH", "LABEL_OK");
+            screen = run.Send("tap BUTTON_EMPTY_TRASH", "BUTTON_YES");
             Assert.Contains("LABEL_TRASH_IS_EMPTY", screen);
             Assert.Equal(new[] { "/", "/a.png" }, Index(run).Nodes.Select(n => n.Path).OrderBy(p => p));
             Assert.Equal(Node(run, "/a.png").Size, ServerSafe(run).StorageUsed);
@@ -315,11 +316,15 @@ namespace MitaVik.Mobile.Tests
             screen = run.Send("tap BUTTON_NEXT", "tap BUTTON_CONNECT_TO_SAFE");
             Assert.Contains("> SafePage", screen);
             Assert.Contains("- Medical Safe", screen);
-            var safe = ServerSafe(run, "MEDICA_GROUP");
-            Assert.Equal("Medical Safe", safe.Name);
+            Assert.Equal("Medical Safe", ServerSafe(run, "MEDICA_GROUP").Name);
+            // Until the list is pulled down the row is a placeholder; then it is the safe, which opens.
+            screen = run.Send("refresh", "tap Medical Safe");
+            Assert.Contains("=== Medical Safe ===", screen);
+            Assert.Contains("> FolderPage", screen);
 
             // The invitation is used up.
-            screen = run.Send("tap plus", "BUTTON_SCAN_QRCODE", "practice-qr.bmp", "tap BUTTON_NEXT", "tap BUTTON_CONNECT_TO_SAFE");
+            screen = run.Send("back", "tap plus", "BUTTON_SCAN_QRCODE", "practice-qr.bmp", "tap BUTTON_NEXT", "tap BUTTON_CONNECT_TO_SAFE");
+            Assert.Contains("!! alert", screen);
             Assert.Single(run.Server.Store.Find(User).Safes, s => s.Type == "MEDICA_GROUP");
         }
 
@@ -378,6 +383,7 @@ namespace MitaVik.Mobile.Tests
         [InlineData("", InputValidationException.Errors.Empty, true)]
         [InlineData("a:b.png", InputValidationException.Errors.InvalidCharacter, true)]
         [InlineData("50%.png", InputValidationException.Errors.InvalidCharacter, true)]
+        [InlineData(LongName, InputValidationException.Errors.MaxLength, true)]
         [InlineData("noextension", InputValidationException.Errors.Invalid, false)]
         [InlineData("taken.PNG", InputValidationException.Errors.Duplicate, false)]
         public async Task RenamingRefusesBadNamesBeforeTheServerIsAsked(string name, InputValidationException.Errors error, bool serverRefusesToo)
@@ -392,15 +398,6 @@ namespace MitaVik.Mobile.Tests
             var refused = await Assert.ThrowsAsync<InputValidationException>(() => service.Rename(folder, file, name));
             Assert.Equal(error, refused.Validation);
             Assert.Equal(serverRefusesToo, Files.NameProblem(name) != null);
-        }
-
-        [Fact]
-        public void RenamingToANameLongerThan128CharactersIsRefused()
-        {
-            var name = new string('x', 125) + ".png";
-            Assert.Equal(129, name.Length);
-            Assert.NotNull(Files.NameProblem(name));
-            Assert.Null(Files.NameProblem(name[1..]));
         }
 
         [Fact]

@@ -79,8 +79,9 @@ namespace MitaVik.Mobile.Tests
             Assert.Contains("> SettingsAccountInfoPage", screen);
             Assert.Contains("LABEL_SETTINGS_ACCOUNT_INFO_USERNAME_TITLE | alice", screen);
             Assert.Contains("LABEL_SETTINGS_ACCOUNT_INFO_ACCOUNT_NAME_TITLE | gold", screen);
-            Assert.Contains("LABEL_SETTINGS_ACCOUNT_INFO_EXPIRY_TITLE | LABEL_SETTINGS_ACCOUNT_INFO_EXPIRY_VALUE", screen);
-            Assert.Contains("LABEL_SETTINGS_ACCOUNT_INFO_STORAGE_TITLE | LABEL_SETTINGS_ACCOUNT_INFO_STORAGE_VALUE", screen);
+            var expiry = run.Server.Store.Find("alice").ExpiryDate;
+            Assert.Contains($"LABEL_SETTINGS_ACCOUNT_INFO_EXPIRY_TITLE | {expiry.ToString("d MMMM yyyy", CultureInfo.CurrentUICulture)} (", screen);
+            Assert.Contains("LABEL_SETTINGS_ACCOUNT_INFO_STORAGE_TITLE | 0% of 1 GB", screen);
             Assert.Contains("LABEL_SETTINGS_ACCOUNT_INFO_PASSWORDS_TITLE | 2", screen);
         }
 
@@ -360,8 +361,7 @@ namespace MitaVik.Mobile.Tests
             Assert.True(first > 0, screen);
             Assert.Equal(code, string.Concat(lines.Skip(first).Take(6)));
             Assert.Contains("LABEL_SETTINGS_RECOVERY_DATE_CREATED", screen);
-            Assert.Equal(run.Server.Store.Find("alice").CodeCreationDate.ToString("yyyy-MM-dd HH:mm:ss"),
-                MitaVik.Mobile.Core.Session.Model.SessionData.Instance.Account.RecoveryCodeDateCreated.ToString("yyyy-MM-dd HH:mm:ss"));
+            Assert.Contains(run.Server.Store.Find("alice").CodeCreationDate.ToString("d MMMM yyyy", CultureInfo.CurrentUICulture), screen);
         }
 
         [Fact]

@@ -15,9 +15,6 @@ namespace MitaVik.Mobile.Core
         /// <param name="cfg">Mapper Config</param>
         public static void CreateMaps(IMapperConfigurationExpression cfg)
         {
-            // AutoMapper 10 fails on .NET 7 and later while it scans LINQ extension methods of the
-            // source types (generic constraint error); no map here reads a source method.
-            cfg.ShouldMapMethod = method => false;
             // Strips the "mailin_" marker before converting, so "mailin_42" maps to 42; any other
             // non-numeric text throws FormatException.
             cfg.CreateMap<string, long>().ConvertUsing(arg => Convert.ToInt64(arg.Replace("mailin_", "")));

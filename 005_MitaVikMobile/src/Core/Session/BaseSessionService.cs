@@ -50,6 +50,8 @@ namespace MitaVik.Mobile.Core.Session
             _secureStorage = secureStorage;
             _sessionData = sessionData;
             _sessionTimer = sessionTimer;
+            // The timer pings the server through this service while a session is paused.
+            _sessionTimer.OnKeepSessionAlive = () => KeepAlive();
 
             // Makes sure the session instance exists before any method touches it.
             _sessionData.Setup();
