@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using MitaVik.Mobile.Core.PasswordSafe;
+using MitaVik.Mobile.PasswordSafe.Model;
 
 namespace MitaVik.Mobile.PasswordSafe.Services
 {

@@ -1,4 +1,4 @@
-using MitaVik.Mobile.Core.PasswordSafe;
+using MitaVik.Mobile.PasswordSafe.Model;
 
 namespace MitaVik.Mobile.PasswordSafe.ViewModels
 {

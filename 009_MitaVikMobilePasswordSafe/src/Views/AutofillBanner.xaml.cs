@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using MitaVik.Mobile.Core.XF;
 using MitaVik.Mobile.Core.XF.Controls;
-using MitaVik.Mobile.Core.XF.UI;
 using MitaVik.Mobile.PasswordSafe.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -13,7 +12,6 @@ namespace MitaVik.Mobile.PasswordSafe.Views
     {
         public AutofillBanner()
         {
-            InitializeComponent();
         }
     }
 }

@@ -1,5 +1,7 @@
 using System.Runtime.CompilerServices;
+using MitaVik.Mobile.Core.Controls;
 using MitaVik.Mobile.Core.Extensions;
+using MitaVik.Mobile.Core.Navigation;
 using MitaVik.Mobile.Core.XF.Controls;
 using MitaVik.Mobile.Core.XF.Views;
 using MitaVik.Mobile.PasswordSafe.Services;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using MitaVik.Mobile.Core.PasswordSafe;
+using MitaVik.Mobile.PasswordSafe.Model;
 using MitaVik.Mobile.Core.XF;
 
 namespace MitaVik.Mobile.PasswordSafe.Views

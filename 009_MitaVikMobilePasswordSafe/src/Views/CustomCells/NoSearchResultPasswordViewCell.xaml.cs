@@ -11,7 +11,6 @@ namespace MitaVik.Mobile.PasswordSafe.Views.CustomCells
     {
         public NoSearchResultPasswordViewCell()
         {
-            InitializeComponent();
         }
     }
 }
