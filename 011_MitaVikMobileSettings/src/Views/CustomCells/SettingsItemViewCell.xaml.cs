@@ -11,7 +11,6 @@ namespace MitaVik.Mobile.Settings.Views.CustomCells
         /// </summary>
         public SettingsItemViewCell()
         {
-            InitializeComponent();
         }
     }
 }

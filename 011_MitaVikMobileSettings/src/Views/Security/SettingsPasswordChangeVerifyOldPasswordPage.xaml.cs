@@ -2,7 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 
 using MitaVik.Mobile.Core.XF.Views;
 using MitaVik.Mobile.Settings.ViewModels;
-using MitaVik.Mobile.Settings.ViewModels.PasswordChange;
+using MitaVik.Mobile.Core.Navigation;
 using Xamarin.Forms.Xaml;
 
 namespace MitaVik.Mobile.Settings.Views.Security
@@ -13,9 +13,8 @@ namespace MitaVik.Mobile.Settings.Views.Security
         /// <summary>
         /// Verifies the current password before the change is allowed.
         /// </summary>
-        public SettingsPasswordChangeVerifyOldPasswordPage()
+        public SettingsPasswordChangeVerifyOldPasswordPage(SettingsViewModelBase viewModel, Core.IDevice device) : base(viewModel, device)
         {
-            InitializeComponent();
         }
     }
 }

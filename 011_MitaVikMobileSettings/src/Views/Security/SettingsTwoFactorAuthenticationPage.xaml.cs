@@ -9,6 +9,10 @@ namespace MitaVik.Mobile.Settings.Views.Security
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SettingsTwoFactorAuthenticationPage : SettingsPageBase
     {
+        public SettingsTwoFactorAuthenticationPage(SettingsViewModelBase viewModel, Core.IDevice device) : base(viewModel, device)
+        {
+        }
+
         /// <summary>
         /// Two-factor sign-in settings page.
         /// </summary>

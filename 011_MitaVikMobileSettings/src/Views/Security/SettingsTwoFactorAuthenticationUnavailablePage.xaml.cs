@@ -9,9 +9,8 @@ namespace MitaVik.Mobile.Settings.Views.Security
         /// <summary>
         /// Shown in place of the two-factor page when the feature cannot be used.
         /// </summary>
-        public SettingsTwoFactorAuthenticationUnavailablePage()
+        public SettingsTwoFactorAuthenticationUnavailablePage(SettingsViewModelBase viewModel, Core.IDevice device) : base(viewModel, device)
         {
-            InitializeComponent();
         }
     }
 }
