@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using MitaVik.Mobile.Core.Cryptography.Exceptions;
+using MitaVik.Core.Session.Model;
 using MitaVik.Mobile.Core.Exceptions.Validation;
 using MitaVik.Mobile.Core.Session;
-using MitaVik.Mobile.Core.XF.Views;
+using MitaVik.Mobile.Core;
 using MitaVik.Mobile.SRPLogin.Services;
 
 namespace MitaVik.Mobile.SRPLogin.ViewModels

@@ -1,4 +1,4 @@
-using MitaVik.Mobile.Core.XF.Controls;
+using MitaVik.Mobile.Core.Controls;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,7 +1,8 @@
 using System;
 
+using MitaVik.Mobile.Core;
 using MitaVik.Mobile.Core.Session;
-using MitaVik.Mobile.Core.XF.DependentParameters;
+using MitaVik.Mobile.Settings;
 using MitaVik.Mobile.Settings.Views;
 
 using Xamarin.Forms;
@@ -15,6 +16,10 @@ namespace MitaVik.Mobile.SRPLogin.Views.DeleteAccount
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DeleteAccountCancelledPage : SettingsPageBase
     {
+        public DeleteAccountCancelledPage(SettingsViewModelBase viewModel, IDevice device) : base(viewModel, device)
+        {
+        }
+
         /// <inheritdoc/>
         public override void SetContent(object value)
         {

@@ -1,4 +1,6 @@
+using MitaVik.Mobile.Core;
 using MitaVik.Mobile.Core.Session;
+using MitaVik.Mobile.Settings;
 using MitaVik.Mobile.Settings.Views;
 
 using Xamarin.Forms;
@@ -12,5 +14,8 @@ namespace MitaVik.Mobile.SRPLogin.Views.DeleteAccount
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DeleteAccountSuccessPage : SettingsPageBase
     {
+        public DeleteAccountSuccessPage(SettingsViewModelBase viewModel, IDevice device) : base(viewModel, device)
+        {
+        }
     }
 }
