@@ -10,20 +10,20 @@ namespace MitaVik.Mobile.Core.XF.AppScaffolding
     /// </summary>
     public class AppScaffoldProvider : IAppScaffoldProvider
     {
-        private readonly Lazy<IAppScaffold> _lazy;
+        private readonly Lazy<Core.AppScaffolding.IAppScaffold> _lazy;
 
-        public IAppScaffold Instance
+        public Core.AppScaffolding.IAppScaffold Instance
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => _lazy.Value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public AppScaffoldProvider(Func<IAppScaffold> applicationInstance)
+        public AppScaffoldProvider(Func<Core.AppScaffolding.IAppScaffold> applicationInstance)
         {
             // Lazy with the default thread-safety mode runs the factory at most once, even under
             // concurrent first access, and caches its result or exception.
-            _lazy = new Lazy<IAppScaffold>(applicationInstance);
+            _lazy = new Lazy<Core.AppScaffolding.IAppScaffold>(applicationInstance);
         }
     }
 }

@@ -11,5 +11,7 @@ namespace MitaVik.Mobile.Core.XF.Controls
         /// File source path
         /// </summary>
         public string File { set => FilePath = value; }
+
+        public string FilePath { get; private set; }
     }
 }

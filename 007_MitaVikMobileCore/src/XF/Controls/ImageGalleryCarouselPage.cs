@@ -1,6 +1,4 @@
 using System;
-using MitaVik.Mobile.Core.Logging.Models;
-using MitaVik.Mobile.Core.Services;
 using Xamarin.Forms;
 
 namespace MitaVik.Mobile.Core.XF.Controls

@@ -7,7 +7,6 @@ namespace MitaVik.Mobile.Core.XF.Controls
     {
         public MasterPageHeaderBlock()
         {
-            InitializeComponent();
         }
 
         /// <summary>

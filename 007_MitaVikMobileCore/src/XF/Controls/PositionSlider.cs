@@ -10,6 +10,9 @@ namespace MitaVik.Mobile.Core.XF.Controls
     /// </summary>
     public partial class PositionSlider : Slider
     {
+        public static readonly BindableProperty DurationProperty = BindableProperty.Create(nameof(Duration), typeof(TimeSpan), typeof(PositionSlider), TimeSpan.Zero);
+        public static readonly BindableProperty PositionProperty = BindableProperty.Create(nameof(Position), typeof(TimeSpan), typeof(PositionSlider), TimeSpan.Zero);
+
         /// <summary>
         /// Duration
         /// </summary>

@@ -11,5 +11,7 @@ namespace MitaVik.Mobile.Core.XF.Controls
         /// On source set
         /// </summary>
         public string Path {  set => ResourcePath = value; }
+
+        public string ResourcePath { get; private set; }
     }
 }

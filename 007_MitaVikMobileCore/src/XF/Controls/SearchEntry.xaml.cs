@@ -43,7 +43,6 @@ namespace MitaVik.Mobile.Core.XF.Controls
 
         public SearchEntry()
         {
-            InitializeComponent();
         }
 
         public ICommand SearchCommand

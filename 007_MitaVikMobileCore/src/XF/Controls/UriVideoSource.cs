@@ -11,5 +11,7 @@ namespace MitaVik.Mobile.Core.XF.Controls
         /// On source set
         /// </summary>
         public string Uri { set => UriPath = new Uri(value); }
+
+        public Uri UriPath { get; private set; }
     }
 }

@@ -25,6 +25,13 @@ namespace MitaVik.Mobile.Core.XF.Controls
         }
 
         #region Properties
+        public static readonly BindableProperty AreTransportControlsEnabledProperty = BindableProperty.Create(nameof(AreTransportControlsEnabled), typeof(bool), typeof(VideoPlayer), false);
+        public static readonly BindableProperty SourceProperty = BindableProperty.Create(nameof(Source), typeof(VideoSource), typeof(VideoPlayer));
+        public static readonly BindableProperty AutoPlayProperty = BindableProperty.Create(nameof(AutoPlay), typeof(bool), typeof(VideoPlayer), false);
+        public static readonly BindableProperty StatusProperty = BindableProperty.Create(nameof(IVideoPlayerController.Status), typeof(VideoStatus), typeof(VideoPlayer), VideoStatus.NotReady);
+        public static readonly BindableProperty DurationProperty = BindableProperty.Create(nameof(IVideoPlayerController.Duration), typeof(TimeSpan), typeof(VideoPlayer), TimeSpan.Zero);
+        public static readonly BindableProperty PositionProperty = BindableProperty.Create(nameof(Position), typeof(TimeSpan), typeof(VideoPlayer), TimeSpan.Zero);
+
         /// <summary>
         /// Button are needed
         /// </summary>
@@ -56,12 +63,12 @@ namespace MitaVik.Mobile.Core.XF.Controls
         /// <summary>
         /// On status change
         /// </summary>
-        VideoStatus IVideoPlayerController.Status { set { SetValue(StatusProperty, value); } }
+        VideoStatus IVideoPlayerController.Status { get { return (VideoStatus)GetValue(StatusProperty); } set { SetValue(StatusProperty, value); } }
 
         /// <summary>
         /// Duration of the video
         /// </summary>
-        TimeSpan IVideoPlayerController.Duration { set { SetValue(DurationProperty, value); } }
+        TimeSpan IVideoPlayerController.Duration { get { return (TimeSpan)GetValue(DurationProperty); } set { SetValue(DurationProperty, value); } }
 
         /// <summary>
         /// Position in the video

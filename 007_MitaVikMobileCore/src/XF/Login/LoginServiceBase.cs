@@ -1,9 +1,10 @@
-using MitaVik.Mobile.Core.ErrorHandling;
-using MitaVik.Mobile.Core.Login.Flow;
 using MitaVik.Mobile.Core.Logging;
+using MitaVik.Mobile.Core.Offline;
 using MitaVik.Mobile.Core.Session;
 using MitaVik.Mobile.Core.Settings;
 using MitaVik.Mobile.Core.Storage;
+using MitaVik.Mobile.Logger;
+using MitaVik.Mobile.Settings.Services;
 
 namespace MitaVik.Mobile.Core.XF.Login
 {

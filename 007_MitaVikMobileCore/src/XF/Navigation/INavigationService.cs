@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
+using MitaVik.Mobile.Core.Navigation;
 
 namespace MitaVik.Mobile.Core.XF.Navigation
 {

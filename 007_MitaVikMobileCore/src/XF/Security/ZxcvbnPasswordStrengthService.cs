@@ -11,5 +11,11 @@ namespace MitaVik.Mobile.Core.XF.Security
         public ZxcvbnPasswordStrengthService()
         {
         }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int EvaluatePasswordStrength(string password)
+        {
+            return Zxcvbn.Zxcvbn.MatchPassword(password: password).Score;
+        }
     }
 }

@@ -1,3 +1,5 @@
+using MitaVik.Mobile.Core.Dialog;
+using MitaVik.Mobile.Core.Localization;
 using MitaVik.Mobile.Core.XF.Navigation;
 using System.Windows.Input;
 
@@ -9,6 +11,10 @@ namespace MitaVik.Mobile.Core.XF.Views
     public class DeepLinkFeatureNotAvailableViewModel : BaseViewModel
     {
         private readonly INavigationService _navigationService;
+
+        public DeepLinkFeatureNotAvailableViewModel(IDialogService2 dialogService, ILocalize localize) : base(dialogService, localize)
+        {
+        }
 
         public virtual ICommand CloseCommand { get; }
 
