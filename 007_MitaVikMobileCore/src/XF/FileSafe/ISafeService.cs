@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
+using MitaVik.Mobile.Core.DeviceAuth;
 using MitaVik.Mobile.FileSafe.Model;
 
 namespace MitaVik.Mobile.Core.XF.FileSafe
@@ -28,5 +29,14 @@ namespace MitaVik.Mobile.Core.XF.FileSafe
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<SafeConnectResult> Connect(string secret1, string? secret2);
+
+        /// <summary>
+        /// Deletion requires fresh credentials, not just the current session.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task DeleteTeamSafe(LoginCredentials loginCredentials, long teamsSafeId) => throw new System.NotImplementedException();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task DeleteTeamSafeMember(long identityId) => throw new System.NotImplementedException();
     }
 }
