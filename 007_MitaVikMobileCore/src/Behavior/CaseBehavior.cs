@@ -15,7 +15,6 @@ namespace MitaVik.Mobile.Core.Behavior
             None = 0,
             Lowercase = 1,
             Uppercase = 2,
-            // Names the XAML uses.
             Lower = Lowercase,
             ToLower = Lowercase,
             Upper = Uppercase

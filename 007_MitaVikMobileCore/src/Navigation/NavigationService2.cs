@@ -25,10 +25,10 @@ namespace MitaVik.Mobile.Core.Navigation
             Replace,
             Modal,
             ReplaceDetail,
-            // The names callers use, each on the behaviour it names. Root, ClearBackStackAndPush
-            // and ResetStackAndNavigate push: their callers go back with GoBackAsync, which cannot
-            // undo a Replace, or have already popped the stack themselves. OnMasterDetailView is
-            // the phone's way to show a password: its tab is a NavigationPage, so it pushes.
+            // Root, ClearBackStackAndPush and ResetStackAndNavigate push: their callers go back
+            // with GoBackAsync, which cannot undo a Replace, or have already popped the stack
+            // themselves. OnMasterDetailView is the phone's way to show a password: its tab is a
+            // NavigationPage, so it pushes.
             Push = Navigate,
             Standard = Navigate,
             Normal = Navigate,

@@ -15,8 +15,7 @@ namespace MitaVik.Mobile.Core.XF.Login.ViewModels
 
         Step3,
 
-        // Names the login service and its callers use: both report that a newer app version is
-        // available.
+        // Both report that a newer app version is available.
         supportedNotLatestVersion = UpdateAvailable,
 
         PasswordVersionNotSupported = UpdateAvailable
