@@ -1,6 +1,6 @@
 #nullable enable
 
-using MitaVik.Mobile.Core.AppScaffolding;
+using MitaVik.Mobile.Core.XF.AppScaffolding;
 using System;
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;

@@ -13,6 +13,18 @@ namespace MitaVik.Mobile.Extensions.Services
         #region Public Methods
 
         /// <summary>
+        /// Nothing is kept, so no key is ever present.
+        /// </summary>
+        /// <param name="key">Key for data item.</param>
+        [MethodImpl(MethodImplOptions.NoInlining)] public bool HasKey(string key) => false;
+
+        /// <summary>
+        /// Nothing is kept, so there is never data to return.
+        /// </summary>
+        /// <param name="key">Key for data item.</param>
+        [MethodImpl(MethodImplOptions.NoInlining)] public object? Get(string key) => null;
+
+        /// <summary>
         /// Set and overwrite data for the given key.
         /// </summary>
         /// <param name="key">Key for data item.</param>

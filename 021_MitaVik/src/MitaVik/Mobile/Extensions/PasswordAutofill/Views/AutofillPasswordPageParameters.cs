@@ -1,5 +1,5 @@
 using System;
-using MitaVik.Mobile.Core.PasswordSafe;
+using MitaVik.Mobile.PasswordSafe.Model;
 using MitaVik.Mobile.Core.XF;
 
 namespace MitaVik.Mobile.Extensions.PasswordAutofill.Views
