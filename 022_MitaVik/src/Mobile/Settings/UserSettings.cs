@@ -22,6 +22,11 @@ namespace MitaVik.Mobile.Settings
         public virtual bool LoginWithTouchId { get; set; }
     }
 
+    public class LanguageSettings
+    {
+        public virtual string Language { get; set; }
+    }
+
     public class SecuritySettings
     {
         /// <summary>
