@@ -18,5 +18,7 @@ namespace MitaVik.Mobile.Core.Comparers
 		public InvariantComparer()
         {
         }
+
+		public int Compare(string x, string y) => string.Compare(x, y, StringComparison.InvariantCulture);
     }
 }

@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
-using MitaVik.Mobile.Core.AppInformation;
+using MitaVik.Mobile.Core.Version;
 using MitaVik.Mobile.Core.Networking;
 
 namespace MitaVik.Mobile.Core.Configuration
@@ -30,7 +30,7 @@ namespace MitaVik.Mobile.Core.Configuration
         /// Entry point that applies a whole customer configuration.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void Configure(ICustomerSpecificConfigurations configurations)
+        public void ConfigureFeature(ICustomerSpecificConfigurations configurations)
         {
         }
 

@@ -36,7 +36,7 @@ namespace MitaVik.Mobile.Core.Threading
                 // token is already cancelled, StartNew never runs the continuation, and the
                 // awaiting method never resumes.
                 Task.Factory.StartNew(
-                    state => ((Action) state).InvokeSafe(nameof(OnCompleted)),
+                    state => ((Action) state).Invoke(),
                     continuation,
                     _cancellationToken,
                     TaskCreationOptions.None,
