@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 namespace MitaVik.Helpers.String
 {
     /// <summary>
-    /// String helpers of the MitaVik helper library, written from their callers.
+    /// String helpers of the MitaVik helper library.
     /// </summary>
     public static class StringExtensions
     {

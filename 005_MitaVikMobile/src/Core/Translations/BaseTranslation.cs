@@ -3,9 +3,9 @@ using System.Collections.Generic;
 namespace MitaVik.Mobile.Core.Translations
 {
     /// <summary>
-    /// The shared translation tables BaseLocalization reads. No shared wording is in the tree, so a
-    /// lookup falls back to the customer overrides or the key itself; the tables hold only the formats
-    /// of the values the screens show (dates, expiry, storage), which would otherwise read as keys.
+    /// The shared translation tables BaseLocalization reads; a key they lack falls back to the
+    /// customer overrides or the key itself. They hold the formats of the values the screens show
+    /// (dates, expiry, storage), which would otherwise read as keys.
     /// </summary>
     public static class BaseTranslation
     {

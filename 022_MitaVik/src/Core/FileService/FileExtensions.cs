@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 namespace MitaVik.Core.FileService
 {
     /// <summary>
-    /// Whole-file text helpers on IFile, written from their callers.
+    /// Whole-file text helpers on IFile.
     /// </summary>
     public static class FileExtensions
     {

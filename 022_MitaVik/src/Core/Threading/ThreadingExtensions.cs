@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 namespace MitaVik.Core.Threading
 {
     /// <summary>
-    /// Threading helpers of the MitaVik helper library, written from their callers.
+    /// Threading helpers of the MitaVik helper library.
     /// </summary>
     public static class ThreadingExtensions
     {
