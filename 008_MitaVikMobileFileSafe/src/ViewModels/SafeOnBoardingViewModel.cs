@@ -1,11 +1,7 @@
 using MitaVik.Mobile.Core;
-using MitaVik.Mobile.Core.Data;
-using MitaVik.Mobile.Core.Security.AuthenticationServices;
 using MitaVik.Mobile.Core.Settings;
 using MitaVik.Mobile.Core.XF;
-using MitaVik.Mobile.Core.XF.Dialogs;
 using MitaVik.Mobile.Core.XF.Views;
-using MitaVik.Mobile.FileSafe.Commands;
 using MitaVik.Mobile.FileSafe.Views;
 using Xamarin.Forms;
 
@@ -14,11 +10,11 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
     /// <summary>
     /// Model for the first setup step, where the safe is named.
     /// </summary>
-    public class SafeOnBoardingViewModel : BaseViewModel
+    public partial class SafeOnboardingViewModel : BaseViewModel
     {
-        public SafeOnBoardingPageParameters SafeOnBoardingParameters { set => Device.BeginInvokeOnMainThread(() => { }); }
+        public SafeOnboardingPageParameters SafeOnboardingParameters { get => _safeOnboardingParameters; set => Device.BeginInvokeOnMainThread(() => { _safeOnboardingParameters = value; }); }
 
-        public string SafeName { set => Device.BeginInvokeOnMainThread(() => { }); }
+        public string SafeName { get => _safeName; set => Device.BeginInvokeOnMainThread(() => { Set(() => SafeName, ref _safeName, value); }); }
 
 		#region OnSafeShare
 

@@ -12,18 +12,11 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
     /// First onboarding step: shows the scanned safe's name; continuing hands the scanned
     /// parameters to the confirmation page.
     /// </summary>
-    public class SafeOnboardingViewModel : BaseViewModel
+    public partial class SafeOnboardingViewModel
     {
         private readonly INavigationService2 _navigationService;
+        private SafeOnboardingPageParameters _safeOnboardingParameters;
         private string _safeName;
-
-        public SafeOnboardingPageParameters SafeOnboardingParameters { get; set; }
-
-        public string SafeName
-        {
-            get => _safeName;
-            set => Set(() => SafeName, ref _safeName, value);
-        }
 
         public SafeOnboardingViewModel(IDialogService2 dialogService, ILocalize localize, INavigationService2 navigationService) : base(dialogService, localize)
         {
