@@ -11,7 +11,6 @@ namespace MitaVik.Mobile.FileSafe.Views.CustomCells
         /// </summary>
         public NoSearchResultsFileViewCell()
         {
-            InitializeComponent();
         }
     }
 }
