@@ -30,4 +30,10 @@ namespace MitaVik.Mobile.FileSafe.Model.RTO
         public IEnumerable<MetaDataRTO> meta { get; set; }
     }
 
+    public class TrashMetaRto
+    {
+        public string META_DATA_KEY_TRASH_NODE_DATE { get; set; }
+        public string META_DATA_KEY_TRASH_NODE_PATH { get; set; }
+    }
+
 }
