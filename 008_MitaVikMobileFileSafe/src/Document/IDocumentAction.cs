@@ -5,8 +5,7 @@ using MitaVik.Mobile.FileSafe.Model;
 namespace MitaVik.Mobile.Core.Document
 {
     /// <summary>
-    /// The contract for opening or exporting a File, in the namespace its callers import. The same
-    /// members as the interface in AbstractDocumentAction.cs, which stays out with that class.
+    /// The contract for opening or exporting a File.
     /// </summary>
     public interface IDocumentAction
     {

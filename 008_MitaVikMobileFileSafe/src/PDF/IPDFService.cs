@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 namespace MitaVik.Mobile.FileSafe.PDF
 {
     /// <summary>
-    /// Interface for PDFService, under the name its callers use
+    /// Interface for PDFService
     /// </summary>
     public interface IPDFServiceInterface
     {

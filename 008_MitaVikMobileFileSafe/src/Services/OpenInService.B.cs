@@ -16,8 +16,6 @@ namespace MitaVik.Mobile.FileSafe.Services
     /// Files shared into the app wait in the local folder "OpenIn" (and in the folders of the
     /// registered providers) until they are uploaded or removed; copies of files that could not be
     /// saved wait in "Recovery". Both folders lie outside the temp folder, so a logout keeps them.
-    /// Written for the built IOpenInService (Core.OpenIn); Services/OpenInService.cs is the
-    /// newer-family service and stays out.
     /// </summary>
     public class OpenInService : IOpenInService
     {

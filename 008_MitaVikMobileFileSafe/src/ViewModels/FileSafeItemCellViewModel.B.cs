@@ -23,8 +23,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
     /// <summary>
     /// Cell of one item in a folder list (file, folder, trash, weak banner or empty-folder row),
     /// with the item commands of the cell menu. The commands go through the same services as
-    /// FileViewerViewModel. Written for the built version; ViewModels/FileSafeItemCellViewModel.cs
-    /// is the hollow cell of the newer family and stays out.
+    /// FileViewerViewModel.
     /// </summary>
     public class FileSafeItemCellViewModel : BaseViewModel, ICustomViewCellContext
     {

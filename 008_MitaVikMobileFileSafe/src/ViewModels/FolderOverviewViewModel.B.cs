@@ -29,8 +29,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
     /// Master pane of the tablet layout (FilesMasterDetailPage): the safes, and the folders of the
     /// folder that holds the one shown in the detail pane. Choosing a safe or folder is handed to
     /// the page through OnFolderSelected; the detail pane reports its navigation back through
-    /// SwitchToFolderParent. Written for the built version; ViewModels/FolderOverviewViewModel.cs
-    /// is the newer family's (DataProvider) and stays out.
+    /// SwitchToFolderParent.
     /// </summary>
     public class FolderOverviewViewModel : FolderViewModel
     {

@@ -7,8 +7,7 @@ using MitaVik.Mobile.Core.Session.Model;
 namespace MitaVik.Mobile.FileSafe.ViewModels
 {
     /// <summary>
-    /// Cell of one safe in the safes list and the safe picker. Written for the built version;
-    /// ViewModels/SafeItemCellViewModel.cs is the hollow cell of the newer family and stays out.
+    /// Cell of one safe in the safes list and the safe picker.
     /// </summary>
     public class SafeItemCellViewModel : BaseViewModel, ICustomViewCellContext
     {

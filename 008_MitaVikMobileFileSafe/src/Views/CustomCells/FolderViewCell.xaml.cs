@@ -5,7 +5,7 @@ using MitaVik.Mobile.Core.Controls;
 namespace MitaVik.Mobile.FileSafe.Views.CustomCells
 {
     /// <summary>
-    /// Row of a folder in a folder list, with the folder menu; modelled on FileViewCell.
+    /// Row of a folder in a folder list, with the folder menu.
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FolderViewCell : BaseViewCell
