@@ -1,4 +1,4 @@
-// The phone: dotnet run --project stubs/Phone -- --server http://127.0.0.1:5080/ --data <folder> [--media <folder>] [--openin <folder>] [--fingerprint]
+// The phone: dotnet run --project stubs/Phone -- --server http://127.0.0.1:5080/ --data <folder> [--media <folder>] [--openin <folder>] [--contacts <file>] [--fingerprint]
 // then one command a line on standard input (tap <text> | type <field> <text> | back | home | resume | show | wait <ms> | quit).
 using System;
 using Phone.Platform;

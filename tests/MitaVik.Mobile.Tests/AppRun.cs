@@ -41,6 +41,7 @@ namespace MitaVik.Mobile.Tests
                 DataFolder = Path.Combine(Folder, "phone"),
                 MediaFolder = Path.Combine(Folder, "media"),
                 OpenInFolder = Path.Combine(Folder, "openin"),
+                ContactsFile = Path.Combine(Folder, "contacts.txt"),
             });
             return Screen = Phone.Show();
         }

@@ -128,6 +128,16 @@ namespace MitaVik.Mobile.Tests
         }
 
         [Fact]
+        public void CreatingAFolderWhenTheServerCannotBeReachedShowsTheConnectionError()
+        {
+            using var run = AppRun.Start();
+            OpenPrivateSafe(run);
+            run.Server.StopAsync().GetAwaiter().GetResult();
+            var screen = Plus(run, "LABEL_CREATE_FOLDER", "Taxes");
+            Assert.Contains("ERROR_INTERNET_CONNECTION_MESSAGE", screen);
+        }
+
+        [Fact]
         public void PhotoVideoScanAndGalleryPictureAreUploaded()
         {
             using var run = AppRun.Start();
@@ -230,6 +240,21 @@ namespace MitaVik.Mobile.Tests
         }
 
         [Fact]
+        public void AFileCopiedOntoItselfKeepsItsBytes()
+        {
+            using var run = AppRun.Start();
+            var media = Media(run);
+            OpenPrivateSafe(run);
+            Photo(run, "photo.png");
+            var id = Node(run, "/photo.png").Id;
+
+            var screen = Menu(run, "photo.png", "LABEL_COPY", "tap LABEL_PASTE", "BUTTON_YES");
+            Assert.Contains("SUCCESS_COPY_ITEM", screen);
+            Assert.Equal(id, Node(run, "/photo.png").Id);
+            Assert.Equal(File.ReadAllBytes(Path.Combine(media, "beach.png")), Bytes(run, "/photo.png"));
+        }
+
+        [Fact]
         public void ItemsGoToTheTrashAndAreRestoredDeletedForGoodOrEmptied()
         {
             using var run = AppRun.Start();
@@ -281,6 +306,23 @@ namespace MitaVik.Mobile.Tests
         }
 
         [Fact]
+        public void TheSecureSendContactPickerListsThePhonesAddressBook()
+        {
+            using var run = AppRun.Start();
+            Media(run);
+            File.WriteAllLines(Path.Combine(run.Folder, "contacts.txt"), new[] { "Zoe Zimmer, zoe@example.org, 0791112233", "Anna Adler, anna@example.org, 0794445566" });
+            OpenPrivateSafe(run);
+            Photo(run, "photo.png");
+
+            var screen = Menu(run, "photo.png", "LABEL_SECURE_SEND", "tap LABEL_CONTACTS");
+            Assert.Contains("> ContactsPage", screen);
+            Assert.InRange(screen.IndexOf("- Anna Adler", StringComparison.Ordinal), 0, screen.IndexOf("- Zoe Zimmer", StringComparison.Ordinal));
+            screen = run.Send("tap Anna Adler");
+            Assert.Contains("- anna@example.org", screen);
+            Assert.Contains("- 0794445566", screen);
+        }
+
+        [Fact]
         public void MarkingAFileUnreadAndReadMovesTheUnreadCounters()
         {
             using var run = AppRun.Start();
@@ -325,6 +367,25 @@ namespace MitaVik.Mobile.Tests
             // The invitation is used up.
             screen = run.Send("back", "tap plus", "BUTTON_SCAN_QRCODE", "practice-qr.bmp", "tap BUTTON_NEXT", "tap BUTTON_CONNECT_TO_SAFE");
             Assert.Contains("!! alert", screen);
+            Assert.Single(run.Server.Store.Find(User).Safes, s => s.Type == "MEDICA_GROUP");
+        }
+
+        [Fact]
+        public void AMedicalSafeAskingForTwoFactorAuthenticationConnectsOnceAMobileNumberIsSet()
+        {
+            using var run = AppRun.Start();
+            var media = Media(run);
+            File.Copy(Files.InviteMedicalSafe(run.Server.Store, twoFactor: true).QrImage, Path.Combine(media, "practice-qr.bmp"));
+            run.Register(User);
+            var screen = run.Send("tap TAB_FILES", "tap plus", "BUTTON_SCAN_QRCODE", "practice-qr.bmp", "tap BUTTON_NEXT", "tap BUTTON_CONNECT_TO_SAFE");
+            Assert.Contains("> SafeOnboardingTwoFactorPage", screen);
+            Assert.DoesNotContain(run.Server.Store.Find(User).Safes, s => s.Type == "MEDICA_GROUP");
+
+            screen = run.Send("type LABEL_SAFE_ONBOARDING_PHONE_NUMBER_FIELD_PLACEHOLDER 12", "tap BUTTON_NEXT");
+            Assert.Contains("ERROR_INVALID_PHONE_NUMBER", screen);
+            screen = run.Send("LABEL_OK", "type LABEL_SAFE_ONBOARDING_PHONE_NUMBER_FIELD_PLACEHOLDER 791234567", "tap BUTTON_NEXT", "tap BUTTON_CONNECT_TO_SAFE");
+            Assert.Contains("- Medical Safe", screen);
+            Assert.Equal("791234567", run.Server.Store.Load<Stubs.Server.Routes.Settings.Mobile>(User, "contact").Number);
             Assert.Single(run.Server.Store.Find(User).Safes, s => s.Type == "MEDICA_GROUP");
         }
 

@@ -1,8 +1,9 @@
 // Stand-in for the phone's screen and fingers: prints the page on view (title, tabs, toolbar, labels, entries,
 // switches, buttons, list rows, dialogs) and carries out one command a line:
 //   tap <text> | type <field> <text> | back | swipe left|right | refresh | home | resume | show | wait <ms> | quit
-// When a dialog is up, the next line answers it (a button title, or the text for a prompt). `tap <text>#2` takes the
-// second of several with that name; `tap <row text> > <control>` a control inside that list row.
+// When a dialog is up, the next line answers it (a button title, or the text for a prompt, which a blank line leaves
+// empty). `tap <text>#2` takes the second of several with that name; `tap <row text> > <control>` a control inside
+// that list row.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -73,7 +74,8 @@ namespace Phone.Host
                 if (line == null) break;
                 if (echo) output.WriteLine("> " + line);
                 var trimmed = line.Trim();
-                if (trimmed.Length == 0 || trimmed.StartsWith("#")) continue;
+                // A blank line answers a dialog that is up (a prompt with empty text); with none up it is skipped.
+                if ((trimmed.Length == 0 && _host.Dialogs.Top == null) || trimmed.StartsWith("#")) continue;
                 var shown = Send(line);
                 if (!QuitRequested) output.Write(shown);
                 output.Flush();

@@ -1,5 +1,5 @@
 // The platform's collection for this machine: what the Android head (006 and its missing MainActivity) would
-// register between the shared collections and the app's own (start.md §1, platform.md §6).
+// register between the shared collections and the app's own.
 using MitaVik.Core.FileService;
 using MitaVik.Mobile.Core;
 using MitaVik.Mobile.Core.AppShortcuts;

@@ -1,5 +1,6 @@
 // Stand-in for 006 AndroidDevice (IDevice): an Android phone whose permissions the user grants, whose
-// system screens (settings, browser, autofill) are shown on the text screen as notices.
+// system screens (settings, browser, autofill) are shown on the text screen as notices; its id and its choice of
+// autofill service are kept in the data folder.
 using System;
 using System.IO;
 using System.Threading.Tasks;
@@ -14,7 +15,6 @@ namespace Phone.Platform
     {
         private readonly PhoneHost _host;
         private readonly PhoneOptions _options;
-        private bool _autofillEnabled;
 
         public PhoneDevice(PhoneHost host, PhoneOptions options)
         {
@@ -70,21 +70,24 @@ namespace Phone.Platform
         public DeviceOrientations GetOrientation() => DeviceOrientations.Portrait;
         public DeviceOrientationsDegree GetOrientationDegree() => DeviceOrientationsDegree._0;
 
-        // The system's autofill settings: choosing this app there is what Enable stands for.
+        // The system's autofill settings: choosing this app there is what Enable stands for. The system keeps the
+        // choice, so it is a file in the data folder.
+        private string AutofillChoice => Path.Combine(_options.DataFolder, "autofill-service");
+
         public void EnablePasswordAutofill()
         {
-            _autofillEnabled = true;
+            File.WriteAllText(AutofillChoice, "");
             _host.Dialogs.Notice("opened the system autofill settings: this app is the autofill service now");
         }
 
         public void DisablePasswordAutofill()
         {
-            _autofillEnabled = false;
+            File.Delete(AutofillChoice);
             _host.Dialogs.Notice("autofill service turned off");
         }
 
         public bool IsPasswordAutofillCapable => true;
-        public Task<bool> IsPasswordAutofillEnabled() => Task.FromResult(_autofillEnabled);
+        public Task<bool> IsPasswordAutofillEnabled() => Task.FromResult(File.Exists(AutofillChoice));
         public bool CanPasswordAutofillBeDisabled => true;
 
         public void OpenUrlWithDefaultBrowser(string url) => Device.OpenUri(new Uri(url));

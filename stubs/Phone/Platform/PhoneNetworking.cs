@@ -1,5 +1,6 @@
 // Stand-in for 006 NetworkingPlatformSpecific (OkHttp handler with the app's cookie jar): every client shares
-// one HttpClientHandler with one CookieContainer; redirects are not followed (the app handles them itself).
+// one HttpClientHandler with one CookieContainer; redirects are not followed (the app handles them itself); a server
+// it cannot reach is reported as a WebException (ConnectFailure, NameResolutionFailure), as the platform's handler does.
 // Requests in flight count as activity for the text screen, and uploads report progress.
 using System;
 using System.Collections.Generic;
@@ -65,7 +66,14 @@ namespace Phone.Platform
                 using (_host.Loop.Track())
                 {
                     if (_progress != null && request.Content != null) request.Content = new ProgressContent(request.Content, _progress);
-                    return await _shared.SendAsync(request, cancellationToken).ConfigureAwait(false);
+                    try
+                    {
+                        return await _shared.SendAsync(request, cancellationToken).ConfigureAwait(false);
+                    }
+                    catch (HttpRequestException e) when (e.HttpRequestError is HttpRequestError.ConnectionError or HttpRequestError.NameResolutionError)
+                    {
+                        throw new WebException(e.Message, e, e.HttpRequestError == HttpRequestError.NameResolutionError ? WebExceptionStatus.NameResolutionFailure : WebExceptionStatus.ConnectFailure, null);
+                    }
                 }
             }
         }

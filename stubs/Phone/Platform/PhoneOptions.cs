@@ -14,6 +14,8 @@ namespace Phone.Platform
         public string MediaFolder { get; set; }
         /// <summary>Files shared into the app from other apps at start (none if null).</summary>
         public string OpenInFolder { get; set; }
+        /// <summary>The phone's address book: a text file, one contact a line as "name, e-mail, mobile number" (none if null).</summary>
+        public string ContactsFile { get; set; }
         /// <summary>A fingerprint is enrolled (--fingerprint, or PHONE_FINGERPRINT=1): device authentication is available.</summary>
         public bool Fingerprint { get; set; } = Environment.GetEnvironmentVariable("PHONE_FINGERPRINT") == "1";
 
@@ -33,8 +35,9 @@ namespace Phone.Platform
                     case "--data": options.DataFolder = Value(); break;
                     case "--media": options.MediaFolder = Value(); break;
                     case "--openin": options.OpenInFolder = Value(); break;
+                    case "--contacts": options.ContactsFile = Value(); break;
                     case "--fingerprint": options.Fingerprint = true; break;
-                    default: throw new ArgumentException("unknown option " + args[i] + "; use --server URL --data FOLDER [--media FOLDER] [--openin FOLDER] [--fingerprint]");
+                    default: throw new ArgumentException("unknown option " + args[i] + "; use --server URL --data FOLDER [--media FOLDER] [--openin FOLDER] [--contacts FILE] [--fingerprint]");
                 }
             }
             if (!options.Server.EndsWith("/")) options.Server += "/";

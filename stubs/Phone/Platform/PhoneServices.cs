@@ -1,6 +1,6 @@
 // Stand-ins for the small services of the Android head (006): AppInformation, CredentialIdentityStoreService,
-// DroidFileProviderService, IOSInboxFileProviderService, and for the clipboard, the store review (IAppRater) and
-// the home-screen shortcuts (020 IOSAppShortcutsService; Android has none).
+// DroidFileProviderService, IOSInboxFileProviderService, and for the clipboard, the address book (IContactsService),
+// the store review (IAppRater) and the home-screen shortcuts (020 IOSAppShortcutsService; Android has none).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -120,6 +120,7 @@ namespace Phone.Platform
 {
     using System.Linq;
     using MitaVik.Mobile.Core.Contacts;
+    using ContactPhone = MitaVik.Mobile.Core.Contacts.Phone;
     using MitaVik.Mobile.Core.Dialog;
     using MitaVik.Mobile.Core.Document;
     using MitaVik.Mobile.Core.Localization;
@@ -150,11 +151,32 @@ namespace Phone.Platform
         }
     }
 
-    /// <summary>The phone's address book: empty.</summary>
+    /// <summary>
+    /// The phone's address book: the file --contacts names, one contact a line as "name, e-mail, mobile number"
+    /// (a field may be empty); the line number is the contact's id. Without the file the book is empty.
+    /// </summary>
     public class PhoneContactsService : IContactsService
     {
-        public IQueryable<Contact> LoadContacts() => Enumerable.Empty<Contact>().AsQueryable();
-        public Contact LoadContact(string id) => null;
+        private readonly PhoneOptions _options;
+        public PhoneContactsService(PhoneOptions options) => _options = options;
+
+        public IQueryable<Contact> LoadContacts()
+        {
+            if (_options.ContactsFile == null || !File.Exists(_options.ContactsFile)) return Enumerable.Empty<Contact>().AsQueryable();
+            return File.ReadAllLines(_options.ContactsFile)
+                .Select((line, index) => (Fields: line.Split(',').Select(f => f.Trim()).ToArray(), Id: (index + 1).ToString()))
+                .Where(l => l.Fields[0].Length > 0)
+                .Select(l => new Contact
+                {
+                    Id = l.Id,
+                    DisplayName = l.Fields[0],
+                    Emails = l.Fields.Length > 1 && l.Fields[1].Length > 0 ? new List<Email> { new Email { Type = EmailType.Other, Address = l.Fields[1] } } : new List<Email>(),
+                    Phones = l.Fields.Length > 2 && l.Fields[2].Length > 0 ? new List<ContactPhone> { new ContactPhone { Type = PhoneType.Mobile, Number = l.Fields[2] } } : new List<ContactPhone>(),
+                })
+                .ToList().AsQueryable();
+        }
+
+        public Contact LoadContact(string id) => LoadContacts().FirstOrDefault(c => c.Id == id);
     }
 }
 

@@ -1,6 +1,6 @@
 // Stand-in for the product's backend: the file safes, as the client's 005 FileSafeService, 008
-// MarkReadUnreadService and SafeService call them (notes/core.md §5, notes/filesafe.md §5). Each account's
-// files are a real folder tree under its data folder, bytes on disk and metadata beside them:
+// MarkReadUnreadService and SafeService call them. Each account's files are a real folder tree under its data
+// folder, bytes on disk and metadata beside them:
 //   <data>/<user>/files/<safeId>/<path>            the safe's folders and files
 //   <data>/<user>/files/<safeId>.trash/<id>/<name>  an item in the safe's trash (id = the trash entry)
 //   <data>/<user>/files/sends/<token>/<name>        the copy a secure send hands out
@@ -8,7 +8,8 @@
 // The safe's StorageUsed (files in it and in its trash) and UnreadDocs are kept current in account.json.
 // Medical safes: POST /stub/medicalsafe/invite makes an invitation (what a practice would hand the patient):
 // its connect URL carries the secrets s1 and s2 and is written as a QR code image into the data folder;
-// api/medicalsafe/1/connect/step/1..3 run the SRP handshake against it and create the safe.
+// api/medicalsafe/1/connect/step/1..3 run the SRP handshake against it and create the safe. An invitation made with
+// ?twoFactor=true asks for two-factor authentication: it connects only an account with a mobile number on file.
 using System.IO.Compression;
 using System.Security.Cryptography;
 using System.Text;
@@ -67,6 +68,8 @@ public sealed class MedicalInvitation
     /// <summary>PBKDF2-SHA256(s2, salt, 500 iterations: the client's UserKeyPBKDF2Iterations), hex.</summary>
     public string UserKey { get; set; } = "";
     public string? ConnectedBy { get; set; }
+    /// <summary>The practice asks for two-factor authentication: only an account with a mobile number connects.</summary>
+    public bool TwoFactor { get; set; }
     public string Url { get; set; } = "";
     /// <summary>The URL as a QR code image in the data folder.</summary>
     public string QrImage { get; set; } = "";
@@ -114,9 +117,9 @@ public static class Files
         Api.Raw(app, store, "GET", "files/downloadObjects", call => Task.FromResult(Download(call)));
         app.MapGet("/securesend/{token}", (string token, string? code) => OpenSecureSend(store, token, code));
 
-        app.MapPost("/stub/medicalsafe/invite", () =>
+        app.MapPost("/stub/medicalsafe/invite", (bool? twoFactor) =>
         {
-            var invitation = InviteMedicalSafe(store);
+            var invitation = InviteMedicalSafe(store, twoFactor == true);
             return Results.Json(new { url = invitation.Url, qrImage = invitation.QrImage });
         });
         app.MapPost("/api/medicalsafe/1/connect/step/{step}", (HttpContext ctx, string step) => ConnectMedicalSafe(ctx, store, step));
@@ -466,16 +469,17 @@ public static class Files
         }
         var overwriteId = b["overwriteId"] == null ? -1 : Long(b, "overwriteId");
         var name = node.Name;
+        var path = dest.Path + name + (folder ? "/" : "");
+        // Moved onto itself, or copied onto itself with leave to replace it: the item stays as it is.
+        if ((move || overwriteId == node.Id) && node.Trash == null && dest.SafeId == node.SafeId && path == node.Path)
+        {
+            return t.Rto(node);
+        }
         if (!move || dest.SafeId != node.SafeId)
         {
             CheckQuota(t, dest.SafeId, t.Subtree(node).Where(n => !n.IsFolder).Sum(n => n.Size));
         }
         Clear(t, dest, name, overwriteId, move ? node : null);
-        var path = dest.Path + name + (folder ? "/" : "");
-        if (move && node.Trash == null && dest.SafeId == node.SafeId && path == node.Path)
-        {
-            return t.Rto(node);
-        }
         if (!move)
         {
             return t.Rto(t.CopyTo(node, dest.SafeId, path));
@@ -754,7 +758,7 @@ public static class Files
 
     /// <summary>A new invitation: secrets s1 (the SRP username) and s2 (the password), stored as salt,
     /// verifier and expected user key only. Its URL carries both, as the QR code the patient scans.</summary>
-    public static MedicalInvitation InviteMedicalSafe(Store store)
+    public static MedicalInvitation InviteMedicalSafe(Store store, bool twoFactor = false)
     {
         var s1 = Convert.ToHexStringLower(RandomNumberGenerator.GetBytes(8));
         var s2 = Convert.ToHexStringLower(RandomNumberGenerator.GetBytes(12));
@@ -769,6 +773,7 @@ public static class Files
             Verifier = SrpServer.G.ModPow(x, SrpServer.N).ToString(16),
             UserKey = Convert.ToHexStringLower(Rfc2898DeriveBytes.Pbkdf2(Encoding.UTF8.GetBytes(s2), salt, UserKeyIterations, HashAlgorithmName.SHA256, 32)),
             Url = $"https://medicalsafe.localhost/connect?s1={s1}&s2={s2}",
+            TwoFactor = twoFactor,
         };
         invitation.QrImage = WriteQrImage(store, invitation);
         lock (store.Lock)
@@ -777,7 +782,7 @@ public static class Files
             all.Add(invitation);
             File.WriteAllText(InvitationsFile(store), JsonSerializer.Serialize(all, Api.JsonIndented));
         }
-        Console.WriteLine($"Medical safe invitation: {invitation.Url} (QR code: {invitation.QrImage})");
+        Console.WriteLine($"Medical safe invitation: {invitation.Url}{(twoFactor ? " with two-factor authentication" : "")} (QR code: {invitation.QrImage})");
         return invitation;
     }
 
@@ -838,7 +843,9 @@ public static class Files
 
     /// <summary>POST api/medicalsafe/1/connect/step/{1,2,3} in the user's session (bodies transport-encrypted):
     /// 1 {username, pubA} → {pubB, salt}; 2 {m1} → {m2}; 3 {userKey} → {isTwoFactorAuthenticationRequired},
-    /// numbers and hashes in Base64. Step 3 creates the medical safe in the caller's account.</summary>
+    /// numbers and hashes in Base64. Step 3 creates the medical safe in the caller's account; for an invitation that
+    /// asks for two-factor authentication while the account has no mobile number on file, it answers true and connects
+    /// nothing (the app asks for the number, account/changeMobileContactDetails keeps it, and the connect is repeated).</summary>
     static async Task ConnectMedicalSafe(HttpContext ctx, Store store, string step)
     {
         var session = store.Sessions.Find(ctx);
@@ -921,6 +928,11 @@ public static class Files
             if (invitation.ConnectedBy != null)
             {
                 throw new ApiException(409, "InvitationAlreadyUsedException");
+            }
+            if (invitation.TwoFactor && store.Load<Settings.Mobile>(session.User!, "contact")?.Number == null)
+            {
+                Console.WriteLine($"Medical safe not connected: {session.User} has no mobile number for two-factor authentication");
+                return new { isTwoFactorAuthenticationRequired = true };
             }
             invitation.ConnectedBy = session.User;
             AddMedicalSafe(store, session.User!);
