@@ -63,6 +63,12 @@ namespace MitaVik.Mobile.Tests
         private static string Menu(AppRun run, string row, params string[] then)
             => run.Send(new[] { $"tap {row} > openitem" }.Concat(then).ToArray());
 
+        /// <summary>A list filled off the main thread (the safe picker's): looks again until the text shows.</summary>
+        private static void WaitFor(AppRun run, string text)
+        {
+            for (var i = 0; i < 30 && !run.Screen.Contains(text); i++) run.Send("wait 200");
+        }
+
         private static FileIndex Index(AppRun run) => run.Server.Store.Load<FileIndex>(User, "files") ?? new FileIndex();
 
         private static FileNode Node(AppRun run, string path) => Index(run).Nodes.SingleOrDefault(n => n.Path == path && n.Trash == null);
@@ -171,6 +177,30 @@ namespace MitaVik.Mobile.Tests
             Assert.Contains("SUCCESS_SAVE_AS_FILE", screen);
             Assert.Equal("Dear Bob, see you", System.Text.Encoding.UTF8.GetString(Bytes(run, note.Path)));
             Assert.Equal(note.Id, Node(run, note.Path).Id);
+        }
+
+        [Fact]
+        public void SaveAsClosesThePickerAndReturnsToTheFolderOrToTheDocumentUnderItsNewName()
+        {
+            using var run = AppRun.Start();
+            Media(run);
+            OpenPrivateSafe(run);
+            Plus(run, "LABEL_MEDIA_SCAN_DOCUMENT", "page1.png", "Done", "BUTTON_SAVE_AS");
+            WaitFor(run, "- Private SecureSafe");
+            var screen = run.Send("tap Private", "type LABEL_FILENAME pages.pdf", "tap LABEL_SAVE");
+            Assert.Contains("> FolderPage", screen);
+            Assert.DoesNotContain("PickerPage", screen);
+            Assert.Contains("- pages.pdf", screen);
+            Assert.NotNull(Node(run, "/pages.pdf"));
+
+            Plus(run, "LABEL_ADD_TEXT_DOCUMENT", "type TextEditorId Dear Bob", "tap LABEL_SAVE", "BUTTON_SAVE_AS");
+            WaitFor(run, "- Private SecureSafe");
+            screen = run.Send("tap Private", "type LABEL_FILENAME letter.txt", "tap LABEL_SAVE");
+            Assert.Contains("=== letter.txt ===", screen);
+            Assert.Contains("> TextViewPage", screen);
+            Assert.DoesNotContain("PickerPage", screen);
+            Assert.Equal("Dear Bob", System.Text.Encoding.UTF8.GetString(Bytes(run, "/letter.txt")));
+            Assert.Contains("- letter.txt", run.Send("tap BUTTON_CLOSE"));
         }
 
         [Fact]
@@ -451,6 +481,16 @@ namespace MitaVik.Mobile.Tests
             Assert.Contains("ERROR_FILE_UPLOAD_MESSAGE", screen);
             Assert.Equal(new[] { "/", "/one.png" }, Index(run).Nodes.Select(n => n.Path).OrderBy(p => p));
             Assert.Equal(picture, ServerSafe(run).StorageUsed);
+        }
+
+        [Fact]
+        public void APhotoNamedWithoutAnExtensionIsStoredWithThePhotosExtension()
+        {
+            using var run = AppRun.Start();
+            var media = Media(run);
+            OpenPrivateSafe(run);
+            Assert.Contains("- harbour-night.png", Photo(run, "harbour-night"));
+            Assert.Equal(File.ReadAllBytes(Path.Combine(media, "beach.png")), Bytes(run, "/harbour-night.png"));
         }
 
         [Theory]

@@ -66,6 +66,18 @@ namespace MitaVik.Mobile.Tests
         }
 
         [Fact]
+        public void WithShowPasswordsOnTheViewShowsTheClearPassword()
+        {
+            using var run = Start();
+            run.Send("tap TAB_SETTINGS", "tap LABEL_SETTINGS_NAVIGATION_SECURITY", "tap LABEL_SETTINGS_NAVIGATION_SECURITY_SHOWPASSWORDS",
+                "tap LABEL_SETTINGS_NAVIGATION_SECURITY_SHOWPASSWORDS");
+
+            var view = run.Send("tap TAB_PASSWORDS", "tap Gitlab");
+            Assert.Contains("git-Secret-1", view);
+            Assert.Contains("(hide)", view);
+        }
+
+        [Fact]
         public void CreateRefusesAnEmptyTitleShowsTheStrengthAndTakesASuggestedPassword()
         {
             using var run = Start();

@@ -155,6 +155,23 @@ namespace MitaVik.Mobile.Tests
             Assert.Empty(Directory.GetFiles(Path.Combine(run.Folder, "phone", "files", "OpenIn")));
         }
 
+        [Fact]
+        public void WithoutAMedicalSafeAnOpenInFileIsSavedIntoThePickedSafe()
+        {
+            using var run = AppRun.Start();
+            run.Register("alice");
+            run.Send("tap logout");
+            Directory.CreateDirectory(Path.Combine(run.Folder, "openin"));
+            File.WriteAllText(Path.Combine(run.Folder, "openin", "letter.txt"), "ahoy");
+
+            run.StartPhone();
+            Assert.Contains("> SafePickerPage", LogIn(run));
+            var screen = run.Send("tap Private", "tap LABEL_SAVE");
+            Assert.Contains("> PasswordSafePage", screen);
+            Assert.DoesNotContain("PickerPage", screen);
+            Assert.Contains("- letter.txt", run.Send("tap TAB_FILES", "tap Private"));
+        }
+
         // ---------------------------------------------------------------- rules
 
         [Fact]

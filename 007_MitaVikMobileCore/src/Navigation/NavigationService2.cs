@@ -29,11 +29,13 @@ namespace MitaVik.Mobile.Core.Navigation
             // and ResetStackAndNavigate push: their callers go back with GoBackAsync, which cannot
             // undo a Replace, or have already popped the stack themselves. OnMasterDetailView is
             // the phone's way to show a password: its tab is a NavigationPage, so it pushes.
-            Push = Navigate,
+            // Push and Hierachical open a stack of their own (AsNavigation), which one GoBackAsync
+            // closes whole.
+            Push = Modal,
             Standard = Navigate,
             Normal = Navigate,
             Default = Navigate,
-            Hierachical = Navigate,
+            Hierachical = Modal,
             Root = Navigate,
             ClearBackStackAndPush = Navigate,
             ResetStackAndNavigate = Navigate,

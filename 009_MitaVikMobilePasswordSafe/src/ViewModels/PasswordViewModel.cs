@@ -124,6 +124,7 @@ namespace MitaVik.Mobile.PasswordSafe.ViewModels
             set
             {
                 Set(() => Password, ref _password, value);
+                RaisePropertyChanged(() => PasswordDisplayed);
                 RaisePropertyChanged(() => ShowTogglePasswordButton);
                 RaisePropertyChanged(() => ShowCopyPasswordButton);
             }

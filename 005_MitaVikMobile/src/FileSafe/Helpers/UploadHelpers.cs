@@ -585,7 +585,7 @@ namespace MitaVik.Mobile.FileSafe.Helpers
             }
 
             dialog?.Show();
-            return result;
+            return new PromptResult(result.Ok, fileName);
         }
     }
 }

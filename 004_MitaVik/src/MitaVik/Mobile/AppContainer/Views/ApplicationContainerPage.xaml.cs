@@ -393,7 +393,7 @@ namespace MitaVik.Mobile.AppContainer.Views
                     PresentFileName = availableFilesCount == 1,
                     SelectText = _localize.Translate("LABEL_SAVE"),
                     UploadFileName = fileName,
-                    Folder = _session.Instance.GetSafe(FileSafeInfo.SafeTypes.HealthSafe).RootFolder,
+                    Folder = _session.Instance.GetSafe(FileSafeInfo.SafeTypes.HealthSafe)?.RootFolder,
                     Access = new ACPermissions { CanCreate = true },
                     Cancel = new Func<bool, Task>(async (bool cancelledByTheUser) => {
                         // The busy flag is cleared before the discard prompt, so the same files
