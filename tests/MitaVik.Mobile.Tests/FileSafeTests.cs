@@ -336,7 +336,7 @@ namespace MitaVik.Mobile.Tests
         }
 
         [Fact]
-        public void TheSecureSendContactPickerListsThePhonesAddressBook()
+        public void TheSecureSendContactPickerListsThePhonesAddressBookAndFillsThePickedDetails()
         {
             using var run = AppRun.Start();
             Media(run);
@@ -350,6 +350,12 @@ namespace MitaVik.Mobile.Tests
             screen = run.Send("tap Anna Adler");
             Assert.Contains("- anna@example.org", screen);
             Assert.Contains("- 0794445566", screen);
+
+            run.Send("tap anna@example.org", "tap LABEL_CONTACTS", "tap Anna Adler");
+            screen = run.Send("tap 0794445566");
+            Assert.Contains("> SecureSendPage", screen);
+            Assert.Contains(": anna@example.org", screen);
+            Assert.Contains(": 0794445566", screen);
         }
 
         [Fact]
@@ -414,6 +420,9 @@ namespace MitaVik.Mobile.Tests
             screen = run.Send("type LABEL_SAFE_ONBOARDING_PHONE_NUMBER_FIELD_PLACEHOLDER 12", "tap BUTTON_NEXT");
             Assert.Contains("ERROR_INVALID_PHONE_NUMBER", screen);
             screen = run.Send("LABEL_OK", "type LABEL_SAFE_ONBOARDING_PHONE_NUMBER_FIELD_PLACEHOLDER 791234567", "tap BUTTON_NEXT", "tap BUTTON_CONNECT_TO_SAFE");
+            // The confirmation opened from the two-factor page (Push) is a stack of its own: the connect closes it.
+            Assert.Contains("> SafeOnboardingTwoFactorPage", screen);
+            screen = run.Send("LABEL_OK", "tap BUTTON_CANCEL");
             Assert.Contains("- Medical Safe", screen);
             Assert.Equal("791234567", run.Server.Store.Load<Stubs.Server.Routes.Settings.Mobile>(User, "contact").Number);
             Assert.Single(run.Server.Store.Find(User).Safes, s => s.Type == "MEDICA_GROUP");

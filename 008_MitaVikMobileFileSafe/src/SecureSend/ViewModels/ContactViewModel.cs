@@ -11,7 +11,7 @@ namespace MitaVik.Mobile.FileSafe.SecureSend.ViewModels
 {
     /// <summary>
     /// The e-mail addresses and mobile numbers of one contact; the chosen one goes to the callback
-    /// and the contact and contacts pages close.
+    /// and the contact and contacts pages, pushed on the secure-send page's stack, close.
     /// </summary>
     public class ContactViewModel : BaseViewModel
     {
@@ -52,8 +52,7 @@ namespace MitaVik.Mobile.FileSafe.SecureSend.ViewModels
                 return;
             }
             _parameters?.OnDetailsSelected?.Invoke(entry.IsEmail ? entry.Value : null, entry.IsEmail ? null : entry.Value);
-            await _navigationService.GoBackAsync();
-            await _navigationService.GoBackAsync();
+            await _navigationService.PopToRootAsync();
         });
     }
 }
