@@ -243,8 +243,11 @@ namespace Phone.Host
                     count = now;
                     low = Math.Min(low, now);
                     var ignored = Dialogs.OpenCount > 0 ? int.MaxValue : _ignoredOperations;
-                    if (Loop.IsBusy(Settle, TimerLimit, ignored)) { Thread.Sleep(10); continue; }
+                    // A page on view appears once the main thread is quiet, as on a phone, even while a command still
+                    // awaits it (a picker the command waits on loads its list when it appears).
+                    if (Loop.IsBusy(Settle, TimerLimit, int.MaxValue)) { Thread.Sleep(10); continue; }
                     if (Loop.Invoke(SyncLifecycle, quiet: true)) { Loop.MarkWork(); continue; }
+                    if (Loop.IsBusy(Settle, TimerLimit, ignored)) { Thread.Sleep(10); continue; }
                     // A timer started since the command (a Task.Delay the app does not await, say) may still bring work:
                     // waited for up to TimerLimit after the last work on the main thread (the command, a page coming
                     // into view, work a delay posted). Timers that only tick in the background bring none.
