@@ -63,12 +63,6 @@ namespace MitaVik.Mobile.Tests
         private static string Menu(AppRun run, string row, params string[] then)
             => run.Send(new[] { $"tap {row} > openitem" }.Concat(then).ToArray());
 
-        /// <summary>A list filled off the main thread (the safe picker's): looks again until the text shows.</summary>
-        private static void WaitFor(AppRun run, string text)
-        {
-            for (var i = 0; i < 30 && !run.Screen.Contains(text); i++) run.Send("wait 200");
-        }
-
         private static FileIndex Index(AppRun run) => run.Server.Store.Load<FileIndex>(User, "files") ?? new FileIndex();
 
         private static FileNode Node(AppRun run, string path) => Index(run).Nodes.SingleOrDefault(n => n.Path == path && n.Trash == null);
@@ -196,7 +190,6 @@ namespace MitaVik.Mobile.Tests
             Media(run);
             OpenPrivateSafe(run);
             Plus(run, "LABEL_MEDIA_SCAN_DOCUMENT", "page1.png", "Done", "BUTTON_SAVE_AS");
-            WaitFor(run, "- Private SecureSafe");
             var screen = run.Send("tap Private", "type LABEL_FILENAME pages.pdf", "tap LABEL_SAVE");
             Assert.Contains("> FolderPage", screen);
             Assert.DoesNotContain("PickerPage", screen);
@@ -204,7 +197,6 @@ namespace MitaVik.Mobile.Tests
             Assert.NotNull(Node(run, "/pages.pdf"));
 
             Plus(run, "LABEL_ADD_TEXT_DOCUMENT", "type TextEditorId Dear Bob", "tap LABEL_SAVE", "BUTTON_SAVE_AS");
-            WaitFor(run, "- Private SecureSafe");
             screen = run.Send("tap Private", "type LABEL_FILENAME letter.txt", "tap LABEL_SAVE");
             Assert.Contains("=== letter.txt ===", screen);
             Assert.Contains("> TextViewPage", screen);
