@@ -6,12 +6,12 @@ namespace MitaVik.Mobile.SecureSafe.UI
     public class SecureSafeDarkTheme : SecureSafeTheme
     {
         /// <summary>
-        /// Getter-only with no initializer, so it keeps the enum's default value.
+        /// Getter-only, initialised to the dark style.
         /// </summary>
         public override UserInterfaceStyle ThemeIdentifier
         {
             get;
-        }
+        } = UserInterfaceStyle.Dark;
 
         /// <summary>
         /// Empty override adds no colours beyond the base theme.
