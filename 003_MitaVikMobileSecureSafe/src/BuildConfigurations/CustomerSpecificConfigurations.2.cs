@@ -89,7 +89,7 @@ namespace MitaVik.Mobile.SecureSafe.BuildConfigurations
                 new HtmlAdapterInfo
                 {
                     Name = "GMXNET",
-                    Url = @"^((?:https|http)://)?(.)*freemail\.(.)*\.$",
+                    Url = @"^((?:https|http)://)?(.)*freemail\.(.)*\.",
                     Adapter = typeof(Adapters_JavaScript3),
                 },
             };
