@@ -65,9 +65,13 @@ namespace MitaVik.Mobile.AppContainer.Views
         private readonly ActionQueue _actionQueue;
         /// <summary>
         /// True while an open-in import runs, so a second check does not start another import. The
-        /// cancel callback sets it back to true when the user keeps the files.
+        /// cancel callback sets it back to true when the user keeps the files, until the app resumes.
         /// </summary>
         private bool _importingOpenInFiles;
+        /// <summary>
+        /// True from keeping the open-in files until the next app resume, which offers them again.
+        /// </summary>
+        private bool _openInFilesKept;
         /// <summary>
         /// True while recovered files are being handled. It stays true after the strong-session
         /// notice, which blocks further recovery attempts.
@@ -149,6 +153,7 @@ namespace MitaVik.Mobile.AppContainer.Views
             // repeated appearances would attach duplicate handlers.
             Xamarin.Forms.Application.Current.AsAppScaffold().AppResuming += SetPredefinedTabPage;
             Xamarin.Forms.Application.Current.AsAppScaffold().AppResuming += ProcessQueue;
+            Xamarin.Forms.Application.Current.AsAppScaffold().AppResuming += OfferKeptOpenInFilesAgain;
 
             SetPredefinedTabPage();
             base.OnAppearing();
@@ -167,6 +172,15 @@ namespace MitaVik.Mobile.AppContainer.Views
 
             Xamarin.Forms.Application.Current.AsAppScaffold().AppResuming -= SetPredefinedTabPage;
             Xamarin.Forms.Application.Current.AsAppScaffold().AppResuming -= ProcessQueue;
+            Xamarin.Forms.Application.Current.AsAppScaffold().AppResuming -= OfferKeptOpenInFilesAgain;
+        }
+
+        private void OfferKeptOpenInFilesAgain()
+        {
+            // Only the kept state is cleared; an import still running keeps its flag.
+            if (_openInFilesKept) {
+                _openInFilesKept = _importingOpenInFiles = false;
+            }
         }
 
         private void AddTabPages()
@@ -412,10 +426,9 @@ namespace MitaVik.Mobile.AppContainer.Views
                             }
                             else
                             {
-                                // Keeping the files sets the open-in flag even when this call came
-                                // from recovery. This blocks further open-in checks until
-                                // something resets it.
-                                _importingOpenInFiles = true;
+                                // Keeping the files blocks the open-in checks until the app
+                                // resumes, so the picker does not come straight back.
+                                _importingOpenInFiles = _openInFilesKept = true;
                             }
                         }
                         // The guard prevents SetResult from throwing if Select already completed
