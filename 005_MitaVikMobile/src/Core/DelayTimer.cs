@@ -68,7 +68,10 @@ namespace MitaVik.Mobile.Core
 
             // This is not necessary, but good form since we want to make sure that we do not
             // get called back AFTER disposing the timer or after stopping the timer.
-            delayTask.Wait();
+            if (Task.CurrentId != delayTask.Id)
+            {
+                delayTask.Wait();
+            }
         }
 
         public event EventHandler DelayElapsed;
