@@ -9,7 +9,7 @@ namespace MitaVik.Mobile.Core.Extensions
         /// </summary>
         public static Color GetStyleColor(this Application app, string key)
         {
-            var dicItem = app.Resources[key];
+            app.Resources.TryGetValue(key, out var dicItem);
             return (dicItem is Color ? (Color)dicItem : Color.Transparent);
         }
 
