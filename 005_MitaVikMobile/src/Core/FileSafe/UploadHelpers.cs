@@ -270,6 +270,11 @@ namespace MitaVik.Mobile.Core.FileSafe
                     progressDialog?.Dismiss();
                     throw;
                 }
+                catch (OperationCanceledException)
+                {
+                    progressDialog?.Dismiss();
+                    throw;
+                }
                 catch (Exception exception)
                 {
                     this._log.Error(exception, $"Error occurred while uploading file: {currentFileToBeUploaded}");
