@@ -79,10 +79,11 @@ namespace MitaVik.Mobile.Core.FileSystem
         {
             var tempFile = await CreateFileAsync(filename, cancellationToken);
             using (var contentStream = new MemoryStream(content))
+            using (var writeStream = await tempFile.OpenAsync(FileAccess.Write, cancellationToken))
             {
-                // The opened write stream is never disposed here, so the written bytes may stay
-                // buffered until it is released elsewhere.
-                await contentStream.CopyToAsync(await tempFile.OpenAsync(FileAccess.Write, cancellationToken), cancellationToken);
+                // The opened write stream is disposed here, so the written bytes are flushed
+                // before the file is passed on.
+                await contentStream.CopyToAsync(writeStream, cancellationToken);
             }
 
             await DownloadFileAsync(tempFile, destinationFolder, cancellationToken, destinationPath, progressHandler);
@@ -92,7 +93,10 @@ namespace MitaVik.Mobile.Core.FileSystem
         public async Task DownloadFileAsync(Stream inputStream, string filename, IFolder destinationFolder, CancellationToken cancellationToken, string destinationPath = null, ProgressDelegate progressHandler = null)
         {
             var tempFile = await CreateFileAsync(filename, cancellationToken);
-            await inputStream.CopyToAsync(await tempFile.OpenAsync(FileAccess.Write, cancellationToken), cancellationToken);
+            using (var writeStream = await tempFile.OpenAsync(FileAccess.Write, cancellationToken))
+            {
+                await inputStream.CopyToAsync(writeStream, cancellationToken);
+            }
             await DownloadFileAsync(tempFile, destinationFolder, cancellationToken, destinationPath, progressHandler);
         }
 
@@ -124,7 +128,10 @@ namespace MitaVik.Mobile.Core.FileSystem
 
             // Copies from the stream's current position; a caller who already read the stream must
             // rewind it first.
-            await fileStream.CopyToAsync(await file.OpenAsync(FileAccess.ReadWrite, cancellationToken), cancellationToken);
+            using (var writeStream = await file.OpenAsync(FileAccess.ReadWrite, cancellationToken))
+            {
+                await fileStream.CopyToAsync(writeStream, cancellationToken);
+            }
 
             return file;
         }
@@ -184,9 +191,8 @@ namespace MitaVik.Mobile.Core.FileSystem
             await CheckIfCanceled(cancellationToken);
             string[] folders = path.Split('/');
             string fileName = null;
-            // A path with no "/" is treated as a bare folder, and the method returns null after
-            // still creating that folder.
-            if (folders.Length > 1)
+            // A path with no "/" is treated as a file directly in local storage.
+            if (folders.Length >= 1)
             {
                 // The last segment is the file name; all earlier segments are folders, created if
                 // missing.
@@ -293,7 +299,7 @@ namespace MitaVik.Mobile.Core.FileSystem
         public async Task DeleteFileAsync(string relativePath, CancellationToken cancellationToken)
         {
             var file = await GetFileAsync(relativePath, cancellationToken);
-            // A missing file, or a path without "/", ends the call quietly with no error.
+            // A missing file ends the call quietly with no error.
             if (file == null)
                 return;
 
