@@ -34,7 +34,7 @@ namespace MitaVik.Mobile.Core.Logging
             // The message is built inside a lambda, so the string formatting only runs if the
             // logger evaluates it.
             _log.Debug(() =>
-                $"[{source}] {message} {sanitizedUrl}{bodyInfo} {type} {duration.TotalMilliseconds} ms", LogCategory.RuntimeError);
+                $"[{source}] {message} {sanitizedUrl}{bodyInfo} {type} {duration.TotalMilliseconds} ms", LogCategory.Networking);
             // Entries grow without limit until ClearTraces is called. The list is unsynchronized,
             // so concurrent Trace calls are not coordinated.
             _entries.Add(e);
