@@ -179,6 +179,8 @@ namespace MitaVik.Mobile.Core.Networking.Http
                         HttpCompletionOption.ResponseHeadersRead,
                         cancellationToken))
                     {
+                        response.EnsureSuccessStatusCode();
+
                         var stream = await response.Content.ReadAsStreamAsync();
 
                         return await _fileService.CreateTempFileAsync(file.Name, new System.IO.FileInfo(file.Path).Directory.FullName, stream, cancellationToken, progressHandler);
