@@ -78,6 +78,13 @@ namespace MitaVik.Mobile.Core.Networking
             {
                 string hostFirstLabel = pattern.Substring(0, asteriskIndex);
 
+                // The wildcard must cover at least one character and stay inside the first label.
+                int wildcardLength = hostMatchStart - hostFirstLabel.Length;
+                if (wildcardLength <= 0 || hostname.IndexOf('.', hostFirstLabel.Length, wildcardLength) != -1)
+                {
+                    return false;
+                }
+
                 return String.Compare(hostname, 0, hostFirstLabel, 0, hostFirstLabel.Length, true,
                     System.Globalization.CultureInfo.InvariantCulture) == 0;
             }
