@@ -51,7 +51,7 @@ namespace MitaVik.Mobile.Core
             {
                 try
                 {
-                    return DateTime.Parse(date, null, DateTimeStyles.None);
+                    return DateTime.Parse(date, CultureInfo.InvariantCulture, DateTimeStyles.None);
                 }
                 catch
                 {
