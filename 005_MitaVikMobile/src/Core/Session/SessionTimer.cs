@@ -74,6 +74,10 @@ namespace MitaVik.Mobile.Core.Session
             IsSessionActive = false;
 
             _sleepTime = null;
+            if (_pauseTime != null)
+            {
+                _keepAliveTimer?.Cancel();
+            }
             _pauseTime = null;
 
             _pTimer?.Cancel();
@@ -193,7 +197,7 @@ namespace MitaVik.Mobile.Core.Session
 
                 // The shorter limit wins. For example, with a 5-minute background timeout and a
                 // 30-minute server expiry, the limit is 5 minutes.
-                sleepTime = settings.Security.BackgroundTimeout < ServerSessionExpiration.Value ? settings.Security.BackgroundTimeout : ServerSessionExpiration.Value;
+                sleepTime = ServerSessionExpiration == null || settings.Security.BackgroundTimeout < ServerSessionExpiration.Value ? settings.Security.BackgroundTimeout : ServerSessionExpiration.Value;
             }
 
             var currentTime = DateTime.UtcNow;
