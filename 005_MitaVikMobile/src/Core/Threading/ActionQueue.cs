@@ -58,6 +58,7 @@ namespace MitaVik.Mobile.Core.Threading
             catch (Exception ex)
             {
                 _log.Error(() => "Error on executing queue action!", ex);
+                _queueEmptied = true;
             }
         }
 
