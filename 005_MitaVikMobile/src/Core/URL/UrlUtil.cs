@@ -104,14 +104,14 @@ namespace MitaVik.Mobile.Core.URL
 				query = query.Substring(1);
 			}
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
-			string[] array = query.Split(new char[] { '&' });
+			string[] array = query.Split(new char[] { '&' }, StringSplitOptions.RemoveEmptyEntries);
 			for (int i = 0; i < array.Length; i++)
 			{
 				string text = array[i];
-				string[] array2 = text.Split(new char[] { '=' });
-				// Keys are lowercased; a part without "=" throws, and a repeated key throws on
+				string[] array2 = text.Split(new char[] { '=' }, 2);
+				// Keys are lowercased; a part without "=" gets an empty value, and a repeated key throws on
 				// Add.
-				dictionary.Add(array2[0].ToLower(), array2[1]);
+				dictionary.Add(array2[0].ToLower(), array2.Length > 1 ? WebUtility.UrlDecode(array2[1]) : string.Empty);
 			}
 			return dictionary;
 		}			
