@@ -57,8 +57,10 @@ namespace MitaVik.Mobile.FileSafe.Helpers
 			// completes.
 			if(this.File.IsNew)
 			{
-				var stream = await this.File.Source.OpenAsync(System.IO.FileAccess.Read, cancellationToken);
-				this._size = stream.Length;
+				using (var stream = await this.File.Source.OpenAsync(System.IO.FileAccess.Read, cancellationToken))
+				{
+					this._size = stream.Length;
+				}
 			}
 		}
 	}
