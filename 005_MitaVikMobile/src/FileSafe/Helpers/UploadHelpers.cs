@@ -493,7 +493,7 @@ namespace MitaVik.Mobile.FileSafe.Helpers
                     _localize.Translate("ERROR_FILE_UPLOAD_TITLE"));
                 _onFileFailedToUpload?.Invoke(fileToBeUploaded, false);
             }
-            catch (Exception ex)
+            catch (Exception ex) when (!(ex is OperationCanceledException))
             {
                 _log.Error(() => "Upload failed", ex);
                 dialog?.Hide();
