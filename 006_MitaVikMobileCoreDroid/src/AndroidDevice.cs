@@ -57,15 +57,22 @@ namespace MitaVik.Mobile.Core.Droid
         
         /// <summary>
         /// Runs the async action on the UI thread and completes once it finishes. An exception
-        /// thrown by the action never sets the result, so the returned task then never completes.
+        /// thrown by the action is passed on to the returned task.
         /// </summary>
         public async Task InvokeOnMainThead(Func<Task> action)
         {
             var awaiter = new TaskCompletionSource();
             _context.Activity.RunOnUiThread(async () =>
             {
-                await action();
-                awaiter.SetResult(true);
+                try
+                {
+                    await action();
+                    awaiter.SetResult(true);
+                }
+                catch (Exception e)
+                {
+                    awaiter.SetException(e);
+                }
             });
             await awaiter.Task;
         }
