@@ -17,8 +17,8 @@ namespace MitaVik.Mobile.Core.Droid.DeviceAuth
     public class FingerprintDialog : FingerprintManagerCompat.AuthenticationCallback
     {
         /// <summary>
-        /// Only this error code completes the task; OnAuthenticationError leaves the task pending
-        /// for any other code.
+        /// This error code completes the task with ErrorTooManyFailedAttempts; any other code
+        /// completes it as cancelled.
         /// </summary>
         private const int FingerprintErrorLockout = 7;
 
@@ -74,6 +74,7 @@ namespace MitaVik.Mobile.Core.Droid.DeviceAuth
                 // Touching outside does not close the prompt, so only the cancel button or an
                 // authentication outcome ends it.
                 _dialog.SetCanceledOnTouchOutside(false);
+                _dialog.SetCancelable(false);
                 _dialog.Show();
 
                 // GetButton returns the button only once the dialog has been shown, so this must
@@ -149,6 +150,11 @@ namespace MitaVik.Mobile.Core.Droid.DeviceAuth
             {
                 DismissDialog();
                 _awaiter.SetResult(AuthenticationResult.ErrorTooManyFailedAttempts);
+            }
+            else
+            {
+                DismissDialog();
+                _awaiter.TrySetResult(AuthenticationResult.Cancelled);
             }
         }
 
