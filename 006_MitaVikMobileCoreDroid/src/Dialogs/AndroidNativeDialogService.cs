@@ -199,6 +199,7 @@ namespace MitaVik.Mobile.Core.Droid.Dialogs
                 // below.
                 builder.Dispose();
 
+                alert.SetCancelable(false);
                 alert.SetCanceledOnTouchOutside(false);
 
                 alert.Show();
@@ -280,9 +281,9 @@ namespace MitaVik.Mobile.Core.Droid.Dialogs
                 var alert = builder.Create();
                 SetDialogPadding(alert, promptLayout);
 
-                // This call comes after Create, so it changes the builder and does not affect the
-                // dialog already created.
-                builder.SetCancelable(false);
+                // The dialog cannot be closed by the back key, so the task only completes through a
+                // button.
+                alert.SetCancelable(false);
 
                 alert.SetCanceledOnTouchOutside(false);
 
@@ -352,6 +353,7 @@ namespace MitaVik.Mobile.Core.Droid.Dialogs
                 builder.SetTitle(title);
                 builder.SetMessage(message);
                 var alert = builder.Create();
+                alert.SetCancelable(false);
                 alert.SetCanceledOnTouchOutside(false);
                 alert.SetButton(buttonText ?? DefaultOkText, (c, ev) =>
                 {
