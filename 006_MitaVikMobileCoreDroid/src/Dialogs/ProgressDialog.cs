@@ -111,9 +111,12 @@ namespace MitaVik.Mobile.Core.Droid.Dialogs
                 cancelText
             );
 
-            // The dialog was already shown in SetupDialog; this call sets IsShowing and refreshes
-            // the labels.
-            progressDialog.Show();
+            // The dialog was already shown in SetupDialog; Show sets IsShowing and refreshes
+            // the labels, while Hide hides it again when show is false.
+            if (show)
+                progressDialog.Show();
+            else
+                progressDialog.Hide();
 
 			return progressDialog;
         }
@@ -301,11 +304,13 @@ namespace MitaVik.Mobile.Core.Droid.Dialogs
             if (IsShowing == false)
                 return;
 
-            statusText.Text = Title;
+            if (statusText != null)
+                statusText.Text = Title;
             SetProgress(PercentComplete);
             // The label shows the clamped value, for example 42 gives "42%".
-            progressText.Text = PercentComplete.ToString() + "%";
-            if (CancelText != null)
+            if (progressText != null)
+                progressText.Text = PercentComplete.ToString() + "%";
+            if (CancelText != null && progressCancelText != null)
                 progressCancelText.Text = CancelText;
         }
         #endregion Methods
