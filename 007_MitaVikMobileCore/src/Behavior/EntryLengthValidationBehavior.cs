@@ -73,13 +73,13 @@ namespace MitaVik.Mobile.Core.Behavior
         }
 
         /// <summary>
-        /// NewTextValue must be non-null here; dismissal fires only at exactly AutoDismissLength,
+        /// A null NewTextValue is ignored; dismissal fires only at exactly AutoDismissLength,
         /// not beyond.
         /// </summary>
         private void DismissAfterLength(object sender, TextChangedEventArgs args)
         {
             //Auto dismiss keyboard
-            if (AutoDismissLength > 0 && args.NewTextValue.Length > 0 && args.NewTextValue.Length == AutoDismissLength)
+            if (AutoDismissLength > 0 && args.NewTextValue != null && args.NewTextValue.Length > 0 && args.NewTextValue.Length == AutoDismissLength)
             {
                 ((Entry)sender).Unfocus();
             }
