@@ -25,7 +25,7 @@ namespace MitaVik.Mobile.Core.Controls
                 var b = (Badge) bindable;
 
 
-                // A count of zero or below leaves the text empty but still resets the height.
+                // A count of zero or below leaves the text empty but still resets the height and width.
                 if (newValue == null)
                 {
                     return;
@@ -38,6 +38,7 @@ namespace MitaVik.Mobile.Core.Controls
                 // Uses the current Size, so Size should be set before Count. The default of −1
                 // means no size request.
                 b.HeightRequest = b.Size;
+                b.WidthRequest = b.Size;
 
                 var ct = "";
 
