@@ -48,11 +48,10 @@ namespace MitaVik.Mobile.Core.Controls
 
         private void OnItemTapped(object sender, ItemTappedEventArgs e)
         {
-            // CanExecute receives the event args but Execute receives the item, so a command must
-            // handle both argument types.
+            // CanExecute and Execute both receive the tapped item.
             if (e.Item != null
                 && ItemClickCommand != null
-                && ItemClickCommand.CanExecute(e))
+                && ItemClickCommand.CanExecute(e.Item))
             {
                 ItemClickCommand.Execute(e.Item);
 
