@@ -40,7 +40,8 @@ namespace MitaVik.Mobile.Core.Controls
 			propertyName: nameof(NullableDate),
 			returnType: typeof(DateTime?),
 			declaringType: typeof(NullableDatePicker),
-			defaultBindingMode: BindingMode.TwoWay);
+			defaultBindingMode: BindingMode.TwoWay,
+			propertyChanged: DatePropertyChanged);
 
 		public static readonly BindableProperty DefaultTextProperty = BindableProperty.Create(
 			propertyName: nameof(DefaultText),
@@ -135,7 +136,11 @@ namespace MitaVik.Mobile.Core.Controls
 		{
 			var Picker = (NullableDatePicker)bindable;
 			var changed = Picker.DateSelected;
-			changed?.Invoke(Picker, new DateChangedEventArgs((DateTime)oldValue, (DateTime)newValue));
+			if (newValue == null)
+			{
+				return;
+			}
+			changed?.Invoke(Picker, new DateChangedEventArgs((oldValue as DateTime?) ?? default(DateTime), (DateTime)newValue));
 		}
         
 		public string Format
