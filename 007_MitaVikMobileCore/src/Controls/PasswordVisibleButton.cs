@@ -5,13 +5,19 @@ namespace MitaVik.Mobile.Core.Controls
     public class PasswordVisibleButton : Image
     {
         public static readonly BindableProperty StateProperty = BindableProperty.Create(
-            "State", typeof(bool), typeof(PasswordVisibleButton), false, BindingMode.TwoWay);
+            "State", typeof(bool), typeof(PasswordVisibleButton), false, BindingMode.TwoWay,
+            propertyChanged: OnStateChanged);
+
+        private static void OnStateChanged(BindableObject bindable, object oldValue, object newValue)
+        {
+            ((PasswordVisibleButton)bindable).Source = (bool)newValue ? "password_visible" : "password_invisible";
+        }
 
         public bool State
         {
             get => (bool)GetValue(StateProperty);
-            // The icon follows State only when it is assigned through this setter. A binding
-            // writes the value directly and leaves Source unchanged.
+            // The icon follows State whether it is assigned through this setter or written
+            // directly by a binding, via the property-changed callback.
             set
             {
                 SetValue(StateProperty, value);
