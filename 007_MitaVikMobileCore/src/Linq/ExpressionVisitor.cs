@@ -257,7 +257,9 @@ namespace MitaVik.Mobile.Core.Linq
 		{
 			if (VisitExpressionList(newArray.Expressions, out var listNew))
 			{
-				return Expression.NewArrayInit(newArray.Type, listNew);
+				return newArray.NodeType == ExpressionType.NewArrayInit
+					? Expression.NewArrayInit(newArray.Type.GetElementType(), listNew)
+					: Expression.NewArrayBounds(newArray.Type.GetElementType(), listNew);
 			}
 
 			return newArray;
