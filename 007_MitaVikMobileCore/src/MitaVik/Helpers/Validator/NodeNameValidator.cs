@@ -6,8 +6,8 @@ namespace MitaVik.Helpers.Validator
 
 	public class NodeNameValidator
 	{
-		private const string NODE_NAME_BAD_CHARACTERS_VALIDATION_REGEX = @"^[^\p{Cntrl}/\\:\*\?""<>|]*$";
-		private const string NODE_NAME_BAD_CHARACTERS_VALIDATION_REGEX_MAIL_IN = @"[\p{Cntrl}/\\:\*\?""<>|]";
+		private const string NODE_NAME_BAD_CHARACTERS_VALIDATION_REGEX = @"^[^\x00-\x1F\x7F/\\:\*\?""<>|]*$";
+		private const string NODE_NAME_BAD_CHARACTERS_VALIDATION_REGEX_MAIL_IN = @"[\x00-\x1F\x7F/\\:\*\?""<>|]";
 		/// <summary>
 		/// Matches one non-whitespace character, or text whose first and last characters are not
 		/// whitespace, so empty and padded names fail.
