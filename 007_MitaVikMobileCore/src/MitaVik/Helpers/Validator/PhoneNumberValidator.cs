@@ -35,7 +35,7 @@ namespace MitaVik.Helpers.Validator
             return
                 new MitaVik.Mobile.Core.FileSafe.Model.PhoneNumber
                 {
-                    Number = "+" + pn.CountryCode + pn.NationalNumber,
+                    Number = "+" + pn.CountryCode + PhoneNumberUtil.GetInstance().GetNationalSignificantNumber(pn),
                     CountryCode = PhoneNumberUtil.GetInstance().GetRegionCodeForCountryCode(pn.CountryCode)
                 };
         }
