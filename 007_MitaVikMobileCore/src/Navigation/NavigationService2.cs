@@ -97,9 +97,10 @@ namespace MitaVik.Mobile.Core.Navigation
                 try
                 {
                     var currentPage = GetCurrentPage(false);
+                    var shouldNavigateBack = ShouldNavigateBack(currentPage);
                     // The mode stack is consulted only when the page allows leaving and a mode has
                     // been recorded.
-                    if (ShouldNavigateBack(currentPage) && _lastNavigationMode.Any())
+                    if (shouldNavigateBack && _lastNavigationMode.Any())
                     {
                         var mode = _lastNavigationMode.Pop();
                         var navigation = currentPage.Navigation;
@@ -116,7 +117,7 @@ namespace MitaVik.Mobile.Core.Navigation
                             await navigation.PopModalAsync(animated);
                         }
                     }
-                    else if (currentPage.Navigation.NavigationStack.Any())
+                    else if (shouldNavigateBack && currentPage.Navigation.NavigationStack.Any())
                     {
                         await currentPage.Navigation.PopAsync();
                     }
