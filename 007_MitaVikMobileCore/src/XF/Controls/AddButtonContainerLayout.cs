@@ -98,7 +98,7 @@ namespace MitaVik.Mobile.Core.XF.Controls
             {
                 case AddButtonContainerLayout container:
                     // The current property value is read back here instead of using newValue.
-                    container.SetPlusButtonVisibility(container.HideButton);
+                    container.SetPlusButtonVisibility(!container.HideButton);
                     break;
             }
         }
