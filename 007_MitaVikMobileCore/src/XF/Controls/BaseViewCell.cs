@@ -54,9 +54,9 @@ namespace MitaVik.Mobile.Core.XF.Controls
         {
             base.OnBindingContextChanged();
 
-            // BindingContext is dereferenced without a null check, so this override assumes a
-            // context is always set when it runs.
-            var bindingContextName = BindingContext.GetType().Name;
+            // BindingContext may be null when a cell is removed or recycled, in which case an
+            // empty type name is used.
+            var bindingContextName = BindingContext?.GetType().Name ?? string.Empty;
             var cachedContextActions = string.Empty;
 
             // The cache is keyed by the binding context's type name, so two types with the same
