@@ -79,7 +79,12 @@ namespace MitaVik.Mobile.Core.XF.Controls
             _device = device;
         }
 
-        public ICommand ItemClickCommand { set => ItemTapped += OnItemTapped; }
+        public ICommand ItemClickCommand { set => ItemTapped += (o, e) =>
+        {
+            OnItemTapped(o, e);
+            value.TryExecute(e.Item);
+        };
+        }
 
         /// <summary>
         /// Each ScrollToRequested passes its index to the assigned command through TryExecute.
