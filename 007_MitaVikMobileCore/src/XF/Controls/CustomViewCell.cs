@@ -12,7 +12,9 @@ namespace MitaVik.Mobile.Core.XF.Controls
             nameof(HasContextualActions),
             typeof(bool),
             typeof(CustomViewCell),
-            false
+            false,
+            propertyChanged: (bindable, oldValue, newValue) =>
+                ((CustomViewCell)bindable).ForceRegistrationStatus((bool)newValue)
         );
 
         public override bool HasContextualActions
