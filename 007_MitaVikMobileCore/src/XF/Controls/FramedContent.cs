@@ -45,13 +45,17 @@ namespace MitaVik.Mobile.Core.XF.Controls
             // On other platforms the template's corner radii stay as they are.
             if (Xamarin.Forms.Device.RuntimePlatform == Xamarin.Forms.Device.iOS)
             {
-                this.topLeftRoundedRectangle.CornerRadius = new Xamarin.Forms.CornerRadius((double) this.CornerRadius * 2);
+                if (this.topLeftRoundedRectangle != null)
+                    this.topLeftRoundedRectangle.CornerRadius = new Xamarin.Forms.CornerRadius((double) this.CornerRadius * 2);
 
-                this.topRightRoundedRectangle.CornerRadius = new Xamarin.Forms.CornerRadius((double) this.CornerRadius * 2);
+                if (this.topRightRoundedRectangle != null)
+                    this.topRightRoundedRectangle.CornerRadius = new Xamarin.Forms.CornerRadius((double) this.CornerRadius * 2);
 
-                this.bottomLeftRoundedRectangle.CornerRadius = new Xamarin.Forms.CornerRadius((double) this.CornerRadius * 2);
+                if (this.bottomLeftRoundedRectangle != null)
+                    this.bottomLeftRoundedRectangle.CornerRadius = new Xamarin.Forms.CornerRadius((double) this.CornerRadius * 2);
 
-                this.bottomRightRoundedRectangle.CornerRadius = new Xamarin.Forms.CornerRadius((double) this.CornerRadius * 2);
+                if (this.bottomRightRoundedRectangle != null)
+                    this.bottomRightRoundedRectangle.CornerRadius = new Xamarin.Forms.CornerRadius((double) this.CornerRadius * 2);
             }
         }
     }
