@@ -13,6 +13,8 @@ namespace MitaVik.Mobile.Core.XF.Controls
 
         private DataTemplate _itemTemplate;
 
+        private bool _resetPending;
+
         #endregion
 
         #region Public Support
@@ -176,12 +178,26 @@ namespace MitaVik.Mobile.Core.XF.Controls
 
         private void HandleCollectionChanges(object sender, NotifyCollectionChangedEventArgs e)
         {
-            // Changes arrive while hidden are dropped and are not replayed when the view becomes
+            // Changes that arrive while hidden are deferred and replayed when the view becomes
             // visible again.
             if (!IsVisible)
+            {
+                _resetPending = true;
                 return;
+            }
 
             ResetContent();
+        }
+
+        protected override void OnPropertyChanged(string propertyName = null)
+        {
+            base.OnPropertyChanged(propertyName);
+
+            if (propertyName == nameof(IsVisible) && IsVisible && _resetPending)
+            {
+                _resetPending = false;
+                ResetContent();
+            }
         }
 
         private void ItemsSourceChanging()
@@ -227,14 +243,14 @@ namespace MitaVik.Mobile.Core.XF.Controls
         {
             get => _itemTemplate;
             // A selector given here is wrapped using the Content's binding context, not the
-            // item's, so ResetContent wraps it again per item.
+            // item's.
             set => _itemTemplate =
                 value is DataTemplateSelector
                     ? new DataTemplate(
                         () => ((DataTemplateSelector)value).SelectTemplate(
                             Content.BindingContext,
                             Content as BindableObject
-                        )
+                        ).CreateContent()
                     )
                     : value;
         }
@@ -263,7 +279,7 @@ namespace MitaVik.Mobile.Core.XF.Controls
 
                     // Setting the index raises UpdateSelectedItem, which sets the item again; the
                     // two handlers bounce once before the values agree.
-                    SetValue(SelectedIndexProperty, index);
+                    SetValue(SelectedIndexProperty, index ?? -1);
                 }
             );
         }
