@@ -4,13 +4,16 @@ namespace MitaVik.Mobile.Core.XF.Controls
 {
     public class PasswordCategoryFrame : Frame
     {
+        private Color strokeColor = Color.Transparent;
+
         public int StrokeSize
         {
             set
             {
                 // A size of 0 paints the border in the background color, which hides it. Any other
                 // size shows the gray border; the width is not used.
-                this.BorderColor = value == 0 ? this.BackgroundColor : ColorPalette.SteelGray80;
+                this.strokeColor = value == 0 ? this.BackgroundColor : ColorPalette.SteelGray80;
+                this.BorderColor = this.strokeColor;
             }
         }
 
@@ -18,8 +21,8 @@ namespace MitaVik.Mobile.Core.XF.Controls
         {
             set
             {
-                // Selection shows a gold outline, and deselection makes the outline transparent.
-                this.OutlineColor = value ? ColorPalette.Gold50 : Color.Transparent;
+                // Selection shows a gold outline, and deselection restores the stroke border color.
+                this.OutlineColor = value ? ColorPalette.Gold50 : this.strokeColor;
             }
         }
 
