@@ -31,6 +31,7 @@ namespace MitaVik.Mobile.Core.XF.Controls
         /// </summary>
         protected override void OnPropertyChanged(string propertyName = null)
         {
+            base.OnPropertyChanged(propertyName);
         }
     }
 }
