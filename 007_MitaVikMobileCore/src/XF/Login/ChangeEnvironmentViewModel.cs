@@ -29,9 +29,10 @@ namespace MitaVik.Mobile.Core.XF.Login
             set
             {
                 Set(() => SelectedEnvironment, ref _selectedEnvironment, value);
-                // Every assignment runs the switch, including a repeated or null value, because
+                // Every non-null assignment runs the switch, including a repeated value, because
                 // the call does not depend on whether Set reported a change.
-                ChangeEnvironment();
+                if (value != null)
+                    ChangeEnvironment();
             }
         }
 
