@@ -413,9 +413,9 @@ namespace MitaVik.Mobile.Core.XF.Login
                             SettingsMigrationWaitingPageNavigationTarget>();
                         var migrationTask = _sessionService.MigrateSettingsAsync();
 
-                        // Waits for whichever finishes first, so the waiting page closes after the
-                        // minimum wait even if the migration is still running.
-                        await Task.WhenAny(migrationTask, Task.Delay(Durations.MinimumSettingsMigrationWaitDuration));
+                        // Waits for both the migration and the minimum wait, so the waiting page
+                        // stays open at least that long and a failed migration lands in the catch.
+                        await Task.WhenAll(migrationTask, Task.Delay(Durations.MinimumSettingsMigrationWaitDuration));
 
                         OnSettingsMigrated();
                     }
