@@ -113,8 +113,8 @@ namespace MitaVik.Mobile.Core.XF.Navigation
         private readonly SemaphoreSlim _navigationSemaphore = new SemaphoreSlim(1);
 
         /// <summary>
-        /// Completed by NotifyDidNavigate; the next navigation waits on it, which serializes
-        /// navigations one after another.
+        /// Completed by NotifyDidNavigate; the next navigation waits on it. The navigation
+        /// semaphore is what serializes navigations one after another.
         /// </summary>
         private TaskCompletionSource<bool> _internalNavigationCompletionSource;
 
@@ -223,6 +223,7 @@ namespace MitaVik.Mobile.Core.XF.Navigation
         /// </exception>
         public async Task NavigateAsync(string pageKey, NavigationParameters parameters = null, bool animated = true)
             {
+            await _navigationSemaphore.WaitAsync();
             try
                 {
                 _log.Debug($"Navigate to page: {pageKey}");
@@ -285,6 +286,7 @@ namespace MitaVik.Mobile.Core.XF.Navigation
                 // Always runs, including early returns and failures, so a waiting navigation is
                 // never left blocked.
                 NotifyDidNavigate();
+                _navigationSemaphore.Release();
                 }
             }
 
