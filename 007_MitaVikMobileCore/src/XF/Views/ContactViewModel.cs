@@ -46,9 +46,9 @@ namespace MitaVik.Mobile.Core.XF.Views
         }
 
         /// <summary>
-        /// Reads Names.FirstName from the contact; throws if the contact or its names are null.
+        /// Reads Names.LastName from the contact; throws if the contact or its names are null.
         /// </summary>
-        public string LastName => _contact.Names.FirstName;
+        public string LastName => _contact.Names.LastName;
 
         public string DisplayName => _contact.DisplayName;
 
