@@ -26,7 +26,8 @@ namespace MitaVik.Mobile.Core.XF.Views
             IAppearingAware checkForAppearingAware = ViewModel as IAppearingAware ?? BindingContext as IAppearingAware;
             checkForAppearingAware?.OnAppearing();
 
-            AddFooter(ViewModel.Page.Footer);
+            if (ViewModel != null)
+                AddFooter(ViewModel.Page.Footer);
         }
 
         public void SetContent(ScrollEditPageParameters parameters)
