@@ -61,7 +61,11 @@ namespace MitaVik.Mobile.Core.XF.Views
         {
             if (state == GestureRecognizerState.Completed)
             {
-                if(Scale < ReferenceFitScale)
+                bool zoomIn = Scale < ReferenceFitScale;
+
+                ResetZoom();
+
+                if(zoomIn)
                 {
                     Scale = ReferenceFitScale;
                 }
@@ -69,8 +73,6 @@ namespace MitaVik.Mobile.Core.XF.Views
                 {
                     Scale = 1;
                 }
-
-                ResetZoom();
             }
         }
 
@@ -110,6 +112,12 @@ namespace MitaVik.Mobile.Core.XF.Views
                     // At scale 1 or below there is nothing to pan, so any pan resets the position.
                     ResetZoom();
                 }
+            }
+            else if (state == GestureRecognizerState.Completed && recognizer is PrilaDex.Gestures.PanGestureRecognizer)
+            {
+                // Keep the final offset so the next pan continues from where this one ended.
+                currentX = Image.TranslationX;
+                currentY = Image.TranslationY;
             }
         }
 
@@ -155,7 +163,7 @@ namespace MitaVik.Mobile.Core.XF.Views
         {
             Scale = 1;
             TranslationX = TranslationY = 0;
-            currentY = 0;
+            currentX = currentY = 0;
 
             // Resets the inner content of the gesture view as well as the container.
             if (Content is GestureHandlerView gestureHandlerView)
