@@ -185,6 +185,8 @@ namespace MitaVik.Mobile.Core
 				Content.TranslationX = 0d;
 				Content.TranslationY = 0d;
 			}
+			xOffset = Content.TranslationX;
+			yOffset = Content.TranslationY;
         }
         #endregion
 
