@@ -236,10 +236,13 @@ namespace MitaVik.Mobile.FileSafe.Services
             if (!(filter is SearchFilterRange)) { return; }
             _mapper.Map(filter, rto, filter.GetType(), rto.GetType());
 
-            // Range bounds use only the string form of From and To, so a bound set only as an
-            // instant or number comes through as that String value.
-            rto.lowerBound = ((SearchFilterRange)filter).From.String;
-            rto.upperBound = ((SearchFilterRange)filter).To.String;
+            // Range bounds take the string form of From and To, falling back to the instant or
+            // number form in the same way as the equal filter value.
+            var range = (SearchFilterRange)filter;
+            rto.lowerBound = range.From.String ?? (range.From.Instant != null ? range.From.Instant.ToJsonFormatIso() :
+                range.From.Number.ToString());
+            rto.upperBound = range.To.String ?? (range.To.Instant != null ? range.To.Instant.ToJsonFormatIso() :
+                range.To.Number.ToString());
         }
 
         public void Map(File file, SecureSendMetaDataRto rto)
