@@ -202,12 +202,12 @@ namespace MitaVik.Mobile.FileSafe
             base.OnAppearing();
 
             // Runs off the UI thread because a new note first has to create its temporary file.
-            // The button visibility is then set from that same background thread.
+            // The button visibility is then set back on the main thread.
             Task.Run(async () =>
             {
                 await _viewModel.OnAppearing();
 
-                _buttonPrimary.IsVisible = _viewModel.CanEdit();
+                Device.BeginInvokeOnMainThread(() => _buttonPrimary.IsVisible = _viewModel.CanEdit());
             }).ConfigureAwait(false);
 
             // Subscribed here and unsubscribed in OnDisappearing, so each appearance adds one
