@@ -179,13 +179,15 @@ namespace MitaVik.Mobile.FileSafe
                     }
                     else
                     {
-                        IsEditMode = false;
-
-                        // Edit mode is left before the save command runs, and that command checks
-                        // the mode itself.
+                        // Edit mode is left after the save command starts, because that command
+                        // checks the mode itself.
                         if (SaveCommand.CanExecute(null))
                         {
                             SaveCommand.Execute(null);
+                        }
+                        else
+                        {
+                            IsEditMode = false;
                         }
                     }
 
