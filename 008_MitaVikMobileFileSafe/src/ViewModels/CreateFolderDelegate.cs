@@ -94,9 +94,8 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                         viewModel.IsBusy = false;
                         await _dialogService.ShowError(_localize.Translate("ERROR_FOLDER_CREATE_INVALID_NAME_EMPTY_MESSAGE"), _localize.Translate("ERROR_INVALID_NAME_TITLE"));
                         // Re-prompts with the untrimmed text the user typed, so they can correct
-                        // it in place; protection resets to Public rather than keeping the level
-                        // passed in.
-                        await CreateFolder(viewModel, addItemAtRightPosition, parent, newFolderRequest.Text, AbstractFolder.ProtectionLevel.Public);
+                        // it in place; protection keeps the level passed in.
+                        await CreateFolder(viewModel, addItemAtRightPosition, parent, newFolderRequest.Text, protection);
                         return;
                     }
 
@@ -104,7 +103,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                     {
                         viewModel.IsBusy = false;
                         await _dialogService.ShowError(_localize.Translate("ERROR_FOLDER_CREATE_INVALID_NAME_DUPLICATE_MESSAGE"), _localize.Translate("ERROR_INVALID_NAME_TITLE"));
-                        await CreateFolder(viewModel, addItemAtRightPosition ,parent, newFolderRequest.Text, AbstractFolder.ProtectionLevel.Public);
+                        await CreateFolder(viewModel, addItemAtRightPosition ,parent, newFolderRequest.Text, protection);
                         return;
                     }
 
@@ -112,7 +111,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                     {
                         viewModel.IsBusy = false;
                         await _dialogService.ShowError(_localize.Translate("ERROR_INVALID_NAME_LENGHT_MESSAGE"), _localize.Translate("ERROR_INVALID_NAME_TITLE"));
-                        await CreateFolder(viewModel, addItemAtRightPosition, parent, newFolderRequest.Text, AbstractFolder.ProtectionLevel.Public);
+                        await CreateFolder(viewModel, addItemAtRightPosition, parent, newFolderRequest.Text, protection);
                         return;
                     }
 
@@ -120,7 +119,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                     {
                         viewModel.IsBusy = false;
                         await _dialogService.ShowError(_localize.Translate("ERROR_INVALID_CHARACTER_MESSAGE"), _localize.Translate("ERROR_INVALID_NAME_TITLE"));
-                        await CreateFolder(viewModel, addItemAtRightPosition, parent, newFolderRequest.Text, AbstractFolder.ProtectionLevel.Public);
+                        await CreateFolder(viewModel, addItemAtRightPosition, parent, newFolderRequest.Text, protection);
                         return;
                     }
 
