@@ -171,6 +171,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
             }
             catch (InvalidFileUploadDestinationSessionStrengthException)
             {
+                viewModel.IsBusy = false;
                 await _dialogService.ShowError(_localize.Translate("ERROR_FILE_UPLOAD_SESSION_STRENGTH_MESSAGE"), _localize.Translate("ERROR_FILE_UPLOAD_TITLE"));
             }
             catch (OverwritePermissionException opx)
@@ -259,6 +260,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
             }
             catch (InvalidFileUploadDestinationSessionStrengthException)
             {
+                viewModel.IsBusy = false;
                 await _dialogService.ShowError(_localize.Translate("ERROR_FILE_UPLOAD_SESSION_STRENGTH_MESSAGE"), _localize.Translate("ERROR_FILE_UPLOAD_TITLE"));
             }
             catch (OverwritePermissionException opx)
@@ -504,6 +506,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                 }
                 catch (FileSizeException fse)
                 {
+                    done = true;
                     _log.Debug(() => $"Upload file not possible, too big file", fse);
                     string message = string.Format(_localize.Translate("ERROR_FILE_UPLOAD_SIZE_MESSAGE"), fse.MaxUploadSizeMb);
                     dialog?.Hide();
