@@ -177,11 +177,11 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                 IEnumerable<string> filenames = FileCommandMenuButtonTitles();
 
                 string result;
-                // New files get no destructive button. Existing files get the trash label even
-                // when the safe deletes for good, and that label still maps to the delete command.
+                // No file gets a separate destructive button. The delete or trash entry, when the
+                // folder allows it, is already part of the title list.
                 if (!File.IsNew)
                 {
-                    result = await _dialogService.ActionSheet(File.Name, _localize.Translate("BUTTON_CLOSE"), DestructiveTitle, filenames);
+                    result = await _dialogService.ActionSheet(File.Name, _localize.Translate("BUTTON_CLOSE"), null, filenames);
                 }
                 else
                 {
