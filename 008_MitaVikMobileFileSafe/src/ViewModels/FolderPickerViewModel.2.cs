@@ -47,8 +47,8 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                 FolderPickerPage = parameters.FolderContentPage;
                 ChildFolderProperties = parameters.ChildFolderProperties;
                 SuccessMessage = parameters.SuccessMessage;
-                // Select button text comes from SuccessMessage as well.
-                SelectText = parameters.SuccessMessage;
+                // Select button text comes from SelectText.
+                SelectText = parameters.SelectText;
                 CancelButtonText = parameters.CancelButtonText;
                 PresentFileName = parameters.PresentFileName;
                 UploadFileName = parameters.FileName;
