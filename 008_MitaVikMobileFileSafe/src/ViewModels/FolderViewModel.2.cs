@@ -107,8 +107,8 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
             if (IsContentCleared)
                 return;
 
-            // Each index is counted from the end, so the list is reversed first and reversed back
-            // afterwards. The rest of the list keeps its original order.
+            // Each index is counted against the list in its current order; Reverse here returns a
+            // copy, so the list itself keeps its original order.
             contentList.Reverse();
             {
                 switch (SortingSelectedCriteria.Criteria)
@@ -133,7 +133,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                         // position is still deterministic when dates tie.
                         var indexLastModifiedLast = contentList.Count(item => viewModel.Model.ModificationDate > item.Model.ModificationDate ||
                         (viewModel.Model.ModificationDate == item.Model.ModificationDate && string.CompareOrdinal(viewModel.ID, item.ID) < 0)) is { } n2 ?
-                        contentList.Count - n2 : 0;
+                        n2 : 0;
                         contentList.Insert(indexLastModifiedLast, viewModel);
                         break;
 
@@ -142,7 +142,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                         // equally new with a larger ID.
                         var indexLastModifiedFirst = contentList.Count(item => viewModel.Model.ModificationDate <= item.Model.ModificationDate &&
                         (viewModel.Model.ModificationDate != item.Model.ModificationDate || string.CompareOrdinal(viewModel.ID, item.ID) < 0)) is { } n3 ?
-                        contentList.Count - n3 : 0;
+                        n3 : 0;
                         contentList.Insert(indexLastModifiedFirst, viewModel);
                         break;
                 }
