@@ -525,8 +525,11 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                 await _dialogService.ShowError(_localize.Translate("ERROR_FILE_UPLOAD_MESSAGE"), _localize.Translate("ERROR_FILE_UPLOAD_TITLE"));
                 return;
             }
-            _sessionTimer.Resume();
-            _sessionTimer.Restart(false);
+            finally
+            {
+                _sessionTimer.Resume();
+                _sessionTimer.Restart(false);
+            }
             // Registration is repeated because the capture may have sent the page away. The
             // unsubscribe-first pattern keeps it single.
             RegisterToFileSafeEvents();
