@@ -116,6 +116,11 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
 			{
 				_log.Debug(() => $"Running download cancelled on ImageGallery exit {image.File.Name}.");
 			}
+			catch (Exception e)
+			{
+				_log.Debug(() => $"Image download failed on ImageGallery {image.File.Name}: {e.Message}");
+				OnImageError();
+			}
 			finally
 			{
 				// Cleared on success, cancel and failure alike, so a later selection can retry a
