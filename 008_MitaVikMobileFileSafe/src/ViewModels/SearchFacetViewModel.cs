@@ -88,7 +88,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
             switch (_facetPropertyViewModels.Count())
             {
                 case 1 when Expanded && IsAnyFacetPropertiesSelected:
-                    ClearFiltersCommand.Execute(this);
+                    ClearFiltersImplementation();
                     break;
                 case 1 when Expanded && !IsAnyFacetPropertiesSelected:
                     _facetCleared?.Invoke();
