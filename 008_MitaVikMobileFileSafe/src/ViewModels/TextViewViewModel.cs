@@ -52,6 +52,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
 
             _editContent = readText;
             _originalContent = readText;
+            Text = readText;
         }
 
         /// <summary>
