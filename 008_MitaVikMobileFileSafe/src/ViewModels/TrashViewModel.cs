@@ -168,11 +168,12 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                             await _dialogService.ShowError(
                                 _localize.Translate("ERROR_DELETE_FILESAFE_ITEM"));
                             // The item goes back to its old index and the list is then re-sorted
-                            // by name; position is -1 if it was already gone, which makes Insert
-                            // throw.
-                            FolderContent.Insert(position, item);
+                            // by name; position is -1 if it was already gone, and then it is not
+                            // inserted again.
+                            if (position >= 0) FolderContent.Insert(position, item);
                             // force resort of trashable items
                             FolderContent = new ObservableCollection<TrashItemCellViewModel>(FolderContent.OrderBy(p => p.Name));
+                            RaisePropertyChanged(() => FolderContent);
 
                             RaisePropertyChanged(() => IsEmpty);
                             RaisePropertyChanged(() => IsNotEmpty);
