@@ -29,6 +29,8 @@ namespace MitaVik.Mobile.FileSafe.Views.CustomCells
         /// </summary>
         protected override void OnBindingContextChanged()
         {
+            base.OnBindingContextChanged();
+
             if (BindingContext is FilesMasterDetailMasterPageViewModel viewModel)
             {
                 actions.SetBinding(ViewCell.ViewProperty, nameof(viewModel.SearchResultsFileViewCellView));
