@@ -25,6 +25,7 @@ namespace MitaVik.Mobile.FileSafe.Views.CustomCells
         /// </summary>
         protected override void OnBindingContextChanged()
         {
+            base.OnBindingContextChanged();
             if (BindingContext is TrashContentViewModel viewModel)
             {
                 actions.SetBinding(ViewCell.ViewProperty, nameof(viewModel.TrashItemViewCellView));
