@@ -226,11 +226,12 @@ namespace MitaVik.Mobile.FileSafe.Views
     {
       var detailNavigation = Detail as NavigationPage;
 
-      // Replaces the current root page without animation: the old page is popped and the new one
-      // pushed, so the detail stack keeps a single listing page.
-      await detailNavigation.PopAsync(false);
+      // Replaces the current root page without animation: the new page is pushed and the old one
+      // removed, so the detail stack keeps a single listing page.
+      var oldPage = detailNavigation.CurrentPage;
       await detailNavigation.PushAsync(page,
                                        false);
+      detailNavigation.Navigation.RemovePage(oldPage);
       // Keeps the side menu in step with the page just shown.
       await _masterPage.SwitchToFolderParent(folder);
     }
