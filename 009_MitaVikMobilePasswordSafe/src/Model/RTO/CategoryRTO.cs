@@ -6,8 +6,8 @@ namespace MitaVik.Mobile.PasswordSafe.Model.RTO
         private long _id;
         private MetaDataRTO[] _meta;
 
-        public string name { set => _name = value; }
-        public long id { set => _id = value; }
-        public MetaDataRTO[] meta { set => _meta = value; }
+        public string name { get => _name; set => _name = value; }
+        public long id { get => _id; set => _id = value; }
+        public MetaDataRTO[] meta { get => _meta; set => _meta = value; }
     }
 }
