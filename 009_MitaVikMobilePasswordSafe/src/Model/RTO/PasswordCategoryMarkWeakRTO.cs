@@ -6,6 +6,6 @@ namespace MitaVik.Mobile.PasswordSafe.Model.RTO
     {
         private long _id;
 
-        public long id { set => _id = value; }
+        public long id { get => _id; set => _id = value; }
     }
 }
