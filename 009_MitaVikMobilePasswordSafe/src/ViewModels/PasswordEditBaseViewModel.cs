@@ -121,7 +121,7 @@ namespace MitaVik.Mobile.PasswordSafe.ViewModels
         {
             // Null or empty input leaves the previous suggestions in place rather than clearing
             // them.
-            if (string.IsNullOrEmpty(selectedUsername))
+            if (string.IsNullOrEmpty(selectedUsername) || User == null)
             {
                 return;
             }
