@@ -93,17 +93,16 @@ namespace MitaVik.Mobile.PasswordSafe.ViewModels
 
             _cancellationTokenSource?.Cancel();
             _cancellationTokenSource = new CancellationTokenSource();
+            // The token is taken before the task starts, so it belongs to this call's source.
+            var cancellationToken = _cancellationTokenSource.Token;
             var passwordStrengthResult = await Task.Run(() =>
             {
-                // The token is read inside the task from the field, so it belongs to whichever
-                // source is current when the task runs.
-                var cancellationToken = _cancellationTokenSource.Token;
                 var rtnPasswordStrengthResult = _passwordStrengthService.EvaluatePasswordStrength(newPassword);
                 // Thrown after evaluation, so a superseded call ends in OperationCanceledException
                 // and never reaches the property updates.
                 cancellationToken.ThrowIfCancellationRequested();
                 return rtnPasswordStrengthResult;
-            }).ConfigureAwait(false);
+            }).ConfigureAwait(true);
 
             // Maps result 0 to 4 onto 0.2 to 1.0, e.g. result 2 gives 0.2 * 3 = 0.6, so even the
             // weakest password shows a partly filled bar.
