@@ -9,7 +9,7 @@ namespace MitaVik.Mobile.PasswordSafe.Views.CustomCells
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PasswordSuggestionViewCell : BaseViewCell
     {
-        public static BindableProperty HasContextualActionsProperty;
+        public static BindableProperty HasContextualActionsProperty = BindableProperty.Create(nameof(HasContextualActions), typeof(bool), typeof(PasswordSuggestionViewCell), false);
 
         public PasswordSuggestionViewCell()
         {
