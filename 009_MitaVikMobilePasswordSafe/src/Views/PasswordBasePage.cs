@@ -58,9 +58,11 @@ namespace MitaVik.Mobile.PasswordSafe.Views
         
 		public virtual void SetContent(object value)
 		{
-			// A value of another type becomes null here, and the overload below then fails on
-			// value.PasswordEntry.
-			SetContent(value as PasswordPageParameters);
+			// Only a PasswordPageParameters value is passed on to the overload below.
+			if (value is PasswordPageParameters parameters)
+			{
+				SetContent(parameters);
+			}
 		}
 
 		public virtual void SetContent(PasswordPageParameters value)
