@@ -14,12 +14,12 @@ namespace MitaVik.Mobile.PasswordSafe.Views
         private Action<UserAction, PasswordEntry> _onFinished;
         private bool _navigationSourceIsRegistration;
 
-        public string Url { set => _url = value; }
-        public string Username { set => _username = value; }
-        public string Password { set => _password = value; }
-        public string Title { set => _title = value; }
-        public bool SetReadOnly { set => _setReadOnly = value; }
-        public Action<UserAction, PasswordEntry> OnFinished { set => _onFinished = value; }
-        public bool NavigationSourceIsRegistration { set => _navigationSourceIsRegistration = value; }
+        public string Url { get => _url; set => _url = value; }
+        public string Username { get => _username; set => _username = value; }
+        public string Password { get => _password; set => _password = value; }
+        public string Title { get => _title; set => _title = value; }
+        public bool SetReadOnly { get => _setReadOnly; set => _setReadOnly = value; }
+        public Action<UserAction, PasswordEntry> OnFinished { get => _onFinished; set => _onFinished = value; }
+        public bool NavigationSourceIsRegistration { get => _navigationSourceIsRegistration; set => _navigationSourceIsRegistration = value; }
     }
 }
