@@ -11,8 +11,8 @@ namespace MitaVik.Mobile.PasswordSafe.Views
         private string _defaultUsername;
         private IReadOnlyCollection<PasswordEntry> _excludedPasswords;
 
-        public TaskCompletionSource<UserAction> Finished { set => _finished = value; }
-        public string DefaultUsername { set => _defaultUsername = value; }
-        public IReadOnlyCollection<PasswordEntry> ExcludedPasswords { set => _excludedPasswords = value; }
+        public TaskCompletionSource<UserAction> Finished { get => _finished; set => _finished = value; }
+        public string DefaultUsername { get => _defaultUsername; set => _defaultUsername = value; }
+        public IReadOnlyCollection<PasswordEntry> ExcludedPasswords { get => _excludedPasswords; set => _excludedPasswords = value; }
     }
 }
