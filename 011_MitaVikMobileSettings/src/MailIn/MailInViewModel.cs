@@ -129,6 +129,12 @@ namespace MitaVik.Mobile.Settings.MailIn
                 // The session is updated only after a successful post, so it keeps following the
                 // server.
                 _sessionData.Instance.MailIn.IsActive = value;
+
+                // The switch may have been changed while the post was pending; send that state too.
+                if (MailInActivated != value)
+                {
+                    await SyncToServer(MailInActivated);
+                }
             }
             catch (Exception e)
             {
