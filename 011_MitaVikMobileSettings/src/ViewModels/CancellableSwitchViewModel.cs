@@ -107,6 +107,7 @@ namespace MitaVik.Mobile.Settings.ViewModels
 				//Revert flip.
 				IsEnabled = false;
 
+			_taskOfSwitchTurnedOn = null;
 			await FinishEditing();
 		}
 
@@ -119,6 +120,7 @@ namespace MitaVik.Mobile.Settings.ViewModels
 				//Revert flip.
 				IsEnabled = true;
 
+			_taskOfSwitchTurnedOff = null;
 			await FinishEditing();
 		}
 	}
