@@ -151,9 +151,19 @@ namespace MitaVik.Mobile.Settings.ViewModels.Language
 				if (_customerSepcificconfigurations.Features.SettingsLanguageSync)
 				{
 					IsBusy = true;
-					// The language is synced to the server only when the feature is on; IsBusy is
-					// not reset if the post throws.
-					await _restService.Post<LanguageRTO>(_environmentOptions.ApiRoutes.SettingsLanguageUpdate, dto);
+					// The language is synced to the server only when the feature is on; if the post
+					// fails, the stored language stays marked and the list selection is cleared.
+					try
+					{
+						await _restService.Post<LanguageRTO>(_environmentOptions.ApiRoutes.SettingsLanguageUpdate, dto);
+					}
+					catch (Exception)
+					{
+						IsBusy = false;
+						ClearList?.Invoke();
+						SetCurrentLanguage(_settingsService.LoadSettings().Language);
+						return;
+					}
 					//Should be not problematic, becuase the next forced actions is a logout and then all is getting renewed there
 					IsBusy = false;
 				}
