@@ -71,7 +71,7 @@ public async Task ChangePasswordAsync(string newPassword, string confirmPassword
             // now holds.
             await _offlineStorage.SaveLoginCredentialsAsync(
                 _sessionData.UserLogin,
-                _sessionData.UserPassword,
+                newPassword,
                 verifier.Salt);
         }
     }
