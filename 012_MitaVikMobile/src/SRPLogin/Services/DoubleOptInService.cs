@@ -73,7 +73,7 @@ namespace MitaVik.Mobile.SRPLogin.Services
             Guard.HasSizeEqualTo(otpCode, OptInConfirmationCodeLength, nameof(otpCode));
 
             var registerInResult =
-                await _restService.PostAsync<RegisterInRequestRTO, ConfirmRTO>($"{_environmentOptions.CnService}register/out/",
+                await _restService.PostAsync<RegisterInRequestRTO, ConfirmRTO>($"{_environmentOptions.CnService}register/in/",
                                                                                    new RegisterInRequestRTO
                                                                                    {
                                                                                        Code = otpCode,
