@@ -206,7 +206,7 @@ namespace MitaVik.Mobile.SRPLogin.Services
                         var selectedFile = _session.Current?.Files.First(f => f.Value.Id == safeScanner.ScanResult.fileId).Value;
                         if (selectedFile?.ProjectType == "GP" || selectedFile?.ProjectType == "TEAMS3")
                         {
-                            var query = new WebUrlBuilder(new Uri($"{medicalSafeUrl?.ToString() ?? _environmentOptions.MedicalSafeLoginUrl}/"))
+                            var query = new WebUrlBuilder(new Uri($"{medicalSafeUrl ?? _environmentOptions.MedicalSafeLoginUrl}/"))
                                        .Build();
                             var redirectPath = $"file-menu-medical";
                             var redirectUrl = _urlService.BuildInternalUrl(redirectPath, query);
