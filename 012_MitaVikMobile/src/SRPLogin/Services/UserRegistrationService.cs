@@ -66,7 +66,8 @@ namespace MitaVik.Mobile.SRPLogin.Services
                 passwordHidden = true,
                 languageCode = _localize.CurrentCultureInfo.TwoLetterISOLanguageName.ToUpper(),
                 showWelcomeScreen = true,
-                timezoneOffset = DateTimeZoneProviders.Tzdb.GetSystemDefault().MaxOffset.Seconds / 60
+                timezoneOffset = DateTimeZoneProviders.Tzdb.GetSystemDefault()
+                                                      .GetUtcOffset(SystemClock.Instance.GetCurrentInstant()).Seconds / 60
             };
 
             var createUser = await _restService.PostAsync<CreateUserRTO, StatusRTO>(
@@ -75,7 +76,11 @@ namespace MitaVik.Mobile.SRPLogin.Services
 
             // Known server messages map to exceptions. An unmatched message, or a null Rto, falls
             // through to the generic check below.
-            if (createUser.Response.StatusCode == HttpStatusCode.BadRequest)
+            if (createUser.Rto?.message == null)
+            {
+                // Nothing to match; the generic check below applies.
+            }
+            else if (createUser.Response.StatusCode == HttpStatusCode.BadRequest)
             {
                 if (createUser.Rto.message.Contains("InvalidSaltException"))
                 {
