@@ -229,11 +229,11 @@ private async Task PerformLogin(string username, string password, Authentication
                     offlineCredentials = await _offlineStorage.LoadLoginCredentialsAsync();
                 }
 
-                // A fresh salt is generated only for an offline login with nothing stored. Every
-                // other case takes the stored salt.
-                var salt = (offlineLogin && offlineCredentials == null)
+                // A fresh salt is generated whenever nothing is stored. Every other case takes
+                // the stored salt.
+                var salt = (offlineCredentials == null)
                     ? _srpService.GenerateSalt()
-                    : offlineCredentials!.Salt;
+                    : offlineCredentials.Salt;
 
                 await _loginService.LoginAsync(
                     username,
