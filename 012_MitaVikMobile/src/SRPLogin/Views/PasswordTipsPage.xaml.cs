@@ -47,12 +47,14 @@ namespace MitaVik.Mobile.SRPLogin.Views
         public void PrepareContent()
         {
             PasswordTipsCancelButton.Text = AppResources.SRPLoginModuleResources.TwoFactor_CancelButton;
-            // Each call adds another Pressed handler and none is ever removed, so several
-            // SetContent calls stack pops on a single press.
-            PasswordTipsCancelButton.Pressed += (sender, e) =>
-            {
-                Device.BeginInvokeOnMainThread(async () => { await Navigation.PopAsync(); });
-            };
+            // The Pressed handler is removed before it is added, so it is attached only once.
+            PasswordTipsCancelButton.Pressed -= OnPasswordTipsCancelButtonPressedOnce;
+            PasswordTipsCancelButton.Pressed += OnPasswordTipsCancelButtonPressedOnce;
+        }
+
+        private void OnPasswordTipsCancelButtonPressedOnce(object sender, EventArgs e)
+        {
+            Device.BeginInvokeOnMainThread(async () => { await Navigation.PopAsync(); });
         }
     }
 }
