@@ -86,7 +86,7 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.Services
             {
                 languageCode = _localize.CurrentCultureInfo.TwoLetterISOLanguageName,
                 showWelcomeScreen = false,
-                timezoneOffset = (DateTime.Now - DateTime.UtcNow).Hours,
+                timezoneOffset = TimeZoneInfo.Local.GetUtcOffset(DateTime.UtcNow).Hours,
                 passwordHidden = true,
                 username = srpVerifierCalculator.Username,
                 salt = verifier.Salt,
