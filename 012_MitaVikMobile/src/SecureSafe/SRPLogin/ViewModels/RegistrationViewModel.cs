@@ -79,11 +79,18 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.ViewModels
 
         #endregion
 
-        protected override Task DoExecuteRegisterAsync()
+        protected override async Task DoExecuteRegisterAsync()
         {
             // IsBusy is set before the delay starts, so IsEnabled turns false right away.
             IsBusy = true;
-            return Task.Delay(1000);
+            try
+            {
+                await Task.Delay(1000);
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
     }
 }
