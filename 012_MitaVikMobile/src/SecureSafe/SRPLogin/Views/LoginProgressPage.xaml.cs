@@ -66,6 +66,11 @@ namespace MitaVik.Mobile.SecureSafe.SRPLogin.Views
         protected override void OnAppearing()
         {
             base.OnAppearing();
+            if (_parameters != null && !_parameters.Offline)
+            {
+                _loginService.LoginStepEvent -= LoginStepEvent;
+                _loginService.LoginStepEvent += LoginStepEvent;
+            }
             // Waits ImageAnimationMs (250 ms) off the UI thread before building labels, so that
             // animationLayout has been measured. ComputeConstants and the offsets read its Height
             // and Width.
