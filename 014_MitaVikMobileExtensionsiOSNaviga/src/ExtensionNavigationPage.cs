@@ -35,12 +35,18 @@ namespace MitaVik.Mobile.Extensions.iOS.Navigation
 
         public void InsertPageBefore(Page page, Page before)
         {
-            _navigationStack.Push(page);
+            var pages = _navigationStack.Reverse().ToList();
+            pages.Insert(pages.IndexOf(before), page);
+            _navigationStack.Clear();
+            foreach (var p in pages) _navigationStack.Push(p);
         }
 
         public void RemovePage(Page page)
         {
-            _navigationStack.Pop();
+            var pages = _navigationStack.Reverse().ToList();
+            if (!pages.Remove(page)) return;
+            _navigationStack.Clear();
+            foreach (var p in pages) _navigationStack.Push(p);
         }
 
         /// <summary>
