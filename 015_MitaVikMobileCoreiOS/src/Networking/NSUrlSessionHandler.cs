@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -93,7 +94,7 @@ namespace MitaVik.Mobile.Core.iOS.Networking
 			// The delegate keeps a reference to this handler and reads its in-flight map and
 			// caching flag on every callback.
 			_session = NSUrlSession.FromConfiguration(config, new DataTaskDelegate(this, baseUrl, certificatePins, log), null);
-			_inflightRequests = new Dictionary<NSUrlSessionTask, InflightOperation>();
+			_inflightRequests = new ConcurrentDictionary<NSUrlSessionTask, InflightOperation>();
 			_registeredProgressCallbacks = new Dictionary<HttpRequestMessage, ProgressDelegate>();
 			// Maps a header name to the separator used between its values; User-Agent takes a
 			// space.
@@ -347,30 +348,41 @@ namespace MitaVik.Mobile.Core.iOS.Networking
 				{
 					inflight.FutureResponse.TrySetResult(new HttpResponseMessage(System.Net.HttpStatusCode.Forbidden));
 					inflight.IsCompleted = true;
+					_certificatePinningDidFail = false;
 				}
 
-				// Transport errors go to the body stream, because the response future may already
-				// hold a delivered response.
+				// Transport errors go to the body stream, and fail the response future unless it
+				// already holds a response or the request was cancelled.
 				if (error != null)
 				{
 					// check for known error codes and throw more meaningful exceptions 
 					if (error.Domain == CoreFoundation.CFNetworkError.ErrorDomain)
 					{
-						// Only host lookup failures fail the body among CFNetwork errors; the
-						// others are just logged with their recovery suggestion.
+						// Host lookup failures get a dedicated message; the others are logged
+						// with their recovery suggestion and fail the body.
 						if (error.Code == (nint)CFNetworkErrors.CannotFindHost)
 						{
 							inflight.ResponseBody.SetException(new Exception("Server Not Found Error"));
 						}
-						else if (error.LocalizedRecoverySuggestion != null)
+						else
 						{
-							_log.DebugFormat(error.LocalizedRecoverySuggestion);
+							if (error.LocalizedRecoverySuggestion != null)
+							{
+								_log.DebugFormat(error.LocalizedRecoverySuggestion);
+							}
+
+							inflight.ResponseBody.SetException(new Exception($"Error Occurred in Request: {error}"));
 						}
 					}
 					// other error code
 					else
 					{
 						inflight.ResponseBody.SetException(new Exception($"Error Occurred in Request: {error}"));
+					}
+
+					if (!inflight.CancellationToken.IsCancellationRequested)
+					{
+						inflight.FutureResponse.TrySetException(new Exception($"Error Occurred in Request: {error}"));
 					}
 
 					inflight.IsCompleted = true;
