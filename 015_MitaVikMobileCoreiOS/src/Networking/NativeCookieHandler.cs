@@ -38,16 +38,18 @@ namespace MitaVik.Mobile.Core.iOS.Networking
 		public void AddCookie(Cookie cookie)
 		{
 			// The cookie's Domain fills both the origin URL and the domain keys, and the expiry is
-			// stored as a UTC date string.
-			CookieStorage.SetCookie(new NSHttpCookie(new NSMutableDictionary() {
+			// stored as a UTC date, left out for session cookies.
+			var properties = new NSMutableDictionary() {
 				{ NSHttpCookie.KeyName , NSString.FromObject(cookie.Name) },
 				{ NSHttpCookie.KeyValue , NSString.FromObject(cookie.Value) },
 				{ NSHttpCookie.KeyOriginUrl , NSString.FromObject(cookie.Domain) },
 				{ NSHttpCookie.KeyPath , NSString.FromObject(cookie.Path) },
 				{ NSHttpCookie.KeyVersion , NSString.FromObject(1) },
-				{ NSHttpCookie.KeyDomain , NSString.FromObject(cookie.Domain) },
-				{ NSHttpCookie.KeyExpires , NSString.FromObject(cookie.Expires.ToUniversalTime().ToString()) }
-			}));
+				{ NSHttpCookie.KeyDomain , NSString.FromObject(cookie.Domain) }
+			};
+			if (cookie.Expires != DateTime.MinValue)
+				properties.Add(NSHttpCookie.KeyExpires, (NSDate)cookie.Expires.ToUniversalTime());
+			CookieStorage.SetCookie(new NSHttpCookie(properties));
 		}
 
 		/// <summary>
