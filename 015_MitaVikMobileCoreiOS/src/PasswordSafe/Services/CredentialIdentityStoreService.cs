@@ -36,7 +36,7 @@ namespace MitaVik.Mobile.Core.iOS.PasswordSafe.Services
             // Grouping by the item itself merges items that compare equal and keeps the last one
             // of each group, so duplicates are registered once.
             var list = passwordList.SelectMany(c => c.Items)
-                            .Where(item => item.IsPassword)
+                            .Where(item => item.IsPassword && !string.IsNullOrWhiteSpace(item.Url))
                             .GroupBy(item => item)
                             .Select(item => item.Last()).ToList();
             
