@@ -111,6 +111,7 @@ namespace MitaVik.Mobile.Core.iOS.Storage
             // a reset.
             async Task<Tuple<string, string>> GetStringFromKeyChain(string keyChainKey = null)
             {
+                bool isRetry = keyChainKey != null;
                 if (keyChainKey == null) keyChainKey = key;
                 bool keyExists = await ((ISecureStorage)this).ExistsAsync(keyChainKey);
                 if (!keyExists)
@@ -179,7 +180,7 @@ namespace MitaVik.Mobile.Core.iOS.Storage
                         }
                         else
                         {
-                            if (requireAcl && throwOnAuthenticationError)
+                            if (requireAcl && throwOnAuthenticationError && !isRetry)
                             {
                                 // security requirements, retry once to force prompt
                                 _customerSpecificConfigurations.ResetSecureStorage();
