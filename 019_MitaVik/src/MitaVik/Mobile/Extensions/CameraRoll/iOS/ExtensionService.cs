@@ -62,7 +62,7 @@ namespace MitaVik.Mobile.Extensions.CameraRoll.iOS
                 // GetFileName drops any directory part of the suggested name, so the file stays in
                 // the export folder; "." and ".." are skipped for the same reason.
                 var fileName = Path.GetFileName(itemProvider.SuggestedName);
-                if (fileName == "." || fileName == "..")
+                if (string.IsNullOrEmpty(fileName) || fileName == "." || fileName == "..")
                     continue;
 
                 var path = Path.Combine(exportFolder.Path, fileName);
@@ -117,10 +117,17 @@ namespace MitaVik.Mobile.Extensions.CameraRoll.iOS
                     awaiter.TrySetException(new NSErrorException(error));
                 else
                 {
-                    // Assumes the loaded item is a file URL; any other type makes this cast throw.
-                    await WriteFile((NSUrl) type, path, cancellationToken);
+                    try
+                    {
+                        // Assumes the loaded item is a file URL; any other type makes this cast throw.
+                        await WriteFile((NSUrl) type, path, cancellationToken);
 
-                    awaiter.TrySetResult(true);
+                        awaiter.TrySetResult(true);
+                    }
+                    catch (Exception ex)
+                    {
+                        awaiter.TrySetException(ex);
+                    }
                 }
             });
             
