@@ -79,8 +79,11 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
             Control.RightViewMode = UITextFieldViewMode.Always;     
             Control.Layer.BorderColor = Color.FromHex("#E9E9E9").ToCGColor();
 
-            // Throws when NewElement is null, because ApplyAltText reads properties of the picker.
-            ApplyAltText((BindablePicker) e.NewElement);
+            // Skipped when NewElement is null, because ApplyAltText reads properties of the picker.
+            if (e.NewElement is BindablePicker newPicker)
+            {
+                ApplyAltText(newPicker);
+            }
 
             // Subscribes only when the renderer first gets an element, so handlers are never added
             // twice.
