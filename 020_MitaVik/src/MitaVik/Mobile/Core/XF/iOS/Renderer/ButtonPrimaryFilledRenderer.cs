@@ -21,7 +21,10 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
         protected override void OnElementChanged(ElementChangedEventArgs<Button> e)
         {
             base.OnElementChanged(e);
-            SetBackgroundColor();
+            if (e.NewElement != null)
+            {
+                SetBackgroundColor();
+            }
         }
 
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs args)
