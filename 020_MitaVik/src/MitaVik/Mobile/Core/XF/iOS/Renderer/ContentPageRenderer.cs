@@ -160,9 +160,14 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
                         }
                     }
 
+                    // When the item is no longer on the right, an earlier pass has already moved
+                    // it to the left, so it is kept where it is.
+                    if (navigationItem.RightBarButtonItem == null)
+                    {
+                        return;
+                    }
+
                     navigationItem.LeftBarButtonItem = null;
-                    // Assumes the single toolbar item is on the right; when it is not, this line
-                    // throws.
                     navigationItem.RightBarButtonItem.TintColor = UIColor.White;
 
                     if (navigationItem.LeftBarButtonItem == null || navigationItem.LeftBarButtonItems.Length == 0)
@@ -288,6 +293,7 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
                     AccessibilityLabel = toolbarItemInfo.Label,
                     AccessibilityValue = toolbarItemInfo.Text != null ? toolbarItemInfo.Text : string.Empty,
                     AccessibilityIdentifier = toolbarItemInfo.Text,
+                    Title = icon == null ? toolbarItemInfo.Text : null,
                     Tag = tag
                 };
 
@@ -300,15 +306,10 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
                     TextShadowColor = Color.White.ToUIColor()
                 }, UIControlState.Normal);
 
-                // Until a secondary item has been seen, each new button replaces the right-side
-                // array instead of adding to it.
-                if (setToRight)
+                // Buttons for items that stay on the right are appended to the right-side array.
+                if (toolbarItem.Order != ToolbarItemOrder.Primary)
                 {
-                    NavigationItem.RightBarButtonItems = NavigationItem.RightBarButtonItems?.Append(barButton).ToArray();
-                }
-                else
-                {
-                    NavigationItem.RightBarButtonItems = new[] { barButton };
+                    NavigationItem.RightBarButtonItems = (NavigationItem.RightBarButtonItems ?? new UIBarButtonItem[0]).Append(barButton).ToArray();
                 }
 
                 ToolbarItemOrder toolbarPosition;
@@ -348,9 +349,9 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
                     continue;
                 }
 
-                // Only one left item is kept when no right button was placed before it; otherwise
-                // buttons are added to the left list.
-                if (lastButton == null || this.NavigationItem.LeftBarButtonItem != null)
+                // A single left item is set while the left side is empty and no right button was
+                // placed before it; otherwise buttons are added to the left list.
+                if (lastButton == null && this.NavigationItem.LeftBarButtonItem == null)
                 {
                     this.NavigationItem.LeftBarButtonItem = barButton;
 
