@@ -164,9 +164,9 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
             _trackColor.SetFill();
             customSliderPath.Fill();
 
-            // A fixed knob at the track's left end, drawn in the knob colour before the moving
+            // A knob at the moving knob's position, drawn in the knob colour before the moving
             // one.
-            CGRect customCircle = new CGRect(17 * xW,
+            CGRect customCircle = new CGRect(27 * xW + _knobXPosition * xW,
                 9 * yH,
                 CircleDiameter * xW,
                 CircleDiameter * yH
