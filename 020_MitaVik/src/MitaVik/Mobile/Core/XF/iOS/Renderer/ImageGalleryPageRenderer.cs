@@ -34,9 +34,9 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
         {
             base.OnElementChanged(e);
 
-            // Throws if the parameterless constructor was used, because the styling service is
-            // then null.
-            if (_applicationStylingService.GetValue("Renderers.ImageGalleryPageRenderer.DisplayCloseButton", false) == true) // New nav bar
+            // If the parameterless constructor was used, the styling service is null and the
+            // default styling is kept.
+            if (_applicationStylingService?.GetValue("Renderers.ImageGalleryPageRenderer.DisplayCloseButton", false) == true) // New nav bar
             {
                 if (NavigationController != null && NavigationController.NavigationBar != null)
                 {
