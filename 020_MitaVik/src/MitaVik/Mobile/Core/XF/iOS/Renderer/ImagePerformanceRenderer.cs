@@ -11,6 +11,8 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
     {
         private float _lastRenderedWidth;
         private float _lastRenderedHeight;
+        private UIImage _originalImage;
+        private UIImage _optimizedImage;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void OnElementChanged(ElementChangedEventArgs<Image> e)
@@ -60,9 +62,14 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
                     _lastRenderedHeight = height;
 
                     // Resize image to target dimensions
-                    UIImage optimizedImage = imageView.Image.ScaleToSize(targetSize);
-                    // The scaled image replaces the original, so later resizes work from an image
-                    // that has already been scaled.
+                    if (!ReferenceEquals(imageView.Image, _optimizedImage))
+                    {
+                        _originalImage = imageView.Image;
+                    }
+                    UIImage optimizedImage = _originalImage.ScaleToSize(targetSize);
+                    // The scaled image is shown while the original is kept, so later resizes
+                    // work from the original image.
+                    _optimizedImage = optimizedImage;
                     imageView.Image = optimizedImage;
                 }
             }
