@@ -47,11 +47,12 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer.Lottie
 
                 animation.CompletionBlock = AnimationCompletionBlock;
 
-                // The native control is installed once; later runs keep the existing Control.
-                if (Control == null)
+                // The native control is installed on every run; a previous Control is detached first.
+                if (Control != null)
                 {
-                    SetNativeControl(animation);
+                    Control.RemoveFromSuperview();
                 }
+                SetNativeControl(animation);
 
                 e.NewElement.PlayRequested += (sender, s) => animation.Play();
 
