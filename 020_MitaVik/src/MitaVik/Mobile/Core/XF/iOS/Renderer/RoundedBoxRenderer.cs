@@ -9,10 +9,18 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
 {
     public class RoundedBoxRenderer : BoxRenderer
     {
+        private CALayer _layer;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void OnElementChanged(ElementChangedEventArgs<Xamarin.Forms.BoxView> e)
         {
             base.OnElementChanged(e);
+
+            var box = e.NewElement as RoundedBox;
+            if (box != null)
+            {
+                UpdateCornerRadius(box);
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -29,6 +37,16 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void LayoutSubviews()
+        {
+            base.LayoutSubviews();
+            // The view has no size yet when the element is attached, so the layer takes the
+            // bounds here.
+            if (_layer != null)
+                _layer.Frame = this.NativeView.Bounds;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateCornerRadius(RoundedBox box)
         {
             try
@@ -37,7 +55,7 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
                 // A new layer is added on every corner-radius change, and earlier layers are not
                 // removed.
                 var layer = new CALayer();
-                // The layer gets the bounds at this moment and does not follow later size changes.
+                // The layer gets the bounds at this moment; LayoutSubviews resizes the latest one.
                 layer.Frame = this.NativeView.Bounds;
                 layer.CornerRadius = box.CornerRadius;
                 layer.BorderWidth = box.BorderThickness;
@@ -46,6 +64,7 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
                 layer.BorderColor = box.BorderColor.ToCGColor();
                 layer.BackgroundColor = box.Color.ToCGColor();
                 this.NativeView.Layer.InsertSublayer(layer, 0);
+                _layer = layer;
             }
             catch
             {
