@@ -68,7 +68,7 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
                     {
                         IsSuggestionListOpen = false;
                     }
-                    else if (_suggestionsTableSource.Items.Any())
+                    else if (_suggestionsTableSource.Items?.Any() == true)
                     {
                         IsSuggestionListOpen = true;
                     }
