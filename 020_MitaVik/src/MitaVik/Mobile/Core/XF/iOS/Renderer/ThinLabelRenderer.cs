@@ -14,6 +14,9 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
         {
             base.OnElementChanged(e);
 
+            if (e.NewElement == null)
+                return;
+
             // Text, font and colour are fixed here when the element is attached, so later changes
             // to Text do not update it.
             Control.AttributedText = new Foundation.NSAttributedString(e.NewElement.Text, UIFont.FromName("Roboto-Condensed-Light", 18), UIColor.White);
