@@ -71,9 +71,9 @@ namespace MitaVik.Mobile.Core.iOS
         {
             get
             {
-                // The cast binds before the multiplication, so the height is truncated to an int
-                // first and then doubled, e.g. 667.5 becomes 1334.
-                return (int)UIScreen.MainScreen.Bounds.Height * 2;
+                // The product is cast, so a fractional height is doubled before it is truncated,
+                // e.g. 667.5 becomes 1335.
+                return (int)(UIScreen.MainScreen.Bounds.Height * 2);
             }
         }
 
