@@ -62,6 +62,7 @@ namespace MitaVik.Mobile.Core.iOS.Extensions
             popoverController.PreferredContentSize = popoverController.GetViewHeight();
 
             var popover = popoverController.PopoverPresentationController;
+            popover.Delegate = popoverController;
             popover.PermittedArrowDirections = UIPopoverArrowDirection.Up;
             popover.SourceView = parentController.View;
             // The anchor sits at the horizontal centre of the item's image and 12 points above the
