@@ -25,8 +25,7 @@ namespace PrilaDex.Gestures
 
 
         /// <summary>
-        /// Removes every native recognizer whose kind and Id match any gesture still listed on the
-        /// view, not only the one passed in.
+        /// Removes every native recognizer whose kind and Id match the gesture passed in.
         /// </summary>
         public void RemoveRecognizer(BaseGestureRecognizer recognizer)
         {
@@ -39,7 +38,7 @@ namespace PrilaDex.Gestures
             // zero times.
             foreach (UIGestureRecognizer native in renderer.NativeView.GestureRecognizers ?? new UIGestureRecognizer[0])
             {
-                foreach (var r in recognizers)
+                if (recognizer.Recognizer is IGestureRecognizer r)
                 {
                     if (IsNativeEqualsToRecognizer(native, r))
                     {
