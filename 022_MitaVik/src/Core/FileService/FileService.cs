@@ -170,7 +170,7 @@ namespace MitaVik.Core.FileService
         public async Task Rename(IFile file, string name, CancellationToken cancellationToken)
         {
             // Renames within the file's current directory; a clash yields "name (2).ext" built
-            // from the old name, not the requested one.
+            // from the requested name.
             await InternalMove(file, new FileInfo(file.Path).Directory.FullName, name, cancellationToken, NameCollisionOption.GenerateUniqueName);
         }
 
@@ -196,15 +196,16 @@ namespace MitaVik.Core.FileService
             await cancellationToken.SwitchOffMainThreadAsync();
 
             int num = 1;
+            var requestedName = candidateName;
             while(true)
             {
                 cancellationToken.ThrowIfCancellationRequested();
 
-                // From the second try on, the candidate comes from the file's original name, so a
-                // caller's new name is dropped after the first clash.
+                // From the second try on, the candidate comes from the requested name with a
+                // number added.
                 if (num > 1)
                 {
-                    candidateName = string.Format(CultureInfo.InvariantCulture, "{0} ({1}){2}", System.IO.Path.GetFileNameWithoutExtension(file.Path), (object)num, System.IO.Path.GetExtension(file.Path));
+                    candidateName = string.Format(CultureInfo.InvariantCulture, "{0} ({1}){2}", System.IO.Path.GetFileNameWithoutExtension(requestedName), (object)num, System.IO.Path.GetExtension(requestedName));
                 }
 
                 var fullPath = System.IO.Path.Combine(folderPath, candidateName);
