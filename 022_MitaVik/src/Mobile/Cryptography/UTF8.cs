@@ -21,12 +21,11 @@ namespace MitaVik.Mobile.Cryptography
         }
 
         /// <summary>
-        /// The bytes are decoded as UTF-8 text first and re-encoded, so bytes that are not valid
-        /// UTF-8 do not round-trip.
+        /// The bytes are encoded directly, so any bytes round-trip.
         /// </summary>
         public static string ToBase64String(byte[] bytes)
         {
-            return ToBase64String(StringFromByteArray(bytes));
+            return Convert.ToBase64String(bytes);
         }
 
         public static string ToBase64String(string text)
