@@ -46,8 +46,9 @@ namespace MitaVik.Mobile.FileSafe.Model
         {
             if (path.IsNullOrEmpty())
                 return "";
-            // "a.tar.gz" gives "gz", and a path with no dot returns the whole path.
-            return path.Split('.').Last();
+            // "a.tar.gz" gives "gz", and a file name with no dot returns "".
+            var name = GetName(path);
+            return name.IndexOf('.') >= 0 ? name.Split('.').Last() : "";
         }
     }
 }
