@@ -52,7 +52,9 @@ namespace MitaVik.Mobile.PasswordSafe.Extentions
         public static string GetStringFirstCharacter(string text)
         {
             // Takes a whole grapheme cluster, so accents and surrogate pairs stay intact; a null
-            // or empty Title throws.
+            // or empty Title gives an empty string.
+            if (string.IsNullOrEmpty(text))
+                return string.Empty;
             return System.Globalization.StringInfo.GetNextTextElement(text, 0).ToUpperInvariant();
         }
     }
