@@ -365,7 +365,9 @@ namespace Org.Opencv.Imgcodecs
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_filename);
 				__args [1] = new JniArgumentValue (native_mats);
-				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
+				bool __ret = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
+				CopyBackMats (native_mats, mats);
+				return __ret;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_filename);
 				// Local references are limited per native frame, so each one made for a call is
@@ -388,12 +390,26 @@ namespace Org.Opencv.Imgcodecs
 				__args [0] = new JniArgumentValue (native_filename);
 				__args [1] = new JniArgumentValue (native_mats);
 				__args [2] = new JniArgumentValue (flags);
-				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
+				bool __ret = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
+				CopyBackMats (native_mats, mats);
+				return __ret;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_filename);
 				JNIEnv.DeleteLocalRef (native_mats);
 				GC.KeepAlive (mats);
 			}
+		}
+
+		static void CopyBackMats (IntPtr native_mats, IList<Org.Opencv.Core.Mat> mats)
+		{
+			if (mats == null || mats is JavaList<Org.Opencv.Core.Mat> || mats.IsReadOnly)
+				return;
+			var filled = JavaList<Org.Opencv.Core.Mat>.FromJniHandle (native_mats, JniHandleOwnership.DoNotTransfer);
+			if (filled == null)
+				return;
+			mats.Clear ();
+			foreach (var m in filled)
+				mats.Add (m);
 		}
 
 		[Register ("imwrite", "(Ljava/lang/String;Lorg/opencv/core/Mat;)Z", "")]
