@@ -315,9 +315,13 @@ namespace EvviRa.Bookmarks {
 			}
 
 			/// <summary>
-			/// Stores the changed list; this class gives no public accessor for it.
+			/// Stores the changed list; handlers read it through P0.
 			/// </summary>
 			global::System.Collections.Generic.IList<global::EvviRa.Bookmarks.Bookmark> p0;
+
+			public global::System.Collections.Generic.IList<global::EvviRa.Bookmarks.Bookmark> P0 {
+				get { return p0; }
+			}
 		}
 
 		/// <summary>
