@@ -275,7 +275,7 @@ namespace Com.Evvira.UI.Tabs
 			const string __id = "getTabBarItem.(Lcom/evvira/ui/DocumentDescriptor;)Lcom/evvira/ui/tabs/PdfTabBarItem;";
 			var __args = stackalloc JniArgumentValue [1];
 			// A null descriptor is sent as a Java null.
-			__args [0] = new JniArgumentValue ((documentDescriptor == null) ? IntPtr.Zero : ((global::Java.Interop.IJavaPeerable) documentDescriptor).Handle);
+			__args [0] = new JniArgumentValue ((documentDescriptor == null) ? IntPtr.Zero : ((global::Java.Interop.IJavaPeerable) documentDescriptor).PeerReference.Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			// A Java null result comes back as null. Otherwise the local reference from the call
 			// is transferred to the returned wrapper.
@@ -582,6 +582,7 @@ namespace Com.Evvira.UI.Tabs
 			bool handled;
 			public bool Handled {
 				get { return handled; }
+				set { handled = value; }
 			}
 
 			global::Com.Evvira.UI.Tabs.PdfTabBarItem p0;
@@ -598,6 +599,7 @@ namespace Com.Evvira.UI.Tabs
 			bool handled;
 			public bool Handled {
 				get { return handled; }
+				set { handled = value; }
 			}
 
 			global::Com.Evvira.UI.Tabs.PdfTabBarItem p0;
