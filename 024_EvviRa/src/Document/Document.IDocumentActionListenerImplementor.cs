@@ -14,6 +14,7 @@ namespace EvviRa.Document {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.document']/interface[@name='DocumentActionListener']/method[@name='onExecuteAction' and count(parameter)=1 and parameter[1][@type='com.evvira.annotations.actions.Action']]"
 		public bool Handled {
 			get { return handled; }
+			set { handled = value; }
 		}
 
 		public DocumentActionEventArgs (bool handled, global::EvviRa.Annotations.Actions.Action p0)
