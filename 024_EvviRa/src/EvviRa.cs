@@ -377,8 +377,9 @@ namespace EvviRa
 				// swaps the delegate without creating a second object.
 				var __v = ImplGetLocalizedQuantityString;
 				if (__v == null) {
-					__v = new global::EvviRa.Listeners.ILocalizationListenerImplementor ();
+					__v = ImplGetLocalizedString ?? ImplGetLocalizedStr ?? new global::EvviRa.Listeners.ILocalizationListenerImplementor ();
 					ImplGetLocalizedQuantityString = __v;
+					SetLocalizationListener (__v);
 				}
 				// Setting null leaves the implementor in place and only clears its handler.
 				__v.GetLocalizedQuantityStringHandler = value;
@@ -386,8 +387,8 @@ namespace EvviRa
 		}
 
 		/// <summary>
-		/// Same weak holding pattern as the quantity-string slot, but kept separately, so each
-		/// handler kind has its own implementor.
+		/// Same weak holding pattern as the quantity-string slot; the slots share one implementor,
+		/// since Java holds a single localization listener.
 		/// </summary>
 		global::EvviRa.Listeners.ILocalizationListenerImplementor ImplGetLocalizedString {
 			get {
@@ -410,15 +411,16 @@ namespace EvviRa
 			set {
 				var __v = ImplGetLocalizedString;
 				if (__v == null) {
-					__v = new global::EvviRa.Listeners.ILocalizationListenerImplementor ();
+					__v = ImplGetLocalizedQuantityString ?? ImplGetLocalizedStr ?? new global::EvviRa.Listeners.ILocalizationListenerImplementor ();
 					ImplGetLocalizedString = __v;
+					SetLocalizationListener (__v);
 				}
 				__v.GetLocalizedStringHandler = value;
 			}
 		}
 
 		/// <summary>
-		/// Third separate slot; the three handler kinds never share one implementor instance.
+		/// Third slot; it shares the implementor of the other two.
 		/// </summary>
 		global::EvviRa.Listeners.ILocalizationListenerImplementor ImplGetLocalizedStr {
 			get {
@@ -441,8 +443,9 @@ namespace EvviRa
 			set {
 				var __v = ImplGetLocalizedStr;
 				if (__v == null) {
-					__v = new global::EvviRa.Listeners.ILocalizationListenerImplementor ();
+					__v = ImplGetLocalizedQuantityString ?? ImplGetLocalizedString ?? new global::EvviRa.Listeners.ILocalizationListenerImplementor ();
 					ImplGetLocalizedStr = __v;
+					SetLocalizationListener (__v);
 				}
 				__v.GetLocalizedStrHandler = value;
 			}
