@@ -366,6 +366,7 @@ namespace EvviRa.Listeners {
 
 		public bool Handled {
 			get { return handled;}
+			set { handled = value;}
 		}
 		public DocumentLongPressEventArgs (bool handled, global::EvviRa.Document.IPdfDocument p0, int p1, global::Android.Views.MotionEvent p2, global::Android.Graphics.PointF p3, global::EvviRa.Annotations.Annotation p4)
 		{
@@ -412,7 +413,7 @@ namespace EvviRa.Listeners {
 			if (__h == null)
 				return false;
 
-			// The args are built with handled set to true and expose no setter, so the value
+			// The args are built with handled set to true and subscribers may change it, so the value
 			// returned to Java is whatever the args carry after every subscriber has run.
 			var __e = new DocumentLongPressEventArgs (true, p0, p1, p2, p3, p4);
 			__h (sender, __e);
