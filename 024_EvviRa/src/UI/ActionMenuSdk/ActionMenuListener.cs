@@ -250,6 +250,7 @@ namespace EvviRa.UI.ActionMenuSdk {
 		bool handled;
 		public bool Handled {
 			get { return handled; }
+			set { handled = value; }
 		}
 
 		ActionMenu p0;
@@ -271,6 +272,7 @@ namespace EvviRa.UI.ActionMenuSdk {
 		bool handled;
 		public bool Handled {
 			get { return handled; }
+			set { handled = value; }
 		}
 
 		ActionMenu p0;
@@ -304,6 +306,7 @@ namespace EvviRa.UI.ActionMenuSdk {
 		bool handled;
 		public bool Handled {
 			get { return handled; }
+			set { handled = value; }
 		}
 
 		ActionMenu p0;
