@@ -437,12 +437,20 @@ namespace EvviRa.UI.Inspector.Views
 		}
 
 		/// <summary>
-		/// Carries the view and picked value; both are stored without public accessors.
+		/// Carries the view and picked value; both are exposed through read-only accessors.
 		/// </summary>
 		public class ColorPickerEventArgs : EventArgs
 		{
 			ColorPickerInspectorDetailView p0;
 			int p1;
+
+			public ColorPickerInspectorDetailView P0 {
+				get { return p0; }
+			}
+
+			public int P1 {
+				get { return p1; }
+			}
 
 			public ColorPickerEventArgs (ColorPickerInspectorDetailView p0, int p1)
 			{
