@@ -620,8 +620,7 @@ namespace EvviRa.UI {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/ui/PdfPasswordView", typeof (PdfPasswordView));
 
 		/// <summary>
-		/// Carries the view and the submitted password, but both are private with no accessor, so
-		/// handlers cannot read them from the args.
+		/// Carries the view and the submitted password, which handlers read through P0 and P1.
 		/// </summary>
 		public class PasswordSubmitEventArgs : EventArgs
 		{
@@ -631,7 +630,14 @@ namespace EvviRa.UI {
 				this.p1 = p1;
 			}
 			EvviRa.UI.PdfPasswordView p0;
+			public EvviRa.UI.PdfPasswordView P0 {
+				get { return p0; }
+			}
+
 			string p1;
+			public string P1 {
+				get { return p1; }
+			}
 		}
 
 		[global::Android.Runtime.Register ("com/evvira/ui/PdfPasswordView$OnPasswordSubmitListener", "", "EvviRa.UI.PdfPasswordView/IOnPasswordSubmitListenerInvoker")]
