@@ -558,14 +558,19 @@ namespace EvviRa.UI
 			}
 
 			/// <summary>
-			/// There is no setter, so handlers cannot change what OnItemClicked returns.
+			/// Handlers may set this to change what OnItemClicked returns.
 			/// </summary>
 			public bool Handled {
 				get { return handled; }
+				set { handled = value; }
 			}
 			
 			bool handled;
 			global::EvviRa.UI.Toolbar.Popup.PopupToolbarMenuItem p0;
+
+			public global::EvviRa.UI.Toolbar.Popup.PopupToolbarMenuItem P0 {
+				get { return p0; }
+			}
 		}
 
 		/// <summary>
@@ -603,8 +608,8 @@ namespace EvviRa.UI
 				// With no handlers attached the click is reported as not consumed.
 				if (__h == null)
 					return false;
-				// The args are always built with handled true, and Handled has no setter, so with
-				// at least one handler attached the Java side always sees the click as consumed.
+				// The args are built with handled true, and a handler may set Handled to false to
+				// report the click to the Java side as not consumed.
 				var __e = new PopupToolbarItemClickedEventArgs (true,  p0);
 				__h (sender, __e);
 				return __e.Handled;
