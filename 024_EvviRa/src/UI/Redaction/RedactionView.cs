@@ -856,6 +856,10 @@ namespace EvviRa.UI.Redaction {
 			{
 				this.p0 = p0;
 			}
+
+			public bool P0 {
+				get { return p0; }
+			}
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Microsoft.Design", "CA1033:InterfaceMethodsShouldBeCallableByChildTypes", Justification = "Required to maintain compatibility with Android.Runtime.IJavaObject interface.")]
