@@ -3,7 +3,7 @@ using Android.Runtime;
 namespace EvviRa.UI.SpecialMode.Controller
 {
 	[Register ("com/evvira/ui/special_mode/controller/TextSelectionController", "", "EvviRa.UI.SpecialMode.Controller.ITextSelectionControllerInvoker")]
-	internal partial interface ITextSelectionController : global::EvviRa.UI.SpecialMode.Controller.Base.IFragmentSpecialModeController
+	public partial interface ITextSelectionController : global::EvviRa.UI.SpecialMode.Controller.Base.IFragmentSpecialModeController
 	{
 
 
