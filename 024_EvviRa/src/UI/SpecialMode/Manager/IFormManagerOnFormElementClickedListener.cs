@@ -181,10 +181,11 @@ namespace EvviRa.UI.SpecialMode.Manager
         bool handled;
 
         /// <summary>
-        /// Set only by the constructor; there is no setter.
+        /// Set by the constructor; handlers may change it.
         /// </summary>
         public bool Handled {
             get { return handled; }
+            set { handled = value; }
         }
 
         global::EvviRa.Forms.FormElement formElement;
@@ -239,8 +240,8 @@ namespace EvviRa.UI.SpecialMode.Manager
             // With no handler attached, the element is reported as not clickable.
             if (__h == null)
                 return default (bool);
-            // Handled starts as true and has no setter. With any handler attached, this therefore
-            // returns true.
+            // Handled starts as true. A handler may set it to false to report the element as not
+            // clickable.
             var __e = new global::EvviRa.UI.SpecialMode.Manager.IsFormElementClickableEventArgs (true, formElement);
             __h (sender, __e);
             return __e.Handled;
