@@ -156,6 +156,25 @@ namespace MitaVik.Mobile.Tests
         }
 
         [Fact]
+        public void AnOpenInFileKeptAtTheCancelIsOfferedAgainWhenTheAppResumes()
+        {
+            using var run = AppRun.Start();
+            run.Register("alice");
+            run.Send("tap logout");
+            Directory.CreateDirectory(Path.Combine(run.Folder, "openin"));
+            File.WriteAllText(Path.Combine(run.Folder, "openin", "later.txt"), "kept");
+
+            run.StartPhone();
+            Assert.Contains("> SafePickerPage", LogIn(run));
+            run.Send("tap BUTTON_CANCEL");
+            Assert.Contains("> PasswordSafePage", run.Send("LABEL_KEEP"));
+            var screen = run.Send("home", "resume");
+            Assert.Contains("> SafePickerPage", screen);
+            run.Send("tap Private", "tap LABEL_SAVE");
+            Assert.Contains("- later.txt", run.Send("tap TAB_FILES", "tap Private"));
+        }
+
+        [Fact]
         public void WithoutAMedicalSafeAnOpenInFileIsSavedIntoThePickedSafe()
         {
             using var run = AppRun.Start();
