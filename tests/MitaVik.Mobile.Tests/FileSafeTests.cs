@@ -184,6 +184,24 @@ namespace MitaVik.Mobile.Tests
         }
 
         [Fact]
+        public void AFileGoneFromTheServerShowsTheDownloadErrorInsteadOfOpening()
+        {
+            using var run = AppRun.Start();
+            OpenPrivateSafe(run);
+            Plus(run, "LABEL_ADD_TEXT_DOCUMENT", "type TextEditorId Dear Bob", "tap LABEL_SAVE", "BUTTON_SAVE", "tap BUTTON_CLOSE");
+            LogInAgain(run);
+            run.Send("tap TAB_FILES", "tap Private");
+            var index = Index(run);
+            var note = index.Nodes.Single(n => n.Path.StartsWith("/note_"));
+            index.Nodes.Remove(note); // deleted on another device meanwhile
+            run.Server.Store.Save(User, "files", index);
+
+            var screen = run.Send($"tap {note.Name}");
+            Assert.Contains("ERROR_FILE_DOWNLOAD_TITLE", screen);
+            Assert.DoesNotContain("TextViewPage", screen);
+        }
+
+        [Fact]
         public void SaveAsClosesThePickerAndReturnsToTheFolderOrToTheDocumentUnderItsNewName()
         {
             using var run = AppRun.Start();
