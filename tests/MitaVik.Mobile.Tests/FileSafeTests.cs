@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using MitaVik.Mobile.Core.Configuration;
 using MitaVik.Mobile.Core.Exceptions.Validation;
 using MitaVik.Mobile.Core.Networking.Rest;
+using MitaVik.Mobile.Core.Session;
 using MitaVik.Mobile.Core.Session.Model;
 using MitaVik.Mobile.FileSafe.Model;
 using MitaVik.Mobile.FileSafe.Model.RTO;
@@ -244,6 +245,28 @@ namespace MitaVik.Mobile.Tests
         }
 
         [Fact]
+        public void CancellingTheCameraLetsTheSessionTimerCountAgain()
+        {
+            using var run = AppRun.Start();
+            Media(run);
+            OpenPrivateSafe(run);
+            Assert.Contains("> FolderPage", Plus(run, "LABEL_MEDIA_TAKE_PHOTO", "Cancel"));
+            Assert.False(TinyIoCContainer.Current.Resolve<ISessionTimer>().IsPaused);
+        }
+
+        [Fact]
+        public void TheOpenFilesMenuOffersTheTrashOnce()
+        {
+            using var run = AppRun.Start();
+            Media(run);
+            OpenPrivateSafe(run);
+            Photo(run, "a.png");
+            var screen = run.Send("tap a.png", "tap ...");
+            var answers = screen.Split('\n').Single(l => l.Contains("answers:"));
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(answers, "BUTTON_TRASH"));
+        }
+
+        [Fact]
         public void AFileAndAFolderAreRenamedMovedAndCopiedAndANameClashAsksFirst()
         {
             using var run = AppRun.Start();
@@ -322,6 +345,30 @@ namespace MitaVik.Mobile.Tests
             Assert.Equal(new[] { "/", "/a.png" }, Index(run).Nodes.Select(n => n.Path).OrderBy(p => p));
             Assert.Equal(Node(run, "/a.png").Size, ServerSafe(run).StorageUsed);
             Assert.Empty(Directory.GetFileSystemEntries(Path.Combine(run.Server.Store.Folder(User), "files", ServerSafe(run).Id + ".trash")));
+        }
+
+        [Fact]
+        public void AfterAFailedDeleteInTheTrashTheNextDeleteLeavesTheList()
+        {
+            using var run = AppRun.Start();
+            Media(run);
+            OpenPrivateSafe(run);
+            foreach (var name in new[] { "a.png", "b.png" })
+            {
+                Photo(run, name);
+                Menu(run, name, "BUTTON_TRASH", "LABEL_OK");
+            }
+            run.Send("tap TITLE_TRASH");
+            // Another device has already deleted a.png for good.
+            var index = Index(run);
+            index.Nodes.RemoveAll(n => n.Name == "a.png");
+            run.Server.Store.Save(User, "files", index);
+
+            Assert.Contains("ERROR_DELETE_FILESAFE_ITEM", Menu(run, "a.png", "LABEL_DELETE", "BUTTON_DELETE"));
+            Assert.Contains("- a.png", run.Send("LABEL_OK"));
+            var screen = Menu(run, "b.png", "LABEL_DELETE", "BUTTON_DELETE");
+            Assert.Contains("SUCCESS_DELETE_ITEM", screen);
+            Assert.DoesNotContain("- b.png", screen);
         }
 
         [Fact]
