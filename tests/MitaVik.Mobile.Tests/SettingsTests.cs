@@ -346,6 +346,20 @@ namespace MitaVik.Mobile.Tests
             Assert.False(run.Server.Store.Find("alice").MailInActive);
         }
 
+        /// <summary>Two quick taps, the second before the server answered the first: the server ends as the switch shows.</summary>
+        [Fact]
+        public void MailInTappedOnAndOffQuicklyEndsOffOnTheServer()
+        {
+            using var run = AppRun.Start();
+            LogIn(run);
+            Open(run, "LABEL_SETTINGS_NAVIGATION_ACCOUNT", "LABEL_SETTINGS_NAVIGATION_ACCOUNT_MAILIN");
+
+            run.Phone.Screen.Execute("tap LABEL_SETTINGS_SECURITY_MAILIN_ACTIVE"); // no wait for the app to settle
+            var screen = run.Send("tap LABEL_SETTINGS_SECURITY_MAILIN_ACTIVE");
+            Assert.EndsWith(": off", SwitchLine(screen, "LABEL_SETTINGS_SECURITY_MAILIN_ACTIVE"));
+            Assert.False(run.Server.Store.Find("alice").MailInActive);
+        }
+
         [Fact]
         public void RecoveryCodeShowsTheServersCodeInSixChunks()
         {
