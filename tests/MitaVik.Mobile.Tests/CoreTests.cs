@@ -8,6 +8,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using MitaVik.Core.FileService;
 using MitaVik.Mobile.Core;
 using MitaVik.Mobile.Core.Configuration;
 using MitaVik.Mobile.Core.Networking.Rest;
@@ -218,6 +219,20 @@ namespace MitaVik.Mobile.Tests
             Assert.Equal(before.SharedSecret, after.SharedSecret);
             Assert.Equal(before.FileSafes.Select(s => s.Id), after.FileSafes.Select(s => s.Id));
             Assert.NotEmpty(after.FileSafes);
+        }
+
+        [Fact]
+        public void ALocalFileRenamedOntoATakenNameKeepsTheNewNameWithANumber()
+        {
+            using var run = AppRun.Start();
+            var files = Resolve<IFileService>();
+            var renamed = OnMain(run, () => files.CreateTempFileAsync("a.txt", "/docs", CancellationToken.None));
+            OnMain(run, () => files.CreateTempFileAsync("b.txt", "/docs", CancellationToken.None));
+
+            OnMain(run, () => files.Rename(renamed, "b.txt", CancellationToken.None));
+
+            Assert.Equal("b (2).txt", Path.GetFileName(renamed.Path));
+            Assert.True(File.Exists(renamed.Path));
         }
 
         // ---- helpers ----
