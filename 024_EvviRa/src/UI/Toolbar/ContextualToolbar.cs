@@ -1537,7 +1537,7 @@ namespace EvviRa.UI.Toolbar {
 
 		}
 
-		// The two items passed in are stored but not exposed, and Handled is read-only.
+		// The two items passed in are stored but not exposed.
 		public class MenuItemClickEventArgs : global::System.EventArgs {
 
 			public MenuItemClickEventArgs (bool handled, global::EvviRa.UI.Toolbar.ContextualToolbar p0, global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem p1)
@@ -1550,6 +1550,7 @@ namespace EvviRa.UI.Toolbar {
 			bool handled;
 			public bool Handled {
 				get { return handled; }
+				set { handled = value; }
 			}
 
 			global::EvviRa.UI.Toolbar.ContextualToolbar p0;
@@ -1592,9 +1593,7 @@ namespace EvviRa.UI.Toolbar {
 				if (__h == null)
 					return default (bool);
 
-				// Handled is fixed at true and the event args expose no setter, so a subscriber
-				// cannot report "not handled". Whenever at least one handler is attached, the Java
-				// caller always receives true.
+				// Handled starts true; a subscriber may set it to false to report "not handled".
 				var __e = new global::EvviRa.UI.Toolbar.ContextualToolbar.MenuItemClickEventArgs (true, p0, p1);
 				__h (sender, __e);
 				return __e.Handled;
@@ -1766,7 +1765,7 @@ namespace EvviRa.UI.Toolbar {
 
 		}
 
-		// The stored items are not exposed, and Handled cannot be changed after construction.
+		// The stored items are not exposed.
 		public class MenuItemLongClickEventArgs : global::System.EventArgs {
 
 			public MenuItemLongClickEventArgs (bool handled, global::EvviRa.UI.Toolbar.ContextualToolbar p0, global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem p1)
@@ -1779,6 +1778,7 @@ namespace EvviRa.UI.Toolbar {
 			bool handled;
 			public bool Handled {
 				get { return handled; }
+				set { handled = value; }
 			}
 
 			global::EvviRa.UI.Toolbar.ContextualToolbar p0;
@@ -1817,8 +1817,8 @@ namespace EvviRa.UI.Toolbar {
 				if (__h == null)
 					return default (bool);
 
-				// Handled is fixed at true with no setter, so any attached handler always makes
-				// the long click report as consumed.
+				// Handled starts true; a handler may set it to false to report the long click as
+				// not consumed.
 				var __e = new global::EvviRa.UI.Toolbar.ContextualToolbar.MenuItemLongClickEventArgs (true, p0, p1);
 				__h (sender, __e);
 				return __e.Handled;
