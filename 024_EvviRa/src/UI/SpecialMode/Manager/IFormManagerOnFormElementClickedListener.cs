@@ -204,6 +204,7 @@ namespace EvviRa.UI.SpecialMode.Manager
 
         public bool Handled {
             get { return handled; }
+            set { handled = value; }
         }
 
         global::EvviRa.Forms.FormElement p0;
@@ -253,8 +254,8 @@ namespace EvviRa.UI.SpecialMode.Manager
             var __h = OnFormElementClickedHandler;
             if (__h == null)
                 return default (bool);
-            // Same rule as IsFormElementClickable: false with no handler, otherwise the Handled
-            // value the args were constructed with, which is true.
+            // Same rule as IsFormElementClickable: false with no handler, otherwise Handled,
+            // which starts true.
             var __e = new global::EvviRa.UI.SpecialMode.Manager.FormElementClickedEventArgs (true, p0);
             __h (sender, __e);
             return __e.Handled;
