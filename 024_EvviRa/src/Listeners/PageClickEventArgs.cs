@@ -8,10 +8,11 @@ namespace EvviRa.Listeners {
 	public class PageClickEventArgs : EventArgs {
 		bool handled;		
 		/// <summary>
-		/// Handled is set only by the constructor; subscribers cannot mark the tap as handled.
+		/// Handled starts as the constructor's value; subscribers may change it.
 		/// </summary>
 		public bool Handled {
 			get { return handled; }
+			set { handled = value; }
 		}
 		
 		IPdfDocument document;
