@@ -5,11 +5,11 @@ namespace EvviRa.Listeners {
 	public class DocumentSaveEventArgs : EventArgs {
 		bool handled;		
 		/// <summary>
-		/// Handled is fixed when the object is built; with no setter, subscribers can read it but
-		/// not change it.
+		/// Handled starts as the constructor's value; subscribers may change it.
 		/// </summary>
 		public bool Handled {
 			get { return handled; }
+			set { handled = value; }
 		}
 
 		IPdfDocument document;
