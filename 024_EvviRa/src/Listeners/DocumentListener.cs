@@ -464,8 +464,7 @@ namespace EvviRa.Listeners
     }
 
     /// <summary>
-    /// Event data for a document click. Handled is fixed at construction and is read-only
-    /// afterwards.
+    /// Event data for a document click. Handlers may change Handled.
     /// </summary>
     public class DocumentClickEventArgs : EventArgs
     {
@@ -481,6 +480,10 @@ namespace EvviRa.Listeners
             get
             {
                 return handled;
+            }
+            set
+            {
+                handled = value;
             }
         }
     }
