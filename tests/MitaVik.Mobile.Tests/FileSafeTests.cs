@@ -22,7 +22,7 @@ using File = System.IO.File;
 namespace MitaVik.Mobile.Tests
 {
     /// <summary>
-    /// Issue 7 (the file safe, 008, and the server's file routes): each job of the Files tab driven on the text screen
+    /// The file safe and the server's file routes: each job of the Files tab driven on the text screen
     /// against the server stand-in, then the rules those jobs rest on (names, moves, quota, overwriting, trash modes).
     /// </summary>
     public class FileSafeTests

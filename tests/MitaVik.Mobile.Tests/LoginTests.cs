@@ -10,7 +10,7 @@ using Xunit;
 namespace MitaVik.Mobile.Tests
 {
     /// <summary>
-    /// Issue 6 (012 login and registration against the server stand-in's SRP login): each job driven on the text
+    /// Login and registration against the server stand-in's SRP login: each job driven on the text
     /// screen, checked on the screen and in what the server stored; then the login states the server answers.
     /// </summary>
     public class LoginTests

@@ -12,7 +12,7 @@ using static MitaVik.Mobile.Settings.UserSettings;
 namespace MitaVik.Mobile.Tests
 {
     /// <summary>
-    /// Issue 9 (011, the settings tab, and the server's account settings routes): each job driven on the text
+    /// The settings tab and the server's account settings routes: each job driven on the text
     /// screen, checked on the screen, in the app's stored settings or in what the server stored.
     /// </summary>
     public class SettingsTests

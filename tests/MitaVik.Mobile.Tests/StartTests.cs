@@ -7,7 +7,7 @@ using Xunit;
 namespace MitaVik.Mobile.Tests
 {
     /// <summary>
-    /// Issue 3 (the start, 002 003 004 010): each job of the shell driven from the app's own start on the text screen
+    /// The start: each job of the shell driven from the app's own start on the text screen
     /// against the server stand-in; then the rules the session timer and the setup wizard follow.
     /// </summary>
     public class StartTests

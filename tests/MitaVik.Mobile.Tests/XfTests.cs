@@ -15,7 +15,7 @@ using Xunit;
 namespace MitaVik.Mobile.Tests
 {
     /// <summary>
-    /// Issue 5 (007, the Xamarin.Forms core): web page, comment editor, step-up authorization, clipboard, links,
+    /// The Xamarin.Forms core: web page, comment editor, step-up authorization, clipboard, links,
     /// and the rules they rest on, driven on the text screen. Step-up has no way in on the screen (SRP logins are
     /// always strong, so no folder or password asks for it): it is started through the app's own
     /// IAuthorizationService, and its login page is then driven on the screen.
