@@ -740,7 +740,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                     {
                         await OpenFolder(fileSafeItem as AbstractFolder);
                     }
-                    else if (fileSafeItem is File cToOpene)
+                    else if (fileSafeItem is File fileToOpen)
                     {
                         var cancellationToken = new CancellationTokenSource();
                         IProgressDialog progressDialog = null;
@@ -748,11 +748,11 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                         {
                             // Types that cannot be opened in the app go to the open-out path. The
                             // file counts as read only if the user really opened it elsewhere.
-                            if (!_documentAction.CanOpen(cToOpene))
+                            if (!_documentAction.CanOpen(fileToOpen))
                             {
                                 if (await HandleOpenOut(item))
                                 {
-                                    _markReadUnreadService.MarkLocalFileRead(cToOpene, _fileSafeService.GetPathHierarchy(cToOpene.Path));
+                                    _markReadUnreadService.MarkLocalFileRead(fileToOpen, _fileSafeService.GetPathHierarchy(fileToOpen.Path));
                                 }
                                 return;
                             }
@@ -760,26 +760,26 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                             // A file with no Source has no local copy, so it is downloaded first
                             // with a cancellable progress dialog. Screen auto-lock is off
                             // meanwhile so a long download is not interrupted.
-                            if (cToOpene.Source == null)
+                            if (fileToOpen.Source == null)
                             {
                                 progressDialog = this._dialogService.Progress(_localize.Translate("DIALOG_DOWNLOADING_MESSAGE"), () => cancellationToken.Cancel(), _localize.Translate("LABEL_CANCEL"), true);
                                 _device.DisableScreenAutoLock(true);
 
-                                await _fileSafeService.DownloadFile(cToOpene, cancellationToken.Token, bytes =>
+                                await _fileSafeService.DownloadFile(fileToOpen, cancellationToken.Token, bytes =>
                                 {
                                     // Progress is computed against the server size. Size must have
                                     // a value here or .Value throws.
-                                    DownloadHelpers.CalculateProgressPercentage(bytes, cToOpene.Size.Value, progressDialog, _device);
+                                    DownloadHelpers.CalculateProgressPercentage(bytes, fileToOpen.Size.Value, progressDialog, _device);
                                 });
 
                                 progressDialog.Hide();
-                                _markReadUnreadService.MarkLocalFileRead(cToOpene, _fileSafeService.GetPathHierarchy(cToOpene.Path));
+                                _markReadUnreadService.MarkLocalFileRead(fileToOpen, _fileSafeService.GetPathHierarchy(fileToOpen.Path));
                             }
 
-                            if (!await _documentAction.Open(cToOpene, CurrentFolder, async (localFile) =>
+                            if (!await _documentAction.Open(fileToOpen, CurrentFolder, async (localFile) =>
                             {
                                 // Local-only files get no save prompt after editing.
-                                if (cToOpene.LocalOnly)
+                                if (fileToOpen.LocalOnly)
                                 {
                                     return;
                                 }
@@ -787,7 +787,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                                 // Give some time for the app to display its content again
                                 await Task.Delay(300);
 
-                                await SaveAsFileProcess(cToOpene);
+                                await SaveAsFileProcess(fileToOpen);
 
                             }))
                             {

@@ -346,14 +346,14 @@ namespace MitaVik.Mobile.PasswordSafe.ViewModels
             // In a strong session strong categories sort first, in a weak session after the weak
             // ones; the All category always stays at the top.
             var desc = !IsWeakSession;
-            var rtrn = categories
+            var categoryViewModels = categories
                 .Where(c => c.Type == CategoryType.All)
                 .Concat(categories.Where(c => c.Type == CategoryType.Weak)
                 .OrderByWithDirection(c => c.IsStrong, desc)
                 .ThenBy(c => c.Name))
                 .Select(p => _viewmodelFactory.PasswordCategory(p));
 
-            PasswordCategories = new ObservableCollection<PasswordCategoryViewModel>(rtrn);
+            PasswordCategories = new ObservableCollection<PasswordCategoryViewModel>(categoryViewModels);
         }
 
         void RefreshPasswordList()

@@ -26,9 +26,9 @@ namespace MitaVik.Mobile.Cryptography
 
         public byte[] GetSha256HashedK()
 		{
-			var unsId = GetUnsignedK();
+			var unsignedK = GetUnsignedK();
 			var sh256Digest = new Sha256Digest();
-			sh256Digest.BlockUpdate(unsId, 0, unsId.Length);
+			sh256Digest.BlockUpdate(unsignedK, 0, unsignedK.Length);
 			var hash = new byte[sh256Digest.GetDigestSize()];
 			sh256Digest.DoFinal(hash, 0);
 			return hash;
