@@ -39,8 +39,7 @@ namespace MitaVik.Mobile.Core.Converters
 				var maskPart = new string(MaskingChar, maskCount);
 				var visiblePart = masked.Substring(masked.Length - VisibleChars);
 
-				var result = maskPart + visiblePart;
-				return result;
+				return maskPart + visiblePart;
 			}
 			
 			return masked;

@@ -137,8 +137,7 @@ namespace MitaVik.Mobile.FileSafe.Services
             // Base64-encoded.
             var step3Request = new SafeOnboardingStep3RequestRto { userKey = System.Convert.ToBase64String(srpCalculator.CalculateUserKey(_customerSpecificConfigurations.UserKeyPBKDF2Iterations)) };
             var step3Response = await _restService.Post<SafeOnboardingStep3ResponseRto>(BuildStepUrl("3"), step3Request);
-            var result = step3Response.isTwoFactorAuthenticationRequired ? SafeConnectResult.TwoFactorAuthenticationRequired : SafeConnectResult.Connected;
-            return result;
+            return step3Response.isTwoFactorAuthenticationRequired ? SafeConnectResult.TwoFactorAuthenticationRequired : SafeConnectResult.Connected;
         }
     }
 }

@@ -109,8 +109,7 @@ namespace MitaVik.Mobile.Core.Offline
         public async Task<OfflineLogin> LoadLoginCredentials(string username)
         {
             // The returned SharedSecret is still encrypted.
-            var loadResult = await _secureStorage.Load<OfflineLogin>("OfflineLoginKey_" + username);
-            return loadResult;
+            return await _secureStorage.Load<OfflineLogin>("OfflineLoginKey_" + username);
         }
 
         public void DecryptOfflineLoginData(OfflineLogin offlineData)

@@ -297,8 +297,7 @@ namespace MitaVik.Mobile.Cryptography
             var dataToEncrypt = isStoredData ? mTanValue.HexStringToByteArray() : UTF8.StringToByteArray(mTanValue);
             var signed = Hashing.HMAC256(dataToEncrypt, SharedSecret);
             // The HMAC-SHA256 is returned as lowercase hex text in UTF-8, 64 bytes.
-            var outPut = UTF8.StringToByteArray(signed.ByteArrayToHexString().ToLower());
-            return outPut;
+            return UTF8.StringToByteArray(signed.ByteArrayToHexString().ToLower());
         }
 
         public string EncryptMTan(string mTanValue, bool isStoredData)

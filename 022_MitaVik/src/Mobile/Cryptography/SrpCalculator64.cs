@@ -314,8 +314,7 @@ namespace MitaVik.Mobile.Cryptography
             // Stored data arrives as hex and is used as raw bytes; a live value is used as UTF-8.
             var dataToEncrypt = isStoredData ? mTanValue.HexStringToByteArray() : UTF8.StringToByteArray(mTanValue);
             var signed = Hashing.HMAC256(dataToEncrypt, SharedSecret);
-            var outPut = UTF8.StringToByteArray(signed.ByteArrayToHexString().ToLower());
-            return outPut;
+            return UTF8.StringToByteArray(signed.ByteArrayToHexString().ToLower());
         }
 
         public string EncryptMTan(string mTanValue, bool isStoredData)
@@ -325,8 +324,7 @@ namespace MitaVik.Mobile.Cryptography
             var dataToEncrypt = SignMTanInternal(mTanValue, isStoredData);
 
             var encryptedMtan = new AesEncryption(SharedSecret).Encrypt(dataToEncrypt, iv: iv);
-            var outPut = encryptedMtan.ToHexString().ToLower();
-            return outPut;
+            return encryptedMtan.ToHexString().ToLower();
         }
 
         public string EncryptDeviceName(string deviceName)

@@ -10,14 +10,12 @@ namespace MitaVik.Mobile.Cryptography
         /// </summary>
         public async Task<ISrpCalculator> InitializeCalculator(string username, string password)
         {
-            var taskRun = await Task.Run(() => new SrpCalculator(username, password)).ConfigureAwait(false);
-            return taskRun;
+            return await Task.Run(() => new SrpCalculator(username, password)).ConfigureAwait(false);
         }
 
         public async Task<ISrpCalculator> InitializeCalculator64(string username, string password)
         {
-            var taskRun = await Task.Run(() => new SrpCalculator64(username, password)).ConfigureAwait(false);
-            return taskRun;
+            return await Task.Run(() => new SrpCalculator64(username, password)).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -26,8 +24,7 @@ namespace MitaVik.Mobile.Cryptography
         /// </summary>
         public async Task<ISrpCalculator> InitializeCalculator(string username, string password, byte[] externalSalt)
         {
-            var taskRun = await Task.Run(() => new SrpCalculator(username, password, new System.Lazy<byte[]>(() => externalSalt))).ConfigureAwait(false);
-            return taskRun;
+            return await Task.Run(() => new SrpCalculator(username, password, new System.Lazy<byte[]>(() => externalSalt))).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -35,8 +32,7 @@ namespace MitaVik.Mobile.Cryptography
         /// </summary>
         public async Task<ISrpVerifierCalculator> InitializeVerifier(string username, string password)
         {
-            var taskRun = await Task.Run(() => new SrpCalculator(username, password)).ConfigureAwait(false);
-            return taskRun;
+            return await Task.Run(() => new SrpCalculator(username, password)).ConfigureAwait(false);
         }
     }
 }
