@@ -181,16 +181,15 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                     },
                     AsNavigation = true,
                     Mode = NavigationService2.Mode.Standard,
-                    BackTitle = (ChildFolderProperties.CurrentFolder as FileSafeItem).Name
+                    BackTitle = ChildFolderProperties.CurrentFolder.Name
                 });
                 ChildFolderProperties.IsNavigatedToCurrentFolder = true;
                 return;
             }
 
-			// Both casts assume CurrentFolder is an AbstractFolder and a FileSafeItem; if it is
-			// neither, the access throws a NullReferenceException before the wait or the cache
-			// lookup runs.
-			var lockLoadingFolderLock = _fileSafeService.GetLoadingFolderContentLock((CurrentFolder as AbstractFolder).Safe, CurrentFolder);
+			// CurrentFolder must be set; a null folder throws a NullReferenceException before the
+			// wait or the cache lookup runs.
+			var lockLoadingFolderLock = _fileSafeService.GetLoadingFolderContentLock(CurrentFolder.Safe, CurrentFolder);
 
 			// Wait only while the first load for this folder is still running. A finished, faulted
 			// or cancelled task is skipped, so appearing is never held up by a load that has
@@ -208,7 +207,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
 
 			// The content counts as loaded only when the service already holds a cached copy of
 			// this folder.
-			_contentLoaded = _fileSafeService.GetCached((CurrentFolder as AbstractFolder).Safe, (CurrentFolder as FileSafeItem).Path) != null;
+			_contentLoaded = _fileSafeService.GetCached(CurrentFolder.Safe, CurrentFolder.Path) != null;
 
 			await base.OnAppearing();
 

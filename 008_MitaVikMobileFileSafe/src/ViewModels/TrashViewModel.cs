@@ -337,7 +337,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels
                             await _fileSafeService.EmptyTrash(Trash, cancellation.Token, (item) =>
                             {
                                 var completed = ++deletedItemsCount;
-                                var percent = (float)completed / (float)filesCount * 100.0f;
+                                var percent = (float)completed / filesCount * 100.0f;
                                 Device.BeginInvokeOnMainThread(() =>
                                 {
                                     dialog.PercentComplete = (int)percent;

@@ -1389,7 +1389,7 @@ namespace MitaVik.Mobile.FileSafe.Services
                 }
             }
             // Sorting by path orders ancestors before descendants, so the root comes first.
-            return folders.OrderBy(x => (x as Folder).Path);
+            return folders.OrderBy(x => x.Path);
         }
 
         public async Task UpdateSafes()

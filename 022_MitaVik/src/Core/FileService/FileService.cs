@@ -205,7 +205,7 @@ namespace MitaVik.Core.FileService
                 // number added.
                 if (num > 1)
                 {
-                    candidateName = string.Format(CultureInfo.InvariantCulture, "{0} ({1}){2}", System.IO.Path.GetFileNameWithoutExtension(requestedName), (object)num, System.IO.Path.GetExtension(requestedName));
+                    candidateName = string.Format(CultureInfo.InvariantCulture, "{0} ({1}){2}", System.IO.Path.GetFileNameWithoutExtension(requestedName), num, System.IO.Path.GetExtension(requestedName));
                 }
 
                 var fullPath = System.IO.Path.Combine(folderPath, candidateName);
