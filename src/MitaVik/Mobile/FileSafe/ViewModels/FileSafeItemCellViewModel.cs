@@ -1,186 +1,331 @@
-using MitaVik.Mobile.Core.Extensions;
-using MitaVik.Mobile.Core.FileSafe;
-using MitaVik.Mobile.Core.IoC;
-using MitaVik.Mobile.Core.Service.Event;
-using MitaVik.Mobile.Core.XF.Alert;
-using MitaVik.Mobile.Core.XF.Command;
-using MitaVik.Mobile.Core.XF.Controls;
-using MitaVik.Mobile.Core.XF.Rendering.AlarmTime;
-using MitaVik.Mobile.Core.XF.ViewModels;
-using MitaVik.Mobile.Core.XF.Views;
-using NodaTime;
 using System;
-using System.Runtime.CompilerServices;
-using System.Threading.Tasks;
-using Xamarin.Essentials;
+using System.Threading;
+using System.Windows.Input;
+using MitaVik.Mobile.Core;
+using MitaVik.Mobile.Core.ACL;
+using MitaVik.Mobile.Core.Configuration;
+using MitaVik.Mobile.Core.Dialog;
+using MitaVik.Mobile.Core.Document;
+using MitaVik.Mobile.Core.Localization;
+using MitaVik.Mobile.Core.Navigation;
+using MitaVik.Mobile.Core.Session;
+using MitaVik.Mobile.Core.Session.Model;
+using MitaVik.Mobile.Core.XF.Views;
+using MitaVik.Mobile.FileSafe.Exceptions;
+using MitaVik.Mobile.FileSafe.Model;
+using MitaVik.Mobile.FileSafe.Services;
+using MitaVik.Mobile.FileSafe.Views;
+using MitaVik.Mobile.Logger;
 using Xamarin.Forms;
 
-namespace MitaVik.Mobile.FileSafe.ViewModels {
-  /// <summary>
-  /// Cell state for one file or folder. Every displayed value is rebuilt from the item whenever
-  /// Item is set.
-  /// </summary>
-  public class FileSafeItemCellViewModel : BaseViewModel, ICustomViewCellContext {
-
-    private IFileSafeItem _item;
-    public virtual IFileSafeItem Item {
-      set {
-        // A null item is ignored, so the cell keeps showing the previous item.
-        if (value == null) {
-          return;
-        }
-        UpdateViewModel(value);
-        // Runs after UpdateViewModel, which has already stored the new item, so this tests the new
-        // value.
-        HasCellActions = _item is File;
-      }
-    }
-
-    public Folder CurrentFolder { get; set; }
-
-    bool _hasCellActions;
-    public virtual bool HasCellActions {
-      set {
-        SetProperty(ref _hasCellActions, value);
-      }
-    }
-
-    bool _isEnabled;
-    public virtual bool IsEnabled {
-      set {
-        SetProperty(ref _isEnabled, value);
-      }
-    }
-
-    bool _isHighlighted;
-    public virtual bool IsHighlighted {
-      set {
-        SetProperty(ref _isHighlighted, value);
-      }
-    }
-
-    private string _name;
-    public virtual string Name {
-      set {
-        SetProperty(ref _name, value);
-      }
-    }
-
-    private string _displayName;
-    public string DisplayName {
-      set {
-        SetProperty(ref _displayName, value);
-      }
-    }
-
-    private double? _size;
-    public virtual double? Size {
-      set {
-        SetProperty(ref _size, value);
-      }
-    }
-
-    private Instant? _lastChange;
-    public virtual Instant? LastChange {
-      set {
-        SetProperty(ref _lastChange, value);
-      }
-    }
-
-    private string _typeIcon;
-    public virtual string TypeIcon {
-      get {
-        return _typeIcon;
-      }
-      set {
-        SetProperty(ref _typeIcon, value);
-      }
-    }
-
-    private bool _isFile;
-    public virtual bool IsFile {
-      set {
-        SetProperty(ref _isFile, value);
-      }
-    }
-
-    private double _opacity;
-    public double Opacity {
-      set {
-        SetProperty(ref _opacity, value);
-      }
-    }
-
-    private int _unread;
-    public int Unread {
-      set {
-        SetProperty(ref _unread, value);
-      }
-    }
-
-    private int _sortableIndex;
-    public virtual int SortableIndex {
-      set {
-        SetProperty(ref _sortableIndex, value);
-      }
-    }
-
-    public Action ForceUpdateCellSize { private get; set; }
-
+namespace MitaVik.Mobile.FileSafe.ViewModels
+{
     /// <summary>
-    /// Only applies an update for the same identity, so a refresh meant for another item leaves
-    /// this cell alone. This throws if no item was ever set.
+    /// Cell of one item in a folder list (file, folder, trash, weak banner or empty-folder row),
+    /// with the item commands of the cell menu. The commands go through the same services as
+    /// FileViewerViewModel.
     /// </summary>
-    public virtual void Refresh(IFileSafeItem fileSafeItem) {
-      if (_item.Identity == fileSafeItem.Identity) {
-        Item = fileSafeItem;
-      }
-    }
+    public class FileSafeItemCellViewModel : BaseViewModel, ICustomViewCellContext
+    {
+        protected readonly FileSafeViewModelHelpers _viewModelHelper;
+        protected readonly IAuthorizationService _authorizationService;
+        protected readonly ICustomerSpecificConfigurations _options;
+        protected readonly IDevice _device;
+        protected readonly IDialogService2 _dialogService;
+        protected readonly IDocumentAction _documentAction;
+        protected readonly IFileSafeService _fileSafeService;
+        protected readonly ILocalize _localize;
+        protected readonly ILog _log;
+        protected readonly IMarkReadUnreadService _markReadUnreadService;
+        protected readonly INavigationService2 _navigationService;
+        protected readonly ISessionData _session;
 
-    protected virtual void UpdateViewModel(IFileSafeItem item) {
-      // The size callback only fires for the first item or a different identity. Refreshing the
-      // same item keeps the measured height.
-      if (_item == null || item.Identity != _item.Identity) {
-        ForceUpdateCellSize?.Invoke();
-      }
-      _item = item;
-      Name = item.Name;
-      DisplayName = String.IsNullOrWhiteSpace(item.Description) ? item.Name : item.Description;
-      // Cleared first so a folder never keeps a size left over from an earlier file.
-      Size = default;
-      LastChange = item.LastChange;
-      IsFile = item is File;
-      if (item is Folder folder) {
-        TypeIcon = FileSafeIcons.Folder;
-        IsHighlighted = folder.ItemsOfTypeFile > 0;
-        Unread = folder.ItemsOfTypeFile;
-        SortableIndex = folder.SortableIndex;
-        // Reads the field just set above. With the sort flag off, only folders whose index is -1
-        // are enabled.
-        IsEnabled = HasUnkownDividerSort || _sortableIndex == -1;
-      }
-      else if (item is File file) {
-        TypeIcon = FileSafeIcons.File;
-        // Converts bytes to mebibytes. For example, 3,145,728 bytes becomes 3.0.
-        Size = file.ByteCount / (1024.0 * 1024.0);
-        // Files always get -1, which is the same value that enables a folder.
-        SortableIndex = -1;
-        IsEnabled = true;
-      }
-      else {
-        throw new InvalidOperationException("unkown type");
-      }
-    }
+        private IFileSafeItem _item;
+        private string _name;
+        private bool _isEnabled = true;
+        private bool _hasCellActions;
 
-    protected void DeepLinkShareItemCommandImplementation() {
-      // The short delay happens before the modal push. The call is fire-and-forget, so any
-      // exception in the push is not seen by the caller.
-      async Task OpenLink() {
-        await Task.Delay(200);
-        var parameter = new Views.DeepLinkShareItemPageParameters(_item);
-        await CurrentNavigation.PushModalAsync<Views.DeepLinkShareItemPageMetadata>(parameter, true);
-      }
-      OpenLink();
+        public FileSafeItemCellViewModel(FileSafeViewModelHelpers viewModelHelper, IAuthorizationService authorizationService, ICustomerSpecificConfigurations options, IDevice device, IDialogService2 dialogService, IDocumentAction documentAction, IFileSafeService fileSafeService, ILocalize localize, ILog log, IMarkReadUnreadService markReadUnreadService, INavigationService2 navigationService, ISessionData session) : base(dialogService, localize)
+        {
+            _viewModelHelper = viewModelHelper;
+            _authorizationService = authorizationService;
+            _options = options;
+            _device = device;
+            _dialogService = dialogService;
+            _documentAction = documentAction;
+            _fileSafeService = fileSafeService;
+            _localize = localize;
+            _log = log;
+            _markReadUnreadService = markReadUnreadService;
+            _navigationService = navigationService;
+            _session = session;
+        }
+
+        public virtual IFileSafeItem Item
+        {
+            get => _item;
+            set
+            {
+                if (value == null)
+                {
+                    return;
+                }
+                UpdateViewModel(value);
+            }
+        }
+
+        public Folder CurrentFolder { get; set; }
+
+        public virtual FileSafeInfo Safe => CurrentFolder?.Safe ?? _item?.Safe;
+
+        public string Title => Name;
+
+        public Action ForceUpdateCellSize { get; set; }
+
+        public string Name
+        {
+            get => _name;
+            set => Set(() => Name, ref _name, value);
+        }
+
+        public virtual bool IsEnabled
+        {
+            get => _isEnabled;
+            set
+            {
+                Set(() => IsEnabled, ref _isEnabled, value);
+                RaisePropertyChanged(() => Opacity);
+            }
+        }
+
+        public virtual bool HasCellActions
+        {
+            get => _hasCellActions;
+            set
+            {
+                Set(() => HasCellActions, ref _hasCellActions, value);
+                RaisePropertyChanged(() => ShowOpenItem);
+            }
+        }
+
+        /// <summary>
+        /// Folders first, then files, then the other rows (trash, banners), each by name.
+        /// </summary>
+        public int SortableIndex => _item is Folder ? 0 : _item is File ? 1 : 5;
+
+        public double Opacity => IsEnabled ? 1 : 0.5;
+        public object FileExtensionIconBinding => _item;
+        public DateTime? LastChange => _item?.LastChange;
+        public long? Size => _item?.Size;
+        public bool IsFile => _item is File;
+        public bool IsStrongFolder => (_item as IStrongItem)?.IsStrong ?? false;
+        public int Unread => _item?.Unread ?? 0;
+        public bool UnreadIsVisible => Unread > 0;
+        public GridLength UnreadBadgeWidth => new GridLength(UnreadIsVisible ? 20 : 0);
+
+        public virtual bool ActionsAreEnabled => HasCellActions;
+        public bool ShowOpenItem => ActionsAreEnabled;
+        public virtual bool MarkReadUnreadIsVisible => _item is File || _item is Folder;
+        public virtual bool IsSecureSendEnabled => _options.Features.SecureSend && _item is File && !_item.IsNew;
+        public bool HasExport => _options.Features.Export;
+
+        public string MarkReadUnreadLabel => _localize.Translate(UnreadIsVisible ? "LABEL_MARK_AS_READ" : "LABEL_MARK_AS_UNREAD");
+
+        public string DeleteCommandText => Safe?.TrashMode == FileSafeInfo.SafeTrashMode.Empty
+            ? _localize.Translate("BUTTON_DELETE")
+            : _localize.Translate("BUTTON_TRASH");
+
+        /// <summary>
+        /// Takes the new state of the same item (same id and type); other items are ignored.
+        /// </summary>
+        public virtual void Refresh(IFileSafeItem fileSafeItem)
+        {
+            if (_item == null || (_item.Id == fileSafeItem.Id && _item.Type == fileSafeItem.Type))
+            {
+                Item = fileSafeItem;
+            }
+        }
+
+        protected virtual void UpdateViewModel(IFileSafeItem item)
+        {
+            if (_item == null || item.Id != _item.Id)
+            {
+                ForceUpdateCellSize?.Invoke();
+            }
+            _item = item;
+            Name = item is Trash ? _localize.Translate("TITLE_TRASH") : item.Name;
+            RaisePropertyChanged(() => Item);
+            RaisePropertyChanged(() => FileExtensionIconBinding);
+            RaisePropertyChanged(() => LastChange);
+            RaisePropertyChanged(() => Size);
+            RaisePropertyChanged(() => IsFile);
+            RaisePropertyChanged(() => IsStrongFolder);
+            RaiseUnreadChanged();
+        }
+
+        private void RaiseUnreadChanged()
+        {
+            RaisePropertyChanged(() => Unread);
+            RaisePropertyChanged(() => UnreadIsVisible);
+            RaisePropertyChanged(() => UnreadBadgeWidth);
+            RaisePropertyChanged(() => MarkReadUnreadLabel);
+        }
+
+        public ICommand MarkReadUnreadCommand => new ExceptionSafeCommand(async () =>
+        {
+            var hierarchy = _fileSafeService.GetPathHierarchy(_item.Path);
+            if (_item is Folder folder)
+            {
+                if (folder.Unread > 0)
+                    await _markReadUnreadService.MarkFolderAsRead(folder, hierarchy);
+                else
+                    await _markReadUnreadService.MarkFolderAsUnread(folder, hierarchy);
+            }
+            else if (_item.Unread > 0)
+            {
+                await _markReadUnreadService.MarkFileAsRead(_item, hierarchy);
+            }
+            else
+            {
+                await _markReadUnreadService.MarkFileAsUnread(_item, hierarchy);
+            }
+            RaiseUnreadChanged();
+        }, this);
+
+        public ICommand SecureSendItemCommand => new ExceptionSafeCommand(() =>
+        {
+            _navigationService.NavigateToAsync(NavigationServiceHelper.FileSafeSecureSendPage, new NavigationParameters()
+            {
+                Mode = NavigationService2.Mode.Modal,
+                AsNavigation = true,
+                Parameter = new SecureSendPageParameters()
+                {
+                    File = _item as File,
+                    Folder = CurrentFolder.Safe.RootFolder
+                }
+            });
+        }, this);
+
+        public ICommand OpenOutCommand => new ExceptionSafeCommand(async () => await _documentAction.OpenOutFile(_item as File, false), this);
+
+        public ICommand ExportCommand => new ExceptionSafeCommand(async () => await _documentAction.OpenOutFile(_item as File, true), this);
+
+        public ICommand MoveItemCommand => new ExceptionSafeCommand(() =>
+        {
+            _navigationService.NavigateToAsync(NavigationServiceHelper.FileSafeFolderPickerPage, new NavigationParameters()
+            {
+                Mode = NavigationService2.Mode.Modal,
+                AsNavigation = true,
+                Parameter = new FolderPickerPageParameters()
+                {
+                    SelectText = _localize.Translate("LABEL_MOVE"),
+                    Folder = CurrentFolder.Safe.RootFolder,
+                    Select = async (folder, filename) => await _viewModelHelper.Move(this, CurrentFolder, folder, _item, CancellationToken.None),
+                    Access = new ACPermissions() { CanDelete = true, CanUpdate = true, CanCreate = true },
+                    SuccessMessage = _localize.Translate("SUCCESS_MOVED_ITEM")
+                }
+            });
+        }, this);
+
+        public ICommand CopyItemCommand => new ExceptionSafeCommand(() =>
+        {
+            _navigationService.NavigateToAsync(NavigationServiceHelper.FileSafeFolderPickerPage, new NavigationParameters()
+            {
+                Mode = NavigationService2.Mode.Modal,
+                AsNavigation = true,
+                Parameter = new FolderPickerPageParameters()
+                {
+                    SelectText = _localize.Translate("LABEL_PASTE"),
+                    Folder = CurrentFolder.Safe.RootFolder,
+                    Select = async (folder, filename) => await _viewModelHelper.Copy(this, CurrentFolder, folder, _item, CancellationToken.None),
+                    Access = new ACPermissions() { CanCreate = true },
+                    SuccessMessage = _localize.Translate("SUCCESS_COPY_ITEM")
+                }
+            });
+        }, this);
+
+        /// <summary>
+        /// Moves the item to the trash, or deletes it for good when the safe has no trash; the
+        /// folder list drops the row on the service's deleted event.
+        /// </summary>
+        public virtual ICommand DeleteItemCommand => new ExceptionSafeCommand(async () =>
+        {
+            string deleteTitle = _localize.Translate("BUTTON_CONFIRM");
+            string deleteBody = _localize.Translate("DIALOG_CONFIRM_FILESAFE_MOVE_ITEM_TO_TRASH_MESSAGE");
+            string deleteButton = _localize.Translate("LABEL_OK");
+            if (Safe.TrashMode == FileSafeInfo.SafeTrashMode.Empty)
+            {
+                deleteTitle = _localize.Translate("DIALOG_CONFIRM_TRASH_EMPTY_FILE_TITLE");
+                deleteBody = _localize.Translate("DIALOG_CONFIRM_TRASH_EMPTY_FILE_MESSAGE");
+                deleteButton = _localize.Translate("BUTTON_DELETE");
+            }
+
+            if (await _dialogService.Confirm(deleteTitle, deleteBody, deleteButton))
+            {
+                try
+                {
+                    IsBusy = true;
+                    await _fileSafeService.TrashItem(CurrentFolder, _item);
+                    IsBusy = false;
+                }
+                catch (Exception e)
+                {
+                    IsBusy = false;
+                    _log.Error(() => "Could not delete item", e);
+                    await _dialogService.ShowError(_localize.Translate("ERROR_DELETE_FILESAFE_ITEM"));
+                }
+            }
+        }, this);
+
+        /// <summary>
+        /// Prompts again after a validation error, with the rejected text; the folder list takes
+        /// the new name on the service's renamed event.
+        /// </summary>
+        public ICommand RenameItemCommand => new ExceptionSafeCommand(async () =>
+        {
+            var name = _item.Name;
+            bool done = false;
+            while (!done)
+            {
+                var result = await _dialogService.PromptAsync(
+                    _localize.Translate(_item is File ? "DIALOG_RENAME_FILE_REPLACE_TITLE" : "DIALOG_RENAME_FOLDER_TITLE"),
+                    null,
+                    _localize.Translate("LABEL_RENAME"),
+                    null,
+                    name,
+                    _item.Name);
+
+                if (!result.Ok)
+                {
+                    return;
+                }
+                try
+                {
+                    IsBusy = true;
+                    await _fileSafeService.Rename(CurrentFolder, _item, result.Text);
+                    done = true;
+                }
+                catch (Exception e)
+                {
+                    name = result.Text;
+                    _log.Error(() => "Could not rename item", e);
+                    string message = _localize.Translate("ERROR_FILE_RENAME_MESSAGE");
+                    if (e is Core.Exceptions.Validation.InputValidationException validationException)
+                    {
+                        message = ExceptionHandler.ErrorMessage(validationException, _localize);
+                    }
+                    else
+                    {
+                        done = true;
+                    }
+                    IsBusy = false;
+                    await _dialogService.ShowError(message, _localize.Translate("ERROR_INVALID_NAME_TITLE"));
+                }
+                finally
+                {
+                    IsBusy = false;
+                }
+            }
+        }, this);
     }
-  }
 }

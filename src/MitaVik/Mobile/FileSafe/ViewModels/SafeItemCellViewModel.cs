@@ -1,83 +1,79 @@
 using System;
-using MitaVik.Mobile.Core.FileSafe;
-using MitaVik.Mobile.Core.FileSystem;
-using MitaVik.Mobile.Core.IOC;
-using MitaVik.Mobile.Core.XF;
-using MitaVik.Mobile.Core.XF.Controls;
-using MitaVik.Mobile.Core.XF.Views;
-using Xamarin.Forms;
+using MitaVik.Mobile.Core;
+using MitaVik.Mobile.Core.Dialog;
+using MitaVik.Mobile.Core.Localization;
+using MitaVik.Mobile.Core.Session.Model;
 
 namespace MitaVik.Mobile.FileSafe.ViewModels
 {
     /// <summary>
-    /// Cell model for one safe item in a folder list.
+    /// Cell of one safe in the safes list and the safe picker.
     /// </summary>
     public class SafeItemCellViewModel : BaseViewModel, ICustomViewCellContext
     {
+        private FileSafeInfo _item;
+        private bool _isEnabled = true;
+        private bool _hasCellActions;
+
+        public SafeItemCellViewModel(IDialogService2 dialogService, ILocalize localize) : base(dialogService, localize)
+        {
+        }
+
+        /// <summary>
+        /// A null item is ignored, keeping the previous state.
+        /// </summary>
         public virtual FileSafeInfo Item
         {
+            get => _item;
             set
             {
-				// A null item is ignored, keeping the previous state.
-				if (ReferenceEquals(value, null)) return;
+                if (value == null) return;
+                _item = value;
+                Refresh();
+            }
+        }
 
-				// The modification date is copied before OnItemSet is queued, so it is current by
-				// the time OnItemSet runs on the main thread.
-				LastMofidiedDate = value.LocalModificationDate;
+        public virtual bool IsEnabled
+        {
+            get => _isEnabled;
+            set
+            {
+                Set(() => IsEnabled, ref _isEnabled, value);
+                RaisePropertyChanged(() => Opacity);
+            }
+        }
 
-				Device.BeginInvokeOnMainThread(() =>
-                {
-                    OnItemSet();
-                });
-			}
-		}
+        public bool HasCellActions
+        {
+            get => _hasCellActions;
+            set => Set(() => HasCellActions, ref _hasCellActions, value);
+        }
+
+        public virtual string Name => _item?.Name;
+
+        public virtual string Description { get; set; }
+
+        public int UnreadDocuments => _item?.UnreadDocuments ?? 0;
+
+        public bool UnreadIsVisible => UnreadDocuments > 0;
+
+        public double Opacity => IsEnabled ? 1 : 0.5;
+
+        public string Title => Name;
+
+        public FileSafeInfo Safe => _item;
+
+        public Action ForceUpdateCellSize { get; set; }
 
         /// <summary>
-        /// These setters only queue an empty main-thread action and keep no value.
-        /// </summary>
-        public bool DontRaiseBackgroundColorUpdate { set => Device.BeginInvokeOnMainThread(() => { }); }
-
-        public virtual bool IsHighlighted { set => Device.BeginInvokeOnMainThread(() => { }); }
-
-        public virtual bool IsEnabled { set => Device.BeginInvokeOnMainThread(() => { }); }
-
-        public void ForceUpdateCellHighlighted()
-        {
-            Device.BeginInvokeOnMainThread(() => { });
-        }
-
-        public virtual int SortableIndex { set => Device.BeginInvokeOnMainThread(() => { }); }
-
-        public virtual string Name { set => Device.BeginInvokeOnMainThread(() => { }); }
-
-        public virtual string Description { set => Device.BeginInvokeOnMainThread(() => { }); }
-
-        public int UnreadDocuments
-        {
-            set => Device.BeginInvokeOnMainThread(() => { });
-        }
-
-        public Action ForceUpdateCellSize
-        {
-            set => Device.BeginInvokeOnMainThread(() => { });
-        }
-
-        public Action ForceUpdateCellBackground
-        {
-            set => Device.BeginInvokeOnMainThread(() => { });
-        }
-
-        #region Refresh
-
-        /// <summary>
-        /// Raises change notifications so bindings re-read Alert and GeeAccessEnabled.
+        /// Raises change notifications so bindings re-read the safe's values.
         /// </summary>
         public virtual void Refresh()
         {
-            OnPropertyChanged(nameof(Alert));
-            OnPropertyChanged(nameof(GeeAccessEnabled));
+            RaisePropertyChanged(() => Item);
+            RaisePropertyChanged(() => Name);
+            RaisePropertyChanged(() => UnreadDocuments);
+            RaisePropertyChanged(() => UnreadIsVisible);
         }
-
-        #endregion
     }
 }
