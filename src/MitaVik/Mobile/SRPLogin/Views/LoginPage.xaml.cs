@@ -45,8 +45,9 @@ namespace MitaVik.Mobile.SRPLogin.Views
                 TrategiesLogin.RemoveDropBehavior(TrategiesLogin.Header.Views[0]);
                 TrategiesLogin.Header.RemoveView(TrategiesLogin.Header.Views[0]);
                 TrategiesLogin.Footer.Insert(0, InputUsername);
-                TrategiesLogin.RemoveDropBehavior(TrategiesLogin.Header.Views[1]);
-                TrategiesLogin.Header.RemoveView(TrategiesLogin.Header.Views[1]);
+                // The second view moved to index 0 when the first was removed.
+                TrategiesLogin.RemoveDropBehavior(TrategiesLogin.Header.Views[0]);
+                TrategiesLogin.Header.RemoveView(TrategiesLogin.Header.Views[0]);
                 TrategiesLogin.Header.Insert(0, InputPassword);
                 TrategiesLogin.ApplyDropBehavior(TrategiesLogin.Header.Views[0], Core.XF.Behaviors.Constraint.Right, (adelta) =>
                 {
