@@ -54,21 +54,26 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer.Lottie
                 }
                 SetNativeControl(animation);
 
-                e.NewElement.PlayRequested += (sender, s) => animation.Play();
-
-                e.NewElement.StopRequested += (sender, s) =>
+                // Subscribed once per element: a rerun for the same element keeps these handlers,
+                // which act on whichever native control is current.
+                if (e.OldElement != e.NewElement)
                 {
-                    animation.Pause();
-                    // Stop means pause plus rewinding to the start.
-                    animation.AnimationProgress = 0.0f;
-                };
+                    e.NewElement.PlayRequested += (sender, s) => Control.Play();
 
-                e.NewElement.PauseRequested += (sender, s) => animation.Pause();
+                    e.NewElement.StopRequested += (sender, s) =>
+                    {
+                        Control.Pause();
+                        // Stop means pause plus rewinding to the start.
+                        Control.AnimationProgress = 0.0f;
+                    };
 
-                e.NewElement.ProgressRequested += (sender, s) =>
-                {
-                    animation.AnimationProgress = (float)s.Progress;
-                };
+                    e.NewElement.PauseRequested += (sender, s) => Control.Pause();
+
+                    e.NewElement.ProgressRequested += (sender, s) =>
+                    {
+                        Control.AnimationProgress = (float)s.Progress;
+                    };
+                }
 
                 try
                 {
@@ -77,8 +82,11 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer.Lottie
                     // IsToggle is set.
                     if (e.NewElement.Command != null)
                     {
-                        e.NewElement.Command.CanExecuteChanged += (sender, s) =>
-                                                                  e.NewElement.IsEnabled = e.NewElement.Command.CanExecute(e.NewElement.CommandParameter);
+                        if (e.OldElement != e.NewElement)
+                        {
+                            e.NewElement.Command.CanExecuteChanged += (sender, s) =>
+                                                                      e.NewElement.IsEnabled = e.NewElement.Command.CanExecute(e.NewElement.CommandParameter);
+                        }
                         animation.AddGestureRecognizer(new TapGestureRecognizer(paramter => e.NewElement.Command.Execute(paramter)));
                     }
                     else
