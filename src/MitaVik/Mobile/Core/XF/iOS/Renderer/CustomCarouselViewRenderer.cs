@@ -33,10 +33,9 @@ namespace MitaVik.Mobile.Core.XF.iOS.Renderer
                 // Height over width of the template, e.g. 200/400 = 0.5. A WidthRequest of -1
                 // (unset) gives a negative ratio.
                 var ratio = templateView.HeightRequest / templateView.WidthRequest;
-                // Uses the width stored on the previous pass before updating it, so the first pass
-                // multiplies by 0 and gives a height of 0.
-                element.HeightRequest = ratio * _width;
+                // Stores the carousel's current width before the height is computed from it.
                 _width = element.Width;
+                element.HeightRequest = ratio * _width;
             }
         }
     }
