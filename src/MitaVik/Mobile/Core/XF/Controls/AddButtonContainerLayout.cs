@@ -6,6 +6,7 @@ using AutoMapper;
 using MitaVik.Mobile.Core.Constants.TranslationKeys;
 using MitaVik.Mobile.Core.Dialog;
 using MitaVik.Mobile.Core.Extensions;
+using MitaVik.Mobile.Core.IoC;
 using MitaVik.Mobile.Core.Localization;
 using MitaVik.Mobile.Core.Models;
 using MitaVik.Mobile.Core.UI;
@@ -120,11 +121,15 @@ namespace MitaVik.Mobile.Core.XF.Controls
         #region Initialization            
 
         /// <summary>
-        /// This constructor leaves every service null, so adding a child or showing the button will
-        /// throw.
+        /// Markup uses this constructor, so the services come from the container; they must be
+        /// registered before any page markup is parsed.
         /// </summary>
         public AddButtonContainerLayout()
         {
+            _applicationStylingService = IoCWrapper.Current.Resolve<IApplicationStylingService>();
+            _automationIdProviderService = IoCWrapper.Current.Resolve<IAutomationIdProviderService>();
+            _device = IoCWrapper.Current.Resolve<IDevice>();
+            _dialogService = IoCWrapper.Current.Resolve<IDialogService>();
         }
 
         public AddButtonContainerLayout(IApplicationStylingService applicationStylingService, IAutomationIdProviderService automationIdProviderService, IDevice device, IDialogService dialogService)
