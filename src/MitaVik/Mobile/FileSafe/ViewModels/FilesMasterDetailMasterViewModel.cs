@@ -121,7 +121,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels {
       if (Garbage == null) {
         Garbage = new System.Collections.Generic.List<IDisposable>();
         if (_SafeViewModel != null) {
-          // Sync is checked only when a safe list is present, before listening for deletions.
+          // Sync is checked, for either list, before listening for deletions.
           CheckIfMasterAndDetailFoldersAreInSync();
           Garbage.Add(MessageCommunication.ReceiveItemDeletedMessage()
           .Subscribe(_ => {
@@ -135,6 +135,7 @@ namespace MitaVik.Mobile.FileSafe.ViewModels {
           }));
         }
         if (_FolderViewModel != null) {
+          CheckIfMasterAndDetailFoldersAreInSync();
           Garbage.Add(MessageCommunication.ReceiveItemDeletedMessage()
           .Subscribe(_ => {
             if (_ is IFileSafeItem item) {
