@@ -245,6 +245,23 @@ namespace MitaVik.Mobile.Tests
         }
 
         [Fact]
+        public void ASingleTapOnAGalleryImageHidesTheNavigationBar()
+        {
+            using var run = AppRun.Start();
+            Media(run);
+            OpenPrivateSafe(run);
+            Photo(run, "a.png");
+            Assert.Contains("> ImageGalleryPage", run.Send("tap a.png"));
+            var gallery = run.Phone.Host.Loop.Invoke(() => (MitaVik.Mobile.FileSafe.Views.ImageGalleryPage)
+                ((Xamarin.Forms.NavigationPage)Xamarin.Forms.Application.Current.MainPage.Navigation.ModalStack.Last()).CurrentPage);
+            run.Phone.Host.Loop.Invoke(() => ((MitaVik.Mobile.Core.ZoomContainer)gallery.CurrentPage.Content).GestureRecognizers
+                .OfType<PrilaDex.Gestures.TapGestureRecognizer>().Single(t => t.NumberOfTapsRequired == 1)
+                .SendAction(PrilaDex.Gestures.GestureRecognizerState.Ended));
+            run.Send("wait 800");
+            Assert.False(run.Phone.Host.Loop.Invoke(() => Xamarin.Forms.NavigationPage.GetHasNavigationBar(gallery)));
+        }
+
+        [Fact]
         public void CancellingTheCameraLetsTheSessionTimerCountAgain()
         {
             using var run = AppRun.Start();

@@ -152,7 +152,9 @@ namespace MitaVik.Mobile.FileSafe.Views
 					page.GestureRecognizers.Add(imageSingleTap);
 					// Attaches the recognizer just added to the container.
 					page.ProcessGestureRecognizers();
-                };
+                } else {
+					page.OnSingleTapHandler += OnZoomContainerSingleTap;
+				};
 
 				return new ContentPage
 				{
