@@ -603,6 +603,22 @@ namespace MitaVik.Mobile.Tests
         }
 
         [Fact]
+        public async Task TheParentOfAFolderLoadsWhenTheAppHasNotOpenedItYet()
+        {
+            using var run = AppRun.Start();
+            run.Register(User);
+            var service = TinyIoCContainer.Current.Resolve<IFileSafeService>();
+            var root = await service.LoadFolder(AppSafe("Private SecureSafe"), "/");
+            var inner = await service.CreateFolder(await service.CreateFolder(root, "Outer"), "Inner");
+            await service.ClearCache(System.Threading.CancellationToken.None);
+
+            var parent = await service.LoadFolderParent(inner);
+
+            Assert.Equal(Node(run, "/Outer/").Id, parent.Id);
+            Assert.Equal(new[] { "Inner" }, parent.Folders.Select(f => f.Name));
+        }
+
+        [Fact]
         public void AnUploadBeyondTheQuotaIsRefusedByTheAppAndByTheServer()
         {
             using var run = AppRun.Start();

@@ -291,15 +291,22 @@ namespace MitaVik.Mobile.FileSafe.Services
             }
 
             // For the root path the id and strength come from the safe and configuration, because
-            // the root request is keyed by rootFolderId rather than a folder id.
+            // the root request is keyed by rootFolderId rather than a folder id. Any other folder
+            // takes them from its entry in the parent's content, since its request needs its id.
             folder = new Folder { Safe = safe, Path = path };
             if (path == Folder.RootFolderPath)
             {
                 folder.Id = safe.RootFolderId;
                 folder.IsStrong = _options.FoldersAreStrong;
             }
+            else
+            {
+                var listed = (await LoadFolderParent(folder)).Folders.First(p => p.Path == path);
+                folder.Id = listed.Id;
+                folder.IsStrong = listed.IsStrong;
+            }
 
-            var rto = await LoadFolderFromServer(safe, path);
+            var rto = await LoadFolderFromServer(safe, path, folder.Id);
             _rtoModelMapperService.Map(rto, folder);
             // The folder is cached before its content loads so that lookups during the load find
             // this same instance.
