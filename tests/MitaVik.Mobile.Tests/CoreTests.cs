@@ -16,8 +16,10 @@ using MitaVik.Mobile.Core.Offline;
 using MitaVik.Mobile.Core.Session;
 using MitaVik.Mobile.Core.Session.Model;
 using MitaVik.Mobile.Core.Session.Model.RTO;
+using MitaVik.Mobile.Core.Settings;
 using MitaVik.Mobile.FileSafe.Model.RTO;
 using MitaVik.Mobile.Settings;
+using MitaVik.Mobile.Settings.Helpers;
 using MitaVik.Mobile.Settings.Services;
 using Newtonsoft.Json.Linq;
 using TinyIoC;
@@ -167,6 +169,20 @@ namespace MitaVik.Mobile.Tests
             Assert.Equal(3, settings.LoadReminders().Single(r => r.Key == "recovery").Logins);
             Assert.Equal(Tuple.Create("f-1", "Scan.pdf"), settings.LoadOpenInFileName().Single());
             Assert.NotNull(settings.LoadLastStartup());
+        }
+
+        [Fact]
+        public void SettingsMigrationCountsAsRunningAsSoonAsItsStartReturns()
+        {
+            using var run = AppRun.Start();
+            var migration = Resolve<IMigrationService>();
+            Resolve<IUserSettingsService>().StoreLastAppVersion("0");
+            SettingsHelper.SetString("offline_passwords", "{}", null);
+
+            migration.StartMigrationAsynchronously();
+
+            // A caller that sees no migration running reads the settings as migrated.
+            Assert.True(migration.IsMigrating || !SettingsHelper.HasKey("offline_passwords"));
         }
 
         [Fact]

@@ -47,9 +47,9 @@ namespace MitaVik.Mobile.Core.Settings
 
             // Fire-and-forget: the method returns at once while the work continues on a background
             // thread. Callers can poll IsMigrating or subscribe to OnMigrationFinished.
+            IsMigrating = true;
             _ = Task.Run(async () =>
             {
-                IsMigrating = true;
                 await MigrateOldSettings();
                 IsMigrating = false;
                 // The build is stored only after the work completes. If the app stops earlier, the
