@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Runtime.Serialization;
+using System.Text;
 using System.Threading.Tasks;
 using MitaVik.Mobile.Core.Configuration;
 using MitaVik.Mobile.Core.Exceptions.Validation;
@@ -721,6 +724,24 @@ namespace MitaVik.Mobile.Tests
             }
             Assert.Equal(fileId, node.Trash);
             Assert.Equal(ServerSafe(run, mode == "trash" ? type : "PRIVATE").Id, node.SafeId);
+        }
+
+        [Fact]
+        public void ASearchRequestWithARangeFilterSerializesThroughTheFilterBase()
+        {
+            var request = new FullTextSearchRequestRto
+            {
+                query = "report",
+                filters = new Dictionary<string, FullTextSearchFilterRto[]>
+                {
+                    ["modified"] = new FullTextSearchFilterRto[] { new FullTextSearchFilterRangeRto { type = "range", gte = "2024-01-01" } },
+                },
+            };
+            using var stream = new MemoryStream();
+
+            new DataContractSerializer(typeof(FullTextSearchRequestRto)).WriteObject(stream, request);
+
+            Assert.Contains("2024-01-01", Encoding.UTF8.GetString(stream.ToArray()));
         }
     }
 }

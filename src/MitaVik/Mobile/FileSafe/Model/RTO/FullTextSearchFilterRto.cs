@@ -3,9 +3,9 @@ using System.Runtime.Serialization;
 namespace MitaVik.Mobile.FileSafe.Model.RTO
 {
     /// <summary>
-    /// KnownType lets the serializer handle the equal filter through this abstract base.
+    /// KnownType lets the serializer handle the equal and range filters through this abstract base.
     /// </summary>
-    [DataContract, KnownType(typeof(FullTextSearchFilterEqualRto))]
+    [DataContract, KnownType(typeof(FullTextSearchFilterEqualRto)), KnownType(typeof(FullTextSearchFilterRangeRto))]
     public abstract class FullTextSearchFilterRto
     {
         [DataMember]
