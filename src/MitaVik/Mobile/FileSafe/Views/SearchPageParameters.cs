@@ -10,10 +10,10 @@ namespace MitaVik.Mobile.FileSafe.Views
     /// </summary>
     public class SearchPageParameters 
     {
-        public FileSafeInfo FileSafe { private get; set; }
+        public FileSafeInfo FileSafe { get; set; }
 
-        public Func<AbstractFolder, Task> NavigationHandler { private get; set; }
+        public Func<AbstractFolder, Task> NavigationHandler { get; set; }
 
-        public string SearchText { private get; set; }
+        public string SearchText { get; set; }
     }
 }
