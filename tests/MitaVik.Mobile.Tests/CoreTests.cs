@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 using MitaVik.Core.FileService;
 using MitaVik.Mobile.Core;
 using MitaVik.Mobile.Core.Configuration;
+using MitaVik.Mobile.Core.Logging;
 using MitaVik.Mobile.Core.Networking.Rest;
 using MitaVik.Mobile.Core.Offline;
 using MitaVik.Mobile.Core.Session;
@@ -18,6 +19,7 @@ using MitaVik.Mobile.Core.Session.Model;
 using MitaVik.Mobile.Core.Session.Model.RTO;
 using MitaVik.Mobile.Core.Settings;
 using MitaVik.Mobile.FileSafe.Model.RTO;
+using MitaVik.Mobile.Logger;
 using MitaVik.Mobile.Settings;
 using MitaVik.Mobile.Settings.Helpers;
 using MitaVik.Mobile.Settings.Services;
@@ -235,6 +237,21 @@ namespace MitaVik.Mobile.Tests
             Assert.Equal(before.SharedSecret, after.SharedSecret);
             Assert.Equal(before.FileSafes.Select(s => s.Id), after.FileSafes.Select(s => s.Id));
             Assert.NotEmpty(after.FileSafes);
+        }
+
+        [Fact]
+        public void TheInMemoryLogKeepsWarningsAndErrorsButNotDoNotLogLines()
+        {
+            var log = new AppLogger();
+            log.Warn(() => "upload slow", null, LogCategory.File);
+            log.Error(() => "upload failed", new IOException("disk full"), LogCategory.General);
+            log.Error(() => "keychain write failed", null, LogCategory.DoNotLog);
+
+            var content = log.GetLogContent();
+
+            Assert.Contains("upload slow", content);
+            Assert.Contains("disk full", content);
+            Assert.DoesNotContain("keychain", content);
         }
 
         [Fact]

@@ -68,10 +68,10 @@ namespace MitaVik.Mobile.Logger
 
         void WriteString(string s, LogCategory category)
         {
-            // Only NetworkTiming lines are ever stored; all other categories are formatted and
-            // then dropped.
-            if (category == LogCategory.NetworkTiming)
-                _builder.AppendLine(s);
+            // Every category is stored except DoNotLog, whose lines are formatted and then dropped.
+            // Lines come from any thread, so the append is locked.
+            if (category != LogCategory.DoNotLog)
+                lock (_builder) _builder.AppendLine(s);
         }
     }
 }
