@@ -713,9 +713,14 @@ namespace MitaVik.Mobile.Tests
             }
             run.Send("tap TAB_FILES", $"tap {safeName}");
             var fileId = Index(run).Nodes.Single(n => n.Type == "f").Id;
+            // Opened once, the file leaves its decrypted copy on the phone, which every delete removes.
+            run.Send("tap photo.png", "tap BUTTON_CLOSE");
+            int LocalCopies() => Directory.GetFiles(Path.Combine(run.Folder, "phone"), "photo.png", SearchOption.AllDirectories).Length;
+            Assert.Equal(1, LocalCopies());
 
             var screen = Menu(run, "photo.png", mode == "delete" ? "BUTTON_DELETE" : "BUTTON_TRASH", mode == "delete" ? "BUTTON_DELETE" : "LABEL_OK");
             Assert.DoesNotContain("- photo.png", screen);
+            Assert.Equal(0, LocalCopies());
             var node = Index(run).Nodes.SingleOrDefault(n => n.Id == fileId);
             if (mode == "delete")
             {

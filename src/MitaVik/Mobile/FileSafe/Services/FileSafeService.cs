@@ -1039,9 +1039,9 @@ namespace MitaVik.Mobile.FileSafe.Services
                 parent.Remove(item);
             }
 
-            // Local copies are removed for trash modes. For a permanent delete (Delete mode) they
-            // are kept here.
-            if (mode != FileSafeInfo.SafeTrashMode.Delete)
+            // Local copies are removed whenever the item leaves a folder, also for a permanent
+            // delete (Delete mode); the trash offers no way to open its items, so they have none.
+            if (mode != FileSafeInfo.SafeTrashMode.Delete || parent is Folder)
             {
                 File file = item as File;
                 if (file != null && file.Source != null)
