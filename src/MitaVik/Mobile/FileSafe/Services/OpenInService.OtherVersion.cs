@@ -106,7 +106,6 @@ namespace MitaVik.Mobile.FileSafe.Services
                         if (!media.Any())
                         {
                             _log.Info($"No nativefiles");
-                            continue;
                         }
 
                         _log.Info($"FilesProvidedToCheck {media.Count}");
