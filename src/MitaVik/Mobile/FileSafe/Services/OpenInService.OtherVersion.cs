@@ -79,12 +79,12 @@ namespace MitaVik.Mobile.FileSafe.Services
             var nonUploadedFiles = await RetrieveNotUploadedFilesFromProvidersAsync(cancellationToken);
 
             _log.Info("Retrieving files provided by url");
+            var newFiles = false;
 
             //Get all pending UploadForms of Not Anonymous Users
             if (_session.GetProfile() is MitaVik.Mobile.Core.Session.UserProfile profile && !profile.IsAnonymous)
             {
                 var uploadForms = _settingsService.PendingUploadForms;
-                var newFiles = false;
 
                 foreach (var uploadForm in uploadForms)
                 {
@@ -197,8 +197,8 @@ namespace MitaVik.Mobile.FileSafe.Services
             if (raiseEvent)
                 NewOpenInFilesAvailable?.Invoke();
 
-            // Always returns false; callers learn about new files only through the event.
-            return false;
+            // True when a form produced a file to register.
+            return newFiles;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
