@@ -74,8 +74,7 @@ namespace MitaVik.Mobile.FileSafe.Services
         {
             _log.Info("Retrieving locally saved files from providers");
 
-            // Provider files are gathered first because each conversion below filters this list
-            // against the vault.
+            // Provider files are gathered first; each conversion below logs how many there are.
             var nonUploadedFiles = await RetrieveNotUploadedFilesFromProvidersAsync(cancellationToken);
 
             _log.Info("Retrieving files provided by url");
@@ -124,7 +123,7 @@ namespace MitaVik.Mobile.FileSafe.Services
 
                             _log.Info($"Files Count before checks: {nonUploadedFiles.Count}");
 
-                            // Conversion returns the filtered provider files, not the item itself;
+                            // Conversion returns the item unless the vault already holds its name;
                             // an empty result means nothing is left to register.
                             if (convertedFiles is null || !convertedFiles.Any())
                                 continue;
@@ -439,22 +438,22 @@ namespace MitaVik.Mobile.FileSafe.Services
 
             var filesFromTargetFolder = await GetFilesInTarget(files, cancellationToken);
             
-            // When nothing matches in the vault, the full list of local files passes through
+            // When nothing matches in the vault, the full list of files passes through
             // unfiltered.
             if (filesFromTargetFolder.Any())
             {
                 _log.Info($"Files from FileSafe {filesFromTargetFolder.Count}");
 
-                // Keeps only local files whose name matches no file already found in the target
+                // Keeps only files whose name matches no file already found in the target
                 // folder, so files already in the vault are never offered again.
-                filesNotUploaded = filesNotUploaded.Where(item => filesFromTargetFolder.All(f => f.Name != item.Item1)).ToList();
+                files = files.Where(item => filesFromTargetFolder.All(f => f.Name != item.Item1)).ToList();
             }
 
-            _log.Info($"Files from local storage that are going to be displayed to upload {filesNotUploaded.Count}");
+            _log.Info($"Files that are going to be displayed to upload {files.Count}");
 
             // Every result gets the current UTC time as its modified date, not the source file's
             // date.
-            return filesNotUploaded.Select(item => new File(new FileInfo(item.Item2.LocalPath))
+            return files.Select(item => new File(new FileInfo(item.Item2.LocalPath))
             {
                 Path = item.Item2.Path,
                 ModifiedDate = DateTime.UtcNow
