@@ -372,11 +372,9 @@ namespace MitaVik.Mobile.FileSafe.Services
 
                     _log.Info($"Extension {extension}");
 
-                    // Every model takes the shared fileName argument, not the decoded per-file
-                    // name.
                     var model = new File(new FileInfo(file.LocalPath))
                     {
-                        Name = fileName,
+                        Name = name,
                         Extension = extension,
                         Path = file.Path
                     };
