@@ -26,7 +26,7 @@ namespace MitaVik.Mobile.Core.XF.Contacts
 		/// <param name="cancellationToken"></param>
 		/// <returns></returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public async Task<IReadOnlyCollection<Contact>> GetAllContactsAsync(CancellationToken cancellationToken)
+		public async Task<IReadOnlyCollection<Contact>> LoadContacts(CancellationToken cancellationToken)
 		{
 			// The platform call returns every contact in one go, and this method builds the whole
 			// result before returning.
