@@ -96,19 +96,19 @@ namespace EvviRa.UI.Toolbar.Grouping {
 
 		IntPtr id_areGeneratedGroupItemsSelectable;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.toolbar.grouping']/interface[@name='MenuItemGroupingRule']/method[@name='groupMenuItems' and count(parameter)=2 and parameter[1][@type='java.util.List&lt;com.evvira.ui.toolbar.grouping.ContextualToolbarMenuItem&gt;'] and parameter[2][@type='int']]"
-		public unsafe global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem /* Java.Util.IList<EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>*/>? GroupMenuItems (global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem /* Java.Util.IList<EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>*/>? p0, int p1)
+		public unsafe global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem /* Java.Util.IList<EvviRa.UI.Toolbar.ContextualToolbarMenuItem>*/>? GroupMenuItems (global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem /* Java.Util.IList<EvviRa.UI.Toolbar.ContextualToolbarMenuItem>*/>? p0, int p1)
 		{
 			if (id_groupMenuItems_Ljava_util_List_I == IntPtr.Zero)
 				id_groupMenuItems_Ljava_util_List_I = JNIEnv.GetMethodID (class_ref, "groupMenuItems", "(Ljava/util/List;I)Ljava/util/List;");
 			// A null list becomes a null Java reference; otherwise a local Java list ref is made
 			// that this method must free.
-			IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>.ToLocalJniHandle (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>.ToLocalJniHandle (p0);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			// The returned Java list is owned by the wrapper via TransferLocalRef; a null result
 			// gives null.
-			global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>? __ret = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_groupMenuItems_Ljava_util_List_I, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>? __ret = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_groupMenuItems_Ljava_util_List_I, __args), JniHandleOwnership.TransferLocalRef);
 			// Freed only after the call, since Java reads the list during it; if the call throws,
 			// this line is not reached.
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -130,8 +130,8 @@ namespace EvviRa.UI.Toolbar.Grouping {
 			global::EvviRa.UI.Toolbar.Grouping.IMenuItemGroupingRule __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Toolbar.Grouping.IMenuItemGroupingRule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The incoming list is borrowed from Java (DoNotTransfer), so its reference is not
 			// freed here.
-			global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem> p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>.ToLocalJniHandle (__this.GroupMenuItems (p0, p1));
+			global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem> p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>.ToLocalJniHandle (__this.GroupMenuItems (p0, p1));
 		}
 #pragma warning restore 0169
 
