@@ -12,6 +12,7 @@ namespace MitaVik.Mobile.Core.XF.Views
 
         public InheritanceInfo InheritanceInfo
         {
+            get => _inheritanceInfo;
             set => _inheritanceInfo = value;
         }
     }
